@@ -1,0 +1,16 @@
+using UnityEngine;
+using XLua;
+using IxdeZoData;
+
+namespace XLua.CSObjectWrap
+{
+    public partial class IxdeZoDataHeroInfoWrap 
+    {
+        /// <summary>
+        /// Parameterless and empty, so creating an instance needs no arguments.
+        /// </summary>
+        public IxdeZoDataHeroInfoWrap()
+        {
+        }
+    }
+}
