@@ -1,0 +1,72 @@
+using System;
+using IxdeZo.Utils;
+using LitJson;
+using UnityEngine;
+
+namespace IxdeZo.Data
+{
+    /// <summary>
+    /// Logs the account in on the game server, plays its hero (a new one for a new account) and
+    /// hands the server's answer to the managers: ServerDataEvent with the saved data, ResetEvent
+    /// with the login state (the daily refresh flags).
+    /// </summary>
+    public class AccountManager : Singleton<AccountManager>
+    {
+        /// <summary>The class and name a new account's first hero gets.</summary>
+        public HeroType NewHeroType = HeroType.Warrior;
+        public string NewHeroName = "Hero";
+        public string NewHeroIconKey = "HeroIcon_Warrior";
+
+        public event Action<JsonData> ServerDataEvent;
+
+        public event Action<JsonData> ResetEvent;
+
+        [SingletonData("InitEventListener")]
+        public override void InitEventListener()
+        {
+            MonoSingleton<ServerManager>.Instance.OnServerMessageEvent += OnServerMessage;
+        }
+
+        /// <summary>Sends the login of the account this machine remembers (a new one at first).</summary>
+        public void Login()
+        {
+            var data = new JsonData();
+            data["UserId"] = PlayerPrefs.GetString("UserId");
+            MonoSingleton<ServerManager>.Instance.Send("login", data, "login");
+        }
+
+        private void OnServerMessage(string eventName, JsonData data)
+        {
+            if (eventName == "login")
+                OnLogin(data);
+        }
+
+        private void OnLogin(JsonData data)
+        {
+            User.Me = new User
+            {
+                UserId = data["UserId"].ToString(),
+                HeroBaseList = JsonHelper.JsonToClasses<HeroBaseData>(data["HeroBaseList"].ToJson())
+            };
+            PlayerPrefs.SetString("UserId", User.Me.UserId);
+            LocalDataManager dataManager = Singleton<LocalDataManager>.Instance;
+            if (User.Me.HeroBaseList.Count == 0)
+            {
+                User.Me.CreateNewHero(NewHeroType, NewHeroName, NewHeroIconKey);
+                Debug.Log("New hero " + User.Me.CurHero.HeroName + " (" + User.Me.CurHero.HeroType + ", " + User.Me.CurHero.HeroUUID + ")");
+                dataManager.InitAllDataForNewHero();
+            }
+            else
+            {
+                HeroBaseData hero = User.Me.HeroBaseList[0];
+                User.Me.SelectHero(hero.HeroType, hero.HeroName, hero.HeroIconKey);
+                Debug.Log("Saved hero " + User.Me.CurHero.HeroName + " (" + User.Me.CurHero.HeroType + ", " + User.Me.CurHero.HeroUUID + ")");
+                dataManager.LoadAllData();
+            }
+            if (ServerDataEvent != null)
+                ServerDataEvent(data);
+            if (ResetEvent != null)
+                ResetEvent(data);
+        }
+    }
+}

@@ -1,0 +1,85 @@
+using CodeStage.AntiCheat.ObscuredTypes;
+
+namespace IxdeZo.Data
+{
+    /// <summary>
+    /// A hero of the account and everything it owns. Each part of its data is made, saved and
+    /// loaded by its own Init/Save/Load methods; InitHeroData, SaveHeroData and LoadHeroData do
+    /// them all.
+    /// </summary>
+    public class HeroInfo
+    {
+        public long HeroUUID { get; set; }
+
+        public string HeroName { get; set; }
+
+        public HeroType HeroType { get; set; }
+
+        public ObscuredInt CurLevel { get; set; }
+
+        public ObscuredInt Gold { get; set; }
+
+        public ObscuredInt Diamond { get; set; }
+
+        public void InitHeroData()
+        {
+            InitCommonData();
+        }
+
+        public void SaveHeroData()
+        {
+            SaveCommonData();
+        }
+
+        public void LoadHeroData()
+        {
+            LoadCommonData();
+        }
+
+        /// <summary>A new hero starts at level 1 with no gold and no diamonds.</summary>
+        public void InitCommonData()
+        {
+            CurLevel = 1;
+            Gold = 0;
+            Diamond = 0;
+        }
+
+        public void SaveCommonData()
+        {
+            var data = new HeroCommonSaveData
+            {
+                HeroName = HeroName,
+                HeroType = HeroType.ToString(),
+                CurLevel = CurLevel,
+                Gold = Gold,
+                Diamond = Diamond
+            };
+            LocalSaveDataManager.Instance.SaveHeroData("HeroCommonData", data);
+        }
+
+        public void LoadCommonData()
+        {
+            var data = LocalSaveDataManager.Instance.LoadHeroData<HeroCommonSaveData>("HeroCommonData");
+            if (data == null)
+            {
+                InitCommonData();
+                return;
+            }
+            HeroName = data.HeroName;
+            HeroType = (HeroType)System.Enum.Parse(typeof(HeroType), data.HeroType);
+            CurLevel = data.CurLevel;
+            Gold = data.Gold;
+            Diamond = data.Diamond;
+        }
+    }
+
+    /// <summary>What SaveCommonData keeps of a hero.</summary>
+    public class HeroCommonSaveData
+    {
+        public string HeroName;
+        public string HeroType;
+        public int CurLevel;
+        public int Gold;
+        public int Diamond;
+    }
+}

@@ -1,0 +1,21 @@
+using LitJson;
+using IxdeZo.Utils;
+
+namespace IxdeZo.Data
+{
+    /// <summary>
+    /// Keeps the current hero's data on the game server as well: each save is sent under a key of
+    /// its own, and the server hands the saved keys back in its answer to the next login.
+    /// </summary>
+    public class ServerDataManager : Singleton<ServerDataManager>
+    {
+        private void Save(string key, object data)
+        {
+            var request = new JsonData();
+            request["HeroUUID"] = User.Me.CurHero.HeroUUID;
+            request["Key"] = key;
+            request["Value"] = JsonMapper.ToObject(JsonHelper.Serialize(data));
+            MonoSingleton<ServerManager>.Instance.Send("save", request);
+        }
+    }
+}

@@ -1,0 +1,47 @@
+using System;
+using System.IO;
+using IxdeZo;
+using IxdeZo.Utility;
+using IxdeZo.Utils;
+using UnityEngine;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+/// <summary>
+/// Starts the game in the test process as the host does, with its saves in a folder of the
+/// test's own. Whatever the previous start left behind is dropped first.
+/// </summary>
+public static class TestGame
+{
+    public static string NewSaveFolder()
+    {
+        string folder = Path.Combine(Path.GetTempPath(), "game-tests", Guid.NewGuid().ToString("N"));
+        Directory.CreateDirectory(folder);
+        return folder;
+    }
+
+    /// <summary>Starts the game and plays frames until it is idle; returns what it printed.</summary>
+    public static string Start(string saveFolder, string entryChunk = null)
+    {
+        EngineLoop.Reset();
+        SingletonInstances.Clear();
+        User.Me = null;
+        Application.persistentDataPath = Path.Combine(saveFolder, "client");
+        GameServer.Server.Folder = Path.Combine(saveFolder, "server");
+        Coordinator.EntryChunk = entryChunk;
+        TextWriter console = Console.Out;
+        var output = new StringWriter();
+        Console.SetOut(output);
+        try
+        {
+            new GameObject("Game").AddComponent<Coordinator>();
+            EngineLoop.RunUntilIdle(1f / 30f, 100000);
+        }
+        finally
+        {
+            Console.SetOut(console);
+        }
+        return output.ToString();
+    }
+}
