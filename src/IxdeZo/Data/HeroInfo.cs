@@ -5,9 +5,9 @@ namespace IxdeZo.Data
     /// <summary>
     /// A hero of the account and everything it owns. Each part of its data is made, saved and
     /// loaded by its own Init/Save/Load methods; InitHeroData, SaveHeroData and LoadHeroData do
-    /// them all.
+    /// them all. The members are declared by area, in HeroInfo.{Area}.cs.
     /// </summary>
-    public class HeroInfo
+    public partial class HeroInfo
     {
         public long HeroUUID { get; set; }
 

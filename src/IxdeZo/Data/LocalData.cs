@@ -10,8 +10,9 @@ namespace IxdeZo.Data
     /// <summary>
     /// The game's data tables. On Awake every List field is filled from the table of the same
     /// name in Resources/Tables (a JSON array of rows); a table that is not shipped stays empty.
+    /// The fields are declared by area, in LocalData.{Area}.cs.
     /// </summary>
-    public class LocalData : MonoSingleton<LocalData>
+    public partial class LocalData : MonoSingleton<LocalData>
     {
         protected override void Awake()
         {
