@@ -24,16 +24,19 @@ namespace IxdeZo.Data
         public void InitHeroData()
         {
             InitCommonData();
+            InitItemData();
         }
 
         public void SaveHeroData()
         {
             SaveCommonData();
+            SaveItemData();
         }
 
         public void LoadHeroData()
         {
             LoadCommonData();
+            LoadItemData();
         }
 
         /// <summary>A new hero starts at level 1 with no gold and no diamonds.</summary>

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using LitJson;
 using IxdeZo.Utils;
 
@@ -16,6 +17,11 @@ namespace IxdeZo.Data
             request["Key"] = key;
             request["Value"] = JsonMapper.ToObject(JsonHelper.Serialize(data));
             MonoSingleton<ServerManager>.Instance.Send("save", request);
+        }
+
+        public void SaveItemData(List<ItemSaveData> itemData)
+        {
+            Save("ItemData", itemData);
         }
     }
 }

@@ -1,0 +1,57 @@
+using System.Collections.Generic;
+using IxdeZo.Utils;
+
+namespace IxdeZo.Data
+{
+	/// <summary>
+	/// Holds every kind of item from the item table, and adds, counts and uses the current hero's
+	/// items by ID.
+	/// </summary>
+	public class ItemManager : Singleton<ItemManager>
+	{
+		public Dictionary<int, ItemInfo> AllItemDic { get; set; }
+
+		public ItemManager ()
+		{
+			AllItemDic = new Dictionary<int, ItemInfo> ();
+		}
+
+		[SingletonData ("Init")]
+		public override void InitLocalData ()
+		{
+			AllItemDic.Clear ();
+			LocalData.Instance.ItemDataList.ForEach (t => AllItemDic.Add (t.ID, new ItemInfo (t)));
+		}
+
+		/// <summary>
+		/// Throws KeyNotFoundException for an ID the item table does not have.
+		/// </summary>
+		public ItemInfo GetItemInfoByID (int id)
+		{
+			return AllItemDic [id];
+		}
+
+		public int GetItemNumById (int itemId)
+		{
+			return User.Me.CurHero.ItemInfoList [GetItemInfoByID (itemId)];
+		}
+
+		public void AddItemByID (int itemId, int count)
+		{
+			User.Me.CurHero.AddNewItem (GetItemInfoByID (itemId), count);
+		}
+
+		public void UseItem (int itemId, int count)
+		{
+			UseItem (GetItemInfoByID (itemId), count);
+		}
+
+		/// <summary>
+		/// Callers check the count first (GetItemNumById); nothing here stops it going below 0.
+		/// </summary>
+		public void UseItem (ItemInfo item, int needCount)
+		{
+			User.Me.CurHero.RemoveItem (item, needCount);
+		}
+	}
+}

@@ -1,0 +1,10 @@
+using System.Collections.Generic;
+
+namespace IxdeZo.Data
+{
+    /// <summary>The tables of items, equipment and fashions.</summary>
+    public partial class LocalData
+    {
+        public List<ItemData> ItemDataList;
+    }
+}
