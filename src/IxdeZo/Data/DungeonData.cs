@@ -9,6 +9,7 @@ using System.Collections.Generic;
 using UnityEngine;
 using IxdeZo.Data;
 using XLua;
+using IxdeZo.Utils;
 
 namespace IxdeZo.Data {
     [Serializable]

@@ -4,6 +4,7 @@ namespace IxdeZo.Data
 {
     public partial class LocalData
     {
+        public List<DungeonData> DungeonDataList;
         public List<MonsterData> MonsterDataList;
     }
 }

@@ -8,5 +8,7 @@ namespace IxdeZo.Data
         public List<RefineAttriData> KnightRefineData;
         public List<RefineAttriData> ArcherRefineData;
         public List<RefineAttriData> MageRefineData;
+        public List<RefineGoldCostData> RefineGoldCostDataList;
+        public List<RefineRankUpCostData> RefineRankUpCostDataList;
     }
 }

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using XLua;
+using IxdeZo.Utils;
 namespace IxdeZo.Data
 {
 	[System.Serializable]
