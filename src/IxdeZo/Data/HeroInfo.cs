@@ -25,18 +25,21 @@ namespace IxdeZo.Data
         {
             InitCommonData();
             InitItemData();
+            InitEquipData();
         }
 
         public void SaveHeroData()
         {
             SaveCommonData();
             SaveItemData();
+            SaveEquipData();
         }
 
         public void LoadHeroData()
         {
             LoadCommonData();
             LoadItemData();
+            LoadEquipData();
         }
 
         /// <summary>A new hero starts at level 1 with no gold and no diamonds.</summary>

@@ -6,5 +6,8 @@ namespace IxdeZo.Data
     public partial class LocalData
     {
         public List<ItemData> ItemDataList;
+        public List<EquipData> EquipDataList;
+        public List<EquipColorData> EquipColorDataList;
+        public List<MakeEquipData> MakeEquipDataList;
     }
 }

@@ -23,5 +23,10 @@ namespace IxdeZo.Data
         {
             Save("ItemData", itemData);
         }
+
+        public void SaveEquipData(HeroEquipSaveData equipData)
+        {
+            Save("EquipData", equipData);
+        }
     }
 }
