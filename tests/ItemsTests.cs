@@ -83,3 +83,64 @@ public class EquipTests
         Assert.Equal(4, hero.MakeEquipMeltCost.Count);
     }
 }
+
+public class FashionTests
+{
+    [Fact]
+    public void FashionsAreFoundCopiedPickedAtRandomAndChosenByHeroLevel()
+    {
+        TestGame.Start(TestGame.NewSaveFolder());
+        FashionManager fashions = Singleton<FashionManager>.Instance;
+        Assert.Equal("天使之翼", fashions.GetFashionById(1101).FaName);
+        Assert.Same(fashions.GetFashionById(1102), fashions.GetFashionByRewardId(502));
+        FashionInfo copy = fashions.GetFashionCopy(1101);
+        Assert.NotSame(fashions.GetFashionById(1101), copy);
+        Assert.Equal(1101, copy.FasionId);
+        for (int i = 0; i < 20; i++)
+            Assert.Equal(FashionPos.Wing, fashions.GetRandomFashionInfo(FashionPos.Wing).FaPosition);
+        Assert.Null(fashions.GetHeroFashionByLevel(HeroType.Knight, 40, FashionPos.Helmet));
+        Assert.Equal(1001, fashions.GetHeroFashionByLevel(HeroType.Warrior, 29, FashionPos.Helmet).FasionId);
+        Assert.Equal(1002, fashions.GetHeroFashionByLevel(HeroType.Warrior, 30, FashionPos.Helmet).FasionId);
+    }
+
+    [Fact]
+    public void WornFashionsAreShownOnTheHerosModelAndKeptOverARestart()
+    {
+        string folder = TestGame.NewSaveFolder();
+        TestGame.Start(folder);
+        FashionManager fashions = Singleton<FashionManager>.Instance;
+        FashionInfo wing = fashions.GetFashionCopy(1102);
+        User.Me.CurHero.AddNewFashionToBag(wing);
+        Assert.True(wing.IsNew);
+        User.Me.CurHero.WearFashion(wing);
+        fashions.RefreshMyselfRoleFashion();
+        FashionCptData shown = Singleton<IxdeZo.Role.RoleManager>.Instance.MyHero().FashionCpt.FashionData;
+        Assert.Same(wing, shown.FashionDic[FashionPos.Wing]);
+        Assert.Equal(1001, shown.FashionDic[FashionPos.Helmet].FasionId);
+
+        TestGame.Start(folder);
+        FashionInfo worn = User.Me.CurHero.BodyFashionList[FashionPos.Wing];
+        Assert.True(worn.IsEquiped);
+        Assert.Same(worn, Assert.Single(User.Me.CurHero.BagFashionList));
+    }
+}
+
+public class EquipUIUtilTests
+{
+    [Fact]
+    public void EquipUIUtilGivesSpriteFramePositionAndColourStringsAndColourValues()
+    {
+        TestGame.Start(TestGame.NewSaveFolder());
+        EquipInfo ring = Singleton<EquipManager>.Instance.CreateEquip(1, EquipColor.Purple, false, EquipPos.Ring);
+        FashionInfo wing = Singleton<FashionManager>.Instance.GetFashionById(1101);
+        Assert.Equal("equip_111", IxdeZo.UI.EquipUIUtil.GetEquipSpriteName(ring));
+        Assert.Equal("frame_purple", IxdeZo.UI.EquipUIUtil.GetEquipFrameSpriteName(ring));
+        Assert.Equal("戒指", IxdeZo.UI.EquipUIUtil.GetEquipPosString(ring));
+        Assert.Equal("fashion_1101", IxdeZo.UI.EquipUIUtil.GetFashionSpriteName(wing));
+        Assert.Equal("fashion_frame_all", IxdeZo.UI.EquipUIUtil.GetFashionFrameName(wing));
+        Assert.Equal("翅膀", IxdeZo.UI.EquipUIUtil.GetFashionPosString(wing));
+        Assert.Equal("金色", IxdeZo.UI.EquipUIUtil.GetColorString(EquipColor.Gold));
+        UnityEngine.Color gold = IxdeZo.UI.EquipUIUtil.GetColorValue(EquipColor.Gold);
+        Assert.Equal("[ffcc1a]金[-]", IxdeZo.UI.EquipUIUtil.GetColoredString(gold, "金"));
+    }
+}

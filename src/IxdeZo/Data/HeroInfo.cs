@@ -26,6 +26,7 @@ namespace IxdeZo.Data
             InitCommonData();
             InitItemData();
             InitEquipData();
+            InitFashionData();
         }
 
         public void SaveHeroData()
@@ -33,6 +34,7 @@ namespace IxdeZo.Data
             SaveCommonData();
             SaveItemData();
             SaveEquipData();
+            SaveFashionData();
         }
 
         public void LoadHeroData()
@@ -40,6 +42,7 @@ namespace IxdeZo.Data
             LoadCommonData();
             LoadItemData();
             LoadEquipData();
+            LoadFashionData();
         }
 
         /// <summary>A new hero starts at level 1 with no gold and no diamonds.</summary>

@@ -9,5 +9,6 @@ namespace IxdeZo.Data
         public List<EquipData> EquipDataList;
         public List<EquipColorData> EquipColorDataList;
         public List<MakeEquipData> MakeEquipDataList;
+        public List<FashionData> FashionDataList;
     }
 }

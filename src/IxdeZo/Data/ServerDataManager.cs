@@ -28,5 +28,10 @@ namespace IxdeZo.Data
         {
             Save("EquipData", equipData);
         }
+
+        public void SaveFashionData(HeroFashionSaveData fashionData)
+        {
+            Save("FashionData", fashionData);
+        }
     }
 }

@@ -1,4 +1,6 @@
 using IxdeZo.Data;
+using IxdeZo.Fashion;
+using UnityEngine;
 
 namespace IxdeZo.Role
 {
@@ -15,6 +17,19 @@ namespace IxdeZo.Role
         {
             Info = info;
             IsMainHero = isMainHero;
+        }
+
+        private FashionCpt fashionCpt;
+
+        /// <summary>The component that shows the hero's fashions, on a model of its own.</summary>
+        public FashionCpt FashionCpt
+        {
+            get
+            {
+                if (fashionCpt == null)
+                    fashionCpt = new GameObject(Info.HeroName).AddComponent<FashionCpt>();
+                return fashionCpt;
+            }
         }
     }
 }
