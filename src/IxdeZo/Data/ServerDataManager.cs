@@ -33,5 +33,21 @@ namespace IxdeZo.Data
         {
             Save("FashionData", fashionData);
         }
+
+        public void SavePrivilegeData(PrivilegeSaveData data)
+        {
+            Save("PrivilegeData", data);
+        }
+
+        public void SaveGameCountData(GameCountSaveData data, Dictionary<string, Dictionary<string, int>> lists)
+        {
+            Save("GameCountData", data);
+            Save("GameCountLists", lists);
+        }
+
+        public void SaveGameStatisticsData(GameStatisticsSaveData data)
+        {
+            Save("GameStatisticsData", data);
+        }
     }
 }
