@@ -9,6 +9,7 @@
 //  - "createHero" {UserId, Hero}: adds the hero to the account.
 //  - "save" {HeroUUID, Key, Value}: keeps Value under Key for the hero; login answers it back.
 //  - "userBehavior" {UserId, Category, Record}: keeps the record in the account's log.
+//  - guild, friend and mail requests: see SocialServer.cs.
 //  - any other request: the data file's "requests" entry of that name. An entry with "key" answers
 //    by the value of that field of the request ("answers": {value: answer, "*": otherwise}); an
 //    entry without one is the answer itself.
@@ -21,7 +22,7 @@ using UnityEngine;
 
 namespace GameServer
 {
-    public class Server
+    public partial class Server
     {
         private static Server instance;
         private static string folder;
@@ -93,6 +94,17 @@ namespace GameServer
                 case "userBehavior":
                     Account(request["UserId"].ToString())["Log"].Add(request);
                     return Keep();
+                case "guildInfo": case "guildList": case "searchGuild": case "createGuild": case "joinGuild":
+                case "exitGuild": case "dissolveGuild": case "guildSetting": case "guildPosition": case "kickMember":
+                case "guildDonate": case "guildBossDamage": case "encourageGuildBoss": case "geniusRequest":
+                case "sendGeniusFrag":
+                    return GuildAnswer(eventName, request);
+                case "friendList": case "searchFriend": case "recommendFriend": case "friendRequest":
+                case "passFriendRequest": case "ignoreFriendRequest": case "deleteFriend": case "sendFriendCoin":
+                case "receiveFriendCoin":
+                    return FriendAnswer(eventName, request);
+                case "getMails": case "receiveMails": case "receiveAllMails":
+                    return MailAnswer(eventName, request);
                 default:
                     return FromDataFile(eventName, request);
             }

@@ -49,5 +49,30 @@ namespace IxdeZo.Data
         {
             Save("GameStatisticsData", data);
         }
+
+        public void SaveGuildCommonData(GuildCommonSaveData data)
+        {
+            Save("GuildCommonData", data);
+        }
+
+        public void SaveGuildBossRewardData(GuildBossRewardSaveData data)
+        {
+            Save("GuildBossRewardData", data);
+        }
+
+        public void SaveGuildTechBonus(Dictionary<string, int> bonus)
+        {
+            Save("GuildTechBonus", bonus);
+        }
+
+        public void SaveGuildTaskData(Dictionary<string, int> counts)
+        {
+            Save("GuildTaskData", counts);
+        }
+
+        public void SaveGuildTaskList(List<GuildTaskInfo> tasks)
+        {
+            Save("GuildTaskList", tasks);
+        }
     }
 }

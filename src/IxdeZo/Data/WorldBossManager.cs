@@ -1,0 +1,57 @@
+using CodeStage.AntiCheat.ObscuredTypes;
+using IxdeZo.Utils;
+using XLua;
+
+namespace IxdeZo.Data
+{
+    /// <summary>A world boss (row): the monster BossIDInAllList at BossLevel, and its two prizes.</summary>
+    [System.Serializable]
+    public class WorldBossData
+    {
+        public int LevelID;
+        public int BossIDInAllList;
+        public int BossLevel;
+        public string PrizeType1;
+        public int PrizeValue1;
+        public int PrizeID1;
+        public string PrizeType2;
+        public int PrizeValue2;
+        public int PrizeID2;
+        public int UltraID;
+    }
+
+    public class WorldBossInfo
+    {
+        public int LevelID;
+        public int BossIDInAllList;
+        public int BossLevel;
+        public string PrizeType1;
+        public ObscuredInt PrizeValue1;
+        public int PrizeID1;
+        public string PrizeType2;
+        public ObscuredInt PrizeValue2;
+        public int PrizeID2;
+        public int UltraID;
+
+        public WorldBossInfo(WorldBossData worldBossData)
+        {
+            LevelID = worldBossData.LevelID;
+            BossIDInAllList = worldBossData.BossIDInAllList;
+            BossLevel = worldBossData.BossLevel;
+            PrizeType1 = worldBossData.PrizeType1;
+            PrizeValue1 = worldBossData.PrizeValue1;
+            PrizeID1 = worldBossData.PrizeID1;
+            PrizeType2 = worldBossData.PrizeType2;
+            PrizeValue2 = worldBossData.PrizeValue2;
+            PrizeID2 = worldBossData.PrizeID2;
+            UltraID = worldBossData.UltraID;
+        }
+    }
+
+    [LuaCallCSharp(XLua.GenFlag.No)][Hotfix(XLua.HotfixFlag.Stateless)]
+    public class WorldBossManager : Singleton<WorldBossManager>
+    {
+        /// <summary>The hero's damage in the last world boss fight (summed by DamageAccount).</summary>
+        public ObscuredInt LastFightDamageCount { get; set; }
+    }
+}

@@ -1,0 +1,136 @@
+using System.Collections.Generic;
+using IxdeZo;
+using IxdeZo.Data;
+using IxdeZo.Utils;
+using Xunit;
+
+/// <summary>Guild, friends and mails, against the game-server stand-in's data file.</summary>
+public class GuildTests
+{
+    private static GuildDataManager Guild { get { return Singleton<GuildDataManager>.Instance; } }
+
+    private static FriendsManager Friends { get { return Singleton<FriendsManager>.Instance; } }
+
+    private static string Me { get { return User.Me.CurHero.HeroUUID.ToString(); } }
+
+    [Fact]
+    public void GuildIsSearchedJoinedAndLeft()
+    {
+        string folder = TestGame.NewSaveFolder();
+        TestGame.Start(folder);
+        Assert.Null(Guild.MyCurrentGuildStatus);
+        Guild.SearchGuild("天刀");
+        Assert.Equal(new[] { 2 }, Guild.CurShowDataList.ConvertAll(g => g.ID));
+        Guild.AskToJoinGuild(2);
+        Assert.Null(Guild.MyCurrentGuildStatus);
+
+        Guild.RefreshJoinGuildList();
+        Assert.Equal(2, Guild.CurShowDataList.Count);
+        Guild.AskToJoinGuild(1);
+        Assert.Equal("青云阁", Guild.MyCurrentGuildStatus.Name);
+        Assert.Equal(3, Guild.MyCurrentGuildStatus.Members.Count);
+
+        TestGame.Start(folder);
+        Assert.Equal(1, Guild.MyCurrentGuildStatus.ID);
+        Guild.ExitGuild();
+        Assert.Null(Guild.MyCurrentGuildStatus);
+        Guild.GetMyGuildData();
+        Assert.Null(Guild.MyCurrentGuildStatus);
+    }
+
+    [Fact]
+    public void MembersAreRaisedLoweredAndMadeLeader()
+    {
+        TestGame.Start(TestGame.NewSaveFolder());
+        Guild.AskToJoinGuild(1);
+        Guild.ImproveMember("9002");
+        Guild.ImproveMember("9002");
+        Assert.Equal(2, Guild.MyCurrentGuildStatus.Members.Find(m => m.ID == "9002").Position);
+        Guild.DemoteMember("9002");
+        Guild.DemoteMember("9002");
+        Guild.DemoteMember("9002");
+        Assert.Equal(0, Guild.MyCurrentGuildStatus.Members.Find(m => m.ID == "9002").Position);
+
+        Guild.ChangeLeader(Me);
+        Assert.Equal(3, Guild.MyCurrentGuildStatus.MyPosition);
+        Assert.Equal(0, Guild.MyCurrentGuildStatus.Members.Find(m => m.ID == "9001").Position);
+        Guild.KickMember("9002");
+        Assert.Null(Guild.MyCurrentGuildStatus.Members.Find(m => m.ID == "9002"));
+    }
+
+    [Fact]
+    public void TechIsLearnedWithGuildGoldWithinTheGuildLevel()
+    {
+        string folder = TestGame.NewSaveFolder();
+        TestGame.Start(folder);
+        Guild.AskToJoinGuild(1);
+        Guild.MyGuildGoldNumber = 60;
+        Guild.LearnNewGuildTech(101, "GuildTechResult");
+        Guild.LearnNewGuildTech(102, "GuildTechResult");
+        Assert.Equal(101, Guild.LearningTech.TemplateID);
+        Assert.Equal(40, (int)Guild.MyGuildGoldNumber);
+
+        TestGame.Start(folder);
+        Assert.Equal(40, (int)Guild.MyGuildGoldNumber);
+        Guild.MyGuildGoldNumber = 100;
+        Guild.MyCurrentGuildStatus.Level = 1;
+        Guild.LearnNewGuildTech(102, "GuildTechResult");
+        Assert.Equal(100, (int)Guild.MyGuildGoldNumber);
+        Guild.LearnNewGuildTech(201, "GuildTechResult");
+        var bonus = LocalSaveDataManager.Instance.LoadHeroData<Dictionary<string, int>>("GuildTechBonus");
+        Assert.Equal(new[] { 10, 100 }, new[] { bonus["Attack"], bonus["Hp"] });
+    }
+
+    [Fact]
+    public void GuildTasksAreHandedOutCountedFinishedAndKept()
+    {
+        string folder = TestGame.NewSaveFolder();
+        TestGame.Start(folder);
+        GuildTaskManager tasks = Singleton<GuildTaskManager>.Instance;
+        Assert.Equal(new[] { 1, 2, 3 }, tasks.CurrentGuildTaskDic.Keys);
+        Singleton<MessageManager>.Instance.CastEvent("Data", "GoldDonate");
+        Singleton<MessageManager>.Instance.CastEvent("Data", "MonsterKill", FensaVel.UI.MMUIHelper.Hash("num", 10));
+        Assert.Equal(10, tasks.CurrentGuildTaskDic[1].CurrentValue);
+        tasks.FinishTask(tasks.CurrentGuildTaskDic[1]);
+        tasks.FinishTask(tasks.CurrentGuildTaskDic[3]);
+        Assert.Equal(new[] { 1, 2 }, tasks.CurrentGuildTaskDic.Keys);
+        Assert.Equal(10, (int)Guild.MyGuildGoldNumber);
+
+        TestGame.Start(folder);
+        tasks = Singleton<GuildTaskManager>.Instance;
+        Assert.Equal(3, tasks.FinishedGuildTaskList[0].ID);
+        Assert.Equal(10, tasks.MonsterKillNum);
+        Assert.Equal(1, tasks.GoldDonateTimes);
+        tasks.ResetGuildTask();
+        Assert.Empty(tasks.FinishedGuildTaskList);
+        Assert.Equal(0, tasks.MonsterKillNum);
+        Assert.Equal(new[] { 1, 2, 3 }, tasks.CurrentGuildTaskDic.Keys);
+    }
+
+    [Fact]
+    public void FriendsAreFoundAskedAcceptedIgnoredRemovedAndSentCoins()
+    {
+        string folder = TestGame.NewSaveFolder();
+        TestGame.Start(folder);
+        FriendInfo snow = Friends.FriendsList[0];
+        Friends.ReceiveFriendCoin(snow);
+        Assert.Equal(100, (int)User.Me.CurHero.Gold);
+        Friends.ReceiveFriendCoin(Friends.FriendsList[0]);
+        Assert.Equal(100, (int)User.Me.CurHero.Gold);
+        Friends.SendFriendCoin(Friends.FriendsList[0]);
+        Assert.True(Friends.FriendsList[0].CoinSent);
+
+        Friends.SearchFriend("萧炎");
+        Assert.Equal("9004", Friends.SearchedFriend.ID);
+        Friends.SendFriendRequest(Friends.SearchedFriend);
+        Friends.SendRefreshRecFriend();
+        Assert.Equal(new[] { "9001", "9005" }, Friends.RecommendFriendList.ConvertAll(f => f.ID));
+
+        Friends.PassFriendRequest(Friends.FriendRequestList[0]);
+        Friends.IgnoreFriendRequest(Friends.FriendRequestList[0]);
+        Friends.DeleteFriend(new List<FriendInfo> { Friends.FriendsList[0] });
+        TestGame.Start(folder);
+        Assert.Equal(new[] { "9006" }, Friends.FriendsList.ConvertAll(f => f.ID));
+        Assert.Empty(Friends.FriendRequestList);
+    }
+}
