@@ -59,6 +59,24 @@ public class GuildTests
     }
 
     [Fact]
+    public void GuildBossFightDamageIsTalliedAndUploaded()
+    {
+        TestGame.Start(TestGame.NewSaveFolder());
+        Guild.AskToJoinGuild(1);
+        Guild.StartGuildBossFight(1);
+        var me = new IxdeZo.Role.Hero(User.Me.CurHero, true);
+        foreach (var hero in new[] { me, me, new IxdeZo.Role.Hero(User.Me.CurHero, false) })
+            Singleton<MessageManager>.Instance.CastEvent("Stage", "NewCombatLog",
+                FensaVel.UI.MMUIHelper.Hash("newValue", new IxdeZo.Stage.CombatLog(hero, 30000)));
+        Guild.EndGuildBossFight();
+        Assert.Equal(60000, (int)Guild.FightDamageCount);
+        GuildBossStatus boss = Guild.MyCurrentGuildStatus.Bosses[0];
+        Assert.True(boss.Killed);
+        Assert.Equal(new[] { Me }, boss.Attackers);
+        Assert.Equal(1, Singleton<GuildTaskManager>.Instance.GuildBossChallengeTimes);
+    }
+
+    [Fact]
     public void TechIsLearnedWithGuildGoldWithinTheGuildLevel()
     {
         string folder = TestGame.NewSaveFolder();

@@ -1,10 +1,14 @@
+using System;
+using System.Collections.Generic;
 using CodeStage.AntiCheat.ObscuredTypes;
+using IxdeZo.Utils;
 
 namespace IxdeZo.Data
 {
     /// <summary>
     /// A guild boss (table row): the monster BOSSID at BOSSLevel, and its three prizes (attend,
-    /// kill, total damage), each a CommonRewardType name, an id and a number.
+    /// kill, total damage), each a CommonRewardType name, an id and a number. It is shown wearing
+    /// the fashions of FashionData (fashion id by FashionPos name).
     /// </summary>
     [System.Serializable]
     public class GuildBossData
@@ -22,6 +26,7 @@ namespace IxdeZo.Data
         public int PrizeValue3;
         public int PrizeID3;
         public int UltraID;
+        public Dictionary<string, int> FashionData = new Dictionary<string, int>();
     }
 
     public class GuildBossInfo
@@ -39,6 +44,7 @@ namespace IxdeZo.Data
         public ObscuredInt PrizeValue3;
         public int PrizeID3;
         public int UltraID;
+        public Dictionary<FashionPos, int> FashionData = new Dictionary<FashionPos, int>();
 
         public GuildBossInfo(GuildBossData data)
         {
@@ -55,6 +61,15 @@ namespace IxdeZo.Data
             PrizeValue3 = data.PrizeValue3;
             PrizeID3 = data.PrizeID3;
             UltraID = data.UltraID;
+            foreach (var fashion in data.FashionData)
+                FashionData[(FashionPos)Enum.Parse(typeof(FashionPos), fashion.Key)] = fashion.Value;
+        }
+
+        public MonsterInfo GetGuildBoss()
+        {
+            MonsterInfo monster = Singleton<MonsterManager>.Instance.MonsterList.Find(m => m.ID == BOSSID).GetCopy();
+            monster.SetLevel(BOSSLevel);
+            return monster;
         }
     }
 }

@@ -11,6 +11,7 @@ using System.Collections;
 using System.Collections.Generic;
 using CodeStage.AntiCheat.ObscuredTypes;
 using FensaVel.UI;
+using IxdeZo.Stage;
 using IxdeZo.Utils;
 using LitJson;
 using XLua;
@@ -250,6 +251,22 @@ namespace IxdeZo.Data
             data["BossID"] = bossTemplateID;
             data["Damage"] = damageNumber;
             MonoSingleton<ServerManager>.Instance.Send("guildBossDamage", data, "guildBoss");
+        }
+
+        /// <summary>Starts a fight with a guild boss: the hero's damage is summed from now on.</summary>
+        public void StartGuildBossFight(int bossTemplateID)
+        {
+            CurSelectGuildBoss = AllGuildBossInfoList.Find(b => b.LevelID == bossTemplateID);
+            FightDamageCount = 0;
+            StageShell.Instance.m_FightingGuildBoss = true;
+            Singleton<MessageManager>.Instance.CastEvent("Data", "GuildBossChallenge");
+        }
+
+        /// <summary>Ends the fight and uploads the damage summed.</summary>
+        public void EndGuildBossFight()
+        {
+            StageShell.Instance.m_FightingGuildBoss = false;
+            UploadGuildBossFightDamage(CurSelectGuildBoss.LevelID, FightDamageCount);
         }
 
         /// <summary>Claims the hero's guild boss rank prize, once.</summary>

@@ -46,6 +46,13 @@ namespace IxdeZo.Data
             PrizeID2 = worldBossData.PrizeID2;
             UltraID = worldBossData.UltraID;
         }
+
+        public MonsterInfo GetWorldBoss()
+        {
+            MonsterInfo monster = Singleton<MonsterManager>.Instance.MonsterList.Find(m => m.ID == BossIDInAllList).GetCopy();
+            monster.SetLevel(BossLevel);
+            return monster;
+        }
     }
 
     [LuaCallCSharp(XLua.GenFlag.No)][Hotfix(XLua.HotfixFlag.Stateless)]
