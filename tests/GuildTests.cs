@@ -132,9 +132,8 @@ public class GuildTests
         TestGame.Start(folder);
         FriendInfo snow = Friends.FriendsList[0];
         Friends.ReceiveFriendCoin(snow);
-        Assert.Equal(100, (int)User.Me.CurHero.Gold);
-        Friends.ReceiveFriendCoin(Friends.FriendsList[0]);
-        Assert.Equal(100, (int)User.Me.CurHero.Gold);
+        Friends.ReceiveFriendCoin(snow);
+        Assert.Equal(10, (int)User.Me.CurHero.FriendCoin);
         Friends.SendFriendCoin(Friends.FriendsList[0]);
         Assert.True(Friends.FriendsList[0].CoinSent);
 
@@ -150,5 +149,6 @@ public class GuildTests
         TestGame.Start(folder);
         Assert.Equal(new[] { "9006" }, Friends.FriendsList.ConvertAll(f => f.ID));
         Assert.Empty(Friends.FriendRequestList);
+        Assert.Equal(10, (int)User.Me.CurHero.FriendCoin);
     }
 }

@@ -5,7 +5,7 @@
 //  - guild requests {HeroUUID, ...} answer {isSuccess, Guild: the hero's guild | error}; "guildList"
 //    and "searchGuild" {Name} answer {Guilds}.
 //  - friend requests {HeroUUID, FriendID | FriendIDs} answer {Friends, Requests} ("recommendFriend"
-//    also Recommend: the players neither friends nor asked; "receiveFriendCoin" also Gold);
+//    also Recommend: the players neither friends nor asked; "receiveFriendCoin" also FriendCoin);
 //    "searchFriend" {Name} answers {Friend}.
 //  - "getMails" answers {Mails}; "receiveMails" {MailIDs} hands those over as {Mails};
 //    "receiveAllMails" hands all over.
@@ -226,8 +226,10 @@ namespace GameServer
                     Find(friends, "ID", request["FriendID"].ToString())["CoinSent"] = true;
                     break;
                 case "receiveFriendCoin":
-                    Find(friends, "ID", request["FriendID"].ToString())["HasCoin"] = false;
-                    answer["Gold"] = dataFile["friendCoinGold"];
+                    JsonData giver = Find(friends, "ID", request["FriendID"].ToString());
+                    if ((bool)giver["HasCoin"])
+                        answer["FriendCoin"] = dataFile["friendCoin"];
+                    giver["HasCoin"] = false;
                     break;
             }
             Keep();

@@ -1,7 +1,7 @@
 /*
  * The hero's friends. The server keeps them, with the friend requests the hero got: every change
  * is sent to it and its answer ({Friends, Requests}) replaces both lists. A friend coin sent goes
- * once a day to each friend; one a friend sent is received for the gold the server answers.
+ * once to each friend; one a friend sent is received for the friend coins the server answers.
  */
 using System.Collections.Generic;
 using FensaVel.UI;
@@ -166,8 +166,11 @@ namespace IxdeZo.Data
                 FriendRequestList = JsonHelper.JsonToClasses<FriendRequestInfo>(data["Requests"].ToJson());
                 if (data.ContainsKey("Recommend"))
                     RecommendFriendList = JsonHelper.JsonToClasses<FriendInfo>(data["Recommend"].ToJson());
-                if (data.ContainsKey("Gold"))
-                    User.Me.CurHero.Gold += (int)data["Gold"];
+                if (data.ContainsKey("FriendCoin"))
+                {
+                    User.Me.CurHero.FriendCoin += (int)data["FriendCoin"];
+                    User.Me.CurHero.SaveCommonData();
+                }
             }
             else
                 return;

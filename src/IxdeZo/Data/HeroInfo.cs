@@ -21,6 +21,8 @@ namespace IxdeZo.Data
 
         public ObscuredInt Diamond { get; set; }
 
+        public ObscuredInt FriendCoin { get; set; }
+
         public void InitHeroData()
         {
             InitCommonData();
@@ -51,6 +53,7 @@ namespace IxdeZo.Data
             CurLevel = 1;
             Gold = 0;
             Diamond = 0;
+            FriendCoin = 0;
         }
 
         public void SaveCommonData()
@@ -61,7 +64,8 @@ namespace IxdeZo.Data
                 HeroType = HeroType.ToString(),
                 CurLevel = CurLevel,
                 Gold = Gold,
-                Diamond = Diamond
+                Diamond = Diamond,
+                FriendCoin = FriendCoin
             };
             LocalSaveDataManager.Instance.SaveHeroData("HeroCommonData", data);
         }
@@ -79,6 +83,7 @@ namespace IxdeZo.Data
             CurLevel = data.CurLevel;
             Gold = data.Gold;
             Diamond = data.Diamond;
+            FriendCoin = data.FriendCoin;
         }
     }
 
@@ -90,5 +95,6 @@ namespace IxdeZo.Data
         public int CurLevel;
         public int Gold;
         public int Diamond;
+        public int FriendCoin;
     }
 }
