@@ -74,5 +74,20 @@ namespace IxdeZo.Data
         {
             Save("GuildTaskList", tasks);
         }
+
+        public void SaveJewelBag(Dictionary<string, int> bag)
+        {
+            Save("JewelBag", bag);
+        }
+
+        public void SaveJewelEquipData(List<EquipJewelSaveData> equipData)
+        {
+            Save("JewelEquipData", equipData);
+        }
+
+        public void SaveJewelTaskData(JewelTaskSaveData data)
+        {
+            Save("JewelTaskData", data);
+        }
     }
 }

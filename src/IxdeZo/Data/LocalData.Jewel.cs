@@ -1,0 +1,12 @@
+using System.Collections.Generic;
+
+namespace IxdeZo.Data
+{
+    /// <summary>The tables of jewels, their skills, level-ups and drops.</summary>
+    public partial class LocalData
+    {
+        public List<JewelData> JewelDataList;
+        public List<JewelLevelUpData> JewelLevelUpDataList;
+        public List<JewelSkillData> JewelSkillDataList;
+    }
+}

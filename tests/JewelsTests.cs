@@ -1,0 +1,84 @@
+using IxdeZo;
+using IxdeZo.Data;
+using IxdeZo.Utils;
+using Xunit;
+
+public class JewelsTests
+{
+    private static JewelManager Jewels
+    {
+        get { return Singleton<JewelManager>.Instance; }
+    }
+
+    private static JewelBaseInfo Jewel(int id)
+    {
+        return Jewels.AllJewelList[id];
+    }
+
+    private static int Bag(int id)
+    {
+        return Jewels.JewelsBag.ContainsKey(id) ? (int)Jewels.JewelsBag[id] : 0;
+    }
+
+    [Fact]
+    public void EquippedJewelsGiveAttributesAndPowerAndSurviveARestart()
+    {
+        string folder = TestGame.NewSaveFolder();
+        TestGame.Start(folder);
+        Jewels.GainNewJewel(Jewel(101), 2);
+        Jewels.GainNewJewel(Jewel(201));
+        Jewels.GainNewJewel(Jewel(202));
+        Assert.True(Jewels.EquipJewel(EquipPos.Weapon, Jewel(101), 0));
+        Assert.True(Jewels.EquipJewel(EquipPos.Weapon, Jewel(201), 1));
+        Assert.False(Jewels.EquipJewel(EquipPos.Weapon, Jewel(202), 2));
+        Assert.False(Jewels.EquipJewel(EquipPos.Weapon, Jewel(101), 3));
+        Assert.Equal(1, Bag(101));
+        Assert.Equal(0, Bag(201));
+
+        TestGame.Start(folder);
+        Assert.Equal(10, Jewels.GetJewelPosAttribute(EquipPos.Weapon).Strength);
+        Assert.Equal(120, Jewels.GetFightPower());
+        Assert.Equal(0.1f, Jewels.GetSuperJewelPos(EquipPos.Weapon).SkillInfo.FinalValue, 3);
+        Assert.Equal(1, Bag(101));
+
+        Jewels.TakeOffEquip(EquipPos.Weapon);
+        Assert.Equal(0, Jewels.GetFightPower());
+        Assert.Equal(2, Bag(101));
+        Assert.Equal(1, Bag(201));
+    }
+
+    [Fact]
+    public void MeltListLevelsUpByHandAndTheRestAutomatically()
+    {
+        TestGame.Start(TestGame.NewSaveFolder());
+        User.Me.CurHero.Gold = 1000;
+        Jewels.GainNewJewel(Jewel(101), 7);
+        for (int i = 0; i < 3; i++)
+            Jewels.AddJewelToMeltList(Jewel(101));
+        Jewels.JewelLevelUp();
+        Assert.Empty(Jewels.MeltJewelList);
+        Assert.Equal(4, Bag(101));
+        Assert.Equal(1, Bag(102));
+        Assert.Equal(900, (int)User.Me.CurHero.Gold);
+
+        Jewels.AutoJewelLevelUp();
+        Assert.Equal(1, Bag(101));
+        Assert.Equal(2, Bag(102));
+        Assert.Equal(800, (int)User.Me.CurHero.Gold);
+        Assert.True(Jewels.CommonJewelLevelDic[2]);
+    }
+
+    [Fact]
+    public void MeltListTakesNoMoreThanTheBagAndAShortListDoesNothing()
+    {
+        TestGame.Start(TestGame.NewSaveFolder());
+        User.Me.CurHero.Gold = 1000;
+        Jewels.GainNewJewel(Jewel(111), 2);
+        for (int i = 0; i < 3; i++)
+            Jewels.AddJewelToMeltList(Jewel(111));
+        Assert.Equal(2, Jewels.MeltJewelList.Count);
+        Jewels.JewelLevelUp();
+        Assert.Equal(2, Bag(111));
+        Assert.Equal(1000, (int)User.Me.CurHero.Gold);
+    }
+}
