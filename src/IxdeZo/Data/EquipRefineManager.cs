@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using XLua;
+using IxdeZo.Utils;
 namespace IxdeZo.Data
 {
 	/// <summary>
@@ -100,7 +101,7 @@ namespace IxdeZo.Data
 		/// <summary>
 		/// 装备强化等级，强化属性，强化阶级数据初始化
 		/// </summary>
-		[SingletonData("Init", new string[] { })]
+		[SingletonData("Init", new string[] { "IxdeZo.Data.ItemManager.InitLocalData" })]
 		public override void InitLocalData ()
 		{
 			InitRefineData ();

@@ -29,6 +29,7 @@ namespace IxdeZo.Data
             InitItemData();
             InitEquipData();
             InitFashionData();
+            InitRefineData();
         }
 
         public void SaveHeroData()
@@ -37,6 +38,7 @@ namespace IxdeZo.Data
             SaveItemData();
             SaveEquipData();
             SaveFashionData();
+            SaveRefineData();
         }
 
         public void LoadHeroData()
@@ -45,6 +47,7 @@ namespace IxdeZo.Data
             LoadItemData();
             LoadEquipData();
             LoadFashionData();
+            LoadRefineData();
         }
 
         /// <summary>A new hero starts at level 1 with no gold and no diamonds.</summary>

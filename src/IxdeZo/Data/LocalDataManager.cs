@@ -78,6 +78,7 @@ namespace IxdeZo.Data
 
         public void InitAllDataForNewHero()
         {
+            SetHeroBasedData(User.Me.CurHero.HeroType);
             Run("NewHeroData");
             OnNewDataCreated();
         }
@@ -96,7 +97,14 @@ namespace IxdeZo.Data
 
         public void LoadAllData()
         {
+            SetHeroBasedData(User.Me.CurHero.HeroType);
             Run("LoadData");
+        }
+
+        /// <summary>Picks the data that differs by the hero's class: the refine table.</summary>
+        public void SetHeroBasedData(HeroType heroType)
+        {
+            Singleton<EquipRefineManager>.Instance.GetTableBasedOnHeroType(heroType);
         }
 
         /// <summary>Forgets the gathered methods.</summary>

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using CodeStage.AntiCheat.ObscuredTypes;
 using XLua;
+using IxdeZo.Utils;
 namespace IxdeZo.Data
 {
 	/// <summary>

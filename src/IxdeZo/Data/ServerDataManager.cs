@@ -89,5 +89,10 @@ namespace IxdeZo.Data
         {
             Save("JewelTaskData", data);
         }
+
+        public void SaveRefineData(List<RefineAttriSaveData> refineData)
+        {
+            Save("RefineData", refineData);
+        }
     }
 }
