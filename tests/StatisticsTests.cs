@@ -42,3 +42,26 @@ public class StatisticsTests
         Assert.False(counts.AccountEnable);
     }
 }
+
+public class FightPowerTests
+{
+    [Fact]
+    public void PowerIsRefreshedWhenATriggerFires()
+    {
+        TestGame.Start(TestGame.NewSaveFolder());
+        JewelManager jewels = Singleton<JewelManager>.Instance;
+        jewels.GainNewJewel(jewels.AllJewelList[101]);
+        jewels.EquipJewel(EquipPos.Ring, jewels.AllJewelList[101], 0);
+        FightPowerAccountManager power = Singleton<FightPowerAccountManager>.Instance;
+        Assert.Equal(20, (int)power.PowerFromJewel);
+
+        IxdeZo.User.Me.CurHero.EquipGenius(0, Singleton<GeniusManager>.Instance.GetRandomGenius(HeroType.Warrior, 2));
+        Assert.Equal(120, (int)power.PowerFromGenius);
+        Assert.Equal(140, (int)IxdeZo.User.Me.CurHero.TotalPower);
+        Assert.Equal(140, (int)Singleton<GameStatisticsData>.Instance.MaxFight);
+
+        power.Obsolete();
+        jewels.UnloadAllJewel();
+        Assert.Equal(20, (int)power.PowerFromJewel);
+    }
+}

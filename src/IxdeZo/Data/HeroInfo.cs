@@ -30,6 +30,7 @@ namespace IxdeZo.Data
             InitEquipData();
             InitFashionData();
             InitRefineData();
+            InitGeniusData();
         }
 
         public void SaveHeroData()
@@ -39,6 +40,7 @@ namespace IxdeZo.Data
             SaveEquipData();
             SaveFashionData();
             SaveRefineData();
+            SaveGeniusData();
         }
 
         public void LoadHeroData()
@@ -48,6 +50,7 @@ namespace IxdeZo.Data
             LoadEquipData();
             LoadFashionData();
             LoadRefineData();
+            LoadGeniusData();
         }
 
         /// <summary>A new hero starts at level 1 with no gold and no diamonds.</summary>

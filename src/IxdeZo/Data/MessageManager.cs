@@ -20,6 +20,13 @@ namespace IxdeZo.Data
             listeners[type].Add(handler);
         }
 
+        public void RemoveListener(MessageDelegate handler, string type)
+        {
+            List<MessageDelegate> handlers;
+            if (listeners.TryGetValue(type, out handlers))
+                handlers.Remove(handler);
+        }
+
         public void CastEvent(string type, string key)
         {
             CastEvent(type, key, new Hashtable());

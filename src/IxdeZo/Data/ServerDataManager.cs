@@ -94,5 +94,10 @@ namespace IxdeZo.Data
         {
             Save("RefineData", refineData);
         }
+
+        public void SaveGeniusData(HeroGeniusSaveData data)
+        {
+            Save("GeniusData", data);
+        }
     }
 }
