@@ -96,6 +96,7 @@ public class FashionTests
         FashionInfo copy = fashions.GetFashionCopy(1101);
         Assert.NotSame(fashions.GetFashionById(1101), copy);
         Assert.Equal(1101, copy.FasionId);
+        Assert.Equal(0.05f, fashions.GetFashionById(1103).BonusDic[SLAttri.MaxHP]);
         for (int i = 0; i < 20; i++)
             Assert.Equal(FashionPos.Wing, fashions.GetRandomFashionInfo(FashionPos.Wing).FaPosition);
         Assert.Null(fashions.GetHeroFashionByLevel(HeroType.Knight, 40, FashionPos.Helmet));

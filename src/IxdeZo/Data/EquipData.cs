@@ -26,13 +26,15 @@ namespace IxdeZo.Data
 	}
 
 	/// <summary>
-	/// Serializable row of the equipment colour table: the highest attribute ratio of a colour,
-	/// the melt value a piece of that colour gives, and its chance on a new piece in the store.
+	/// Serializable row of the equipment colour table: the first-level attribute points a piece of
+	/// the colour gives, the colour's highest attribute ratio, the melt value a piece of that colour
+	/// gives, and its chance on a new piece in the store.
 	/// </summary>
 	[System.Serializable]
 	public class EquipColorData
 	{
 		public string Color;
+		public FLAttribute ColorAttri;
 		public float AttriRatio;
 		public int MeltValue;
 		public float NewEquipChance;

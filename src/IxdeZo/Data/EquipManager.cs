@@ -16,6 +16,8 @@ namespace IxdeZo.Data
 		/// SetTableToUseBasedOnCurHero narrows it to one class.
 		/// </summary>
 		public List<EquipInfo> EquipList { get; set; }
+		/// <summary>The first-level attribute points a piece gives, by its colour as a number.</summary>
+		public Dictionary<int, FLAttribute> ColorAttriDic { get; set; }
 		public Dictionary<EquipColor, float> ColorAttriRatioDic { get; set; }
 		public Dictionary<EquipColor, int> EquipColorMeltDic { get; set; }
 		public Dictionary<EquipColor, float> NewEquipChanceDic { get; set; }
@@ -24,6 +26,7 @@ namespace IxdeZo.Data
 		public EquipManager ()
 		{
 			EquipList = new List<EquipInfo> ();
+			ColorAttriDic = new Dictionary<int, FLAttribute> ();
 			ColorAttriRatioDic = new Dictionary<EquipColor, float> ();
 			EquipColorMeltDic = new Dictionary<EquipColor, int> ();
 			NewEquipChanceDic = new Dictionary<EquipColor, float> ();
@@ -34,11 +37,13 @@ namespace IxdeZo.Data
 		public override void InitLocalData ()
 		{
 			EquipList = LocalData.Instance.EquipDataList.ConvertAll (t => new EquipInfo (t));
+			ColorAttriDic.Clear ();
 			ColorAttriRatioDic.Clear ();
 			EquipColorMeltDic.Clear ();
 			NewEquipChanceDic.Clear ();
 			LocalData.Instance.EquipColorDataList.ForEach (t => {
 				EquipColor color = (EquipColor)Enum.Parse (typeof(EquipColor), t.Color);
+				ColorAttriDic.Add ((int)color, t.ColorAttri);
 				ColorAttriRatioDic.Add (color, t.AttriRatio);
 				EquipColorMeltDic.Add (color, t.MeltValue);
 				NewEquipChanceDic.Add (color, t.NewEquipChance);
@@ -170,6 +175,12 @@ namespace IxdeZo.Data
 		public int GetPoint (EquipInfo equipInfo)
 		{
 			return GetPoint (equipInfo.Attribute);
+		}
+
+		/// <summary>The points of the refine of the slot for the current hero's class.</summary>
+		public int GetPoint (RefineInfo refineInfo)
+		{
+			return GetPoint (refineInfo.GetCurFinalRefineAttri (User.Me.CurHero.HeroType));
 		}
 
 		/// <summary>The sum of the attributes, cut to a whole number.</summary>

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using CodeStage.AntiCheat.ObscuredTypes;
 
 namespace IxdeZo.Data
@@ -18,6 +19,13 @@ namespace IxdeZo.Data
 			FaName = fashionData.FaName;
 			Price = fashionData.Price;
 			Weight = fashionData.Weight;
+			// "Attack#0.05,MaxHP#0.05": the attributes the fashion raises and by how much.
+			BonusDic = new Dictionary<SLAttri, float> ();
+			foreach (string bonus in fashionData.BonusData.Split (',')) {
+				string[] s = bonus.Split ('#');
+				BonusDic.Add ((SLAttri)System.Enum.Parse (typeof(SLAttri), s [0]), float.Parse (s [1]));
+			}
+			BonusDamageType = new List<SLAttri> (BonusDic.Keys) [0];
 		}
 
 		public int FasionId { get; private set; }
@@ -33,6 +41,9 @@ namespace IxdeZo.Data
 		public ObscuredInt Price { get; private set; }
 		/// <summary>The chance of this fashion against the others of its slot in a random pick.</summary>
 		public int Weight { get; private set; }
+		public Dictionary<SLAttri, float> BonusDic { get; set; }
+		/// <summary>The attribute of the fashion's first bonus.</summary>
+		public SLAttri BonusDamageType { get; private set; }
 		public bool IsEquiped { get; private set; }
 		/// <summary>True from when it comes into the bag until it is first worn.</summary>
 		public bool IsNew { get; set; }

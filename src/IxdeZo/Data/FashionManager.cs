@@ -94,6 +94,16 @@ namespace IxdeZo.Data
 			return data;
 		}
 
+		/// <summary>The fashions the guild boss wears.</summary>
+		public FashionCptData GetFashionCptData (GuildBossInfo info)
+		{
+			var data = new FashionCptData ();
+			foreach (var fashion in info.FashionData) {
+				data.FashionDic [fashion.Key] = GetFashionById (fashion.Value);
+			}
+			return data;
+		}
+
 		/// <summary>The role model shows the current hero's fashions.</summary>
 		public void RefreshRoleFashion (FashionCpt fashionCpt)
 		{
