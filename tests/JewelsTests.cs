@@ -81,4 +81,40 @@ public class JewelsTests
         Assert.Equal(2, Bag(111));
         Assert.Equal(1000, (int)User.Me.CurHero.Gold);
     }
+
+    [Fact]
+    public void JewelBoxesOpenIntoAWeightedDropOfTheirGroup()
+    {
+        TestGame.Start(TestGame.NewSaveFolder());
+        JewelDropManager drops = Singleton<JewelDropManager>.Instance;
+        Assert.Equal(CommonRewardType.Jewel, drops.UseJewelBox(2)[0].Type);
+        Assert.Equal(1, Bag(201));
+
+        UnityEngine.Random.InitState(3);
+        for (int i = 0; i < 200; i++)
+            drops.UseJewelBox(1);
+        Assert.InRange(Bag(101), 95, 145);
+        Assert.InRange(Bag(111), 40, 80);
+        Assert.Equal(500 * (200 - Bag(101) - Bag(111)), (int)User.Me.CurHero.Gold);
+    }
+
+    [Fact]
+    public void MagicCardsAreGainedAndTheNewestIsUsed()
+    {
+        string folder = TestGame.NewSaveFolder();
+        TestGame.Start(folder);
+        MagicCardManager cards = Singleton<MagicCardManager>.Instance;
+        cards.GetNewMagicCard(new MagicCardInfo(LocalData.Instance.MagicCardDataList[0]));
+        cards.GetNewMagicCard(new MagicCardInfo(LocalData.Instance.MagicCardDataList[1]));
+
+        TestGame.Start(folder);
+        cards = Singleton<MagicCardManager>.Instance;
+        Assert.Equal(2, cards.CurrentMagicCardList.Count);
+        cards.UseNewMagicCard();
+        Assert.Equal(2, Bag(101));
+        Assert.Equal(1, cards.CurrentMagicCardList[0].Id);
+        cards.UseNewMagicCard();
+        Assert.Equal(1000, (int)User.Me.CurHero.Gold);
+        Assert.Empty(cards.CurrentMagicCardList);
+    }
 }

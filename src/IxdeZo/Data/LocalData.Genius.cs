@@ -7,5 +7,6 @@ namespace IxdeZo.Data
     {
         public List<GeniusData> GeniusDataList;
         public List<GeniusLevelData> GeniusLevelDataList;
+        public List<GeniusStoreData> GeniusStoreDataList;
     }
 }

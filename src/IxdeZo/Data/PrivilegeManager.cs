@@ -132,8 +132,7 @@ namespace IxdeZo.Data
             if (id > UserPrivilege || !PrivilegeRewardDic.TryGetValue(id, out reward) || reward.IsReceived)
                 return;
             reward.IsReceived = true;
-            User.Me.CurHero.Diamond += reward.RewardDiamond;
-            User.Me.CurHero.SaveCommonData();
+            RewardHelper.GetReward(new CommonRewardData(CommonRewardType.Diamond, reward.RewardDiamond), RewardSourceType.Other);
             Singleton<MessageManager>.Instance.CastEvent("Data", "ReceivePrivilegeReward");
             Save();
         }

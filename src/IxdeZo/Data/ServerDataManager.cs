@@ -99,5 +99,15 @@ namespace IxdeZo.Data
         {
             Save("GeniusData", data);
         }
+
+        public void SaveMagicCardData(List<int> ids)
+        {
+            Save("MagicCardData", ids);
+        }
+
+        public void SaveGeniusStoreData(GeniusStoreSaveData data)
+        {
+            Save("GeniusStoreData", data);
+        }
     }
 }
