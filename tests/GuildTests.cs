@@ -59,9 +59,10 @@ public class GuildTests
     }
 
     [Fact]
-    public void GuildBossFightDamageIsTalliedAndUploaded()
+    public void GuildBossDamageIsTalliedUploadedAndItsPrizesGivenOnce()
     {
-        TestGame.Start(TestGame.NewSaveFolder());
+        string folder = TestGame.NewSaveFolder();
+        TestGame.Start(folder);
         Guild.AskToJoinGuild(1);
         Guild.StartGuildBossFight(1);
         var me = new IxdeZo.Role.Hero(User.Me.CurHero, true);
@@ -69,11 +70,22 @@ public class GuildTests
             Singleton<MessageManager>.Instance.CastEvent("Stage", "NewCombatLog",
                 FensaVel.UI.MMUIHelper.Hash("newValue", new IxdeZo.Stage.CombatLog(hero, 30000)));
         Guild.EndGuildBossFight();
+        Guild.GetAttendReward();
         Assert.Equal(60000, (int)Guild.FightDamageCount);
-        GuildBossStatus boss = Guild.MyCurrentGuildStatus.Bosses[0];
-        Assert.True(boss.Killed);
-        Assert.Equal(new[] { Me }, boss.Attackers);
+        Assert.True(Guild.MyCurrentGuildStatus.Bosses[0].Killed);
         Assert.Equal(1, Singleton<GuildTaskManager>.Instance.GuildBossChallengeTimes);
+        Guild.GetGuildBossData();
+        Guild.TryGetGuildBossRankReward();
+        Guild.TryGetGuildBossRankReward();
+        Assert.Equal(new[] { 2500, 120 }, new[] { (int)User.Me.CurHero.Gold, (int)User.Me.CurHero.Diamond });
+
+        TestGame.Start(folder);
+        Guild.TryGetGuildBossRankReward();
+        Guild.GetGuildBossData();
+        Assert.Equal(120, (int)User.Me.CurHero.Diamond);
+        Guild.ResetGuildBossReward();
+        Guild.TryGetGuildBossRankReward();
+        Assert.Equal(220, (int)User.Me.CurHero.Diamond);
     }
 
     [Fact]
@@ -150,5 +162,25 @@ public class GuildTests
         Assert.Equal(new[] { "9006" }, Friends.FriendsList.ConvertAll(f => f.ID));
         Assert.Empty(Friends.FriendRequestList);
         Assert.Equal(10, (int)User.Me.CurHero.FriendCoin);
+    }
+
+    [Fact]
+    public void MailsAreReceivedOneBySomeAndAll()
+    {
+        string folder = TestGame.NewSaveFolder();
+        TestGame.Start(folder);
+        MailBoxManager box = Singleton<MailBoxManager>.Instance;
+        Assert.True(box.IsNewMailInBox);
+        box.TryReceiveAMail(box.GetMailDataByID("m1"));
+        box.TryReceiveSomeMails(new List<MailData> { box.GetMailDataByID("m2") });
+        Assert.Equal(new[] { "m3" }, box.CurrentMailDataList.ConvertAll(m => m.ID));
+        Assert.Equal(new[] { 1000, 50 }, new[] { (int)User.Me.CurHero.Gold, (int)User.Me.CurHero.Diamond });
+        box.TryReceiveAllMails();
+        Assert.False(box.IsNewMailInBox);
+        Assert.Equal(new[] { 1500, 60 }, new[] { (int)User.Me.CurHero.Gold, (int)User.Me.CurHero.Diamond });
+
+        TestGame.Start(folder);
+        Assert.Empty(Singleton<MailBoxManager>.Instance.CurrentMailDataList);
+        Assert.Equal(1500, (int)User.Me.CurHero.Gold);
     }
 }

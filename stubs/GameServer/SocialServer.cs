@@ -148,7 +148,8 @@ namespace GameServer
                     break;
                 case "sendGeniusFrag":
                     foreach (JsonData r in guild["Requests"])
-                        if (r["ID"].ToString() == request["MemberID"].ToString() && (int)r["Slot"] == (int)request["Slot"])
+                        if (r["ID"].ToString() == request["MemberID"].ToString() && (int)r["Slot"] == (int)request["Slot"]
+                            && (int)r["FragID"] == (int)request["FragID"])
                             r["Received"] = (int)r["Received"] + (int)request["Number"];
                     break;
             }

@@ -240,6 +240,30 @@ namespace IxdeZo.Data
             AskGuild("Gift");
         }
 
+        /// <summary>The gift page: the genius fragments members sent to the hero's requests.</summary>
+        public void InitGuildGiftData()
+        {
+            foreach (GuildGeniusRequest request in MyCurrentGuildStatus.Requests)
+                if (request.ID == HeroID && request.Received > 0)
+                    GiveReward(CommonRewardType.GeniusFrag.ToString(), request.FragID, request.Received);
+        }
+
+        /// <summary>Sends some of the hero's fragments of a genius to a member's request slot.</summary>
+        public void TrySendAGeniusFrag(int ssrTemplateID, int fragNumber, string charID, int slotOrderID)
+        {
+            HeroInfo hero = User.Me.CurHero;
+            if (!hero.GeniusFragList.ContainsKey(ssrTemplateID) || hero.GeniusFragList[ssrTemplateID] < fragNumber)
+                return;
+            SendingGeniusFragID = ssrTemplateID;
+            hero.ExpendGeniusFrag(ssrTemplateID, fragNumber);
+            JsonData data = Request();
+            data["MemberID"] = charID;
+            data["Slot"] = slotOrderID;
+            data["FragID"] = ssrTemplateID;
+            data["Number"] = fragNumber;
+            Send("sendGeniusFrag", data);
+        }
+
         public void AskForGuildBossRankData()
         {
             AskGuild("BossRank");
@@ -267,6 +291,38 @@ namespace IxdeZo.Data
         {
             StageShell.Instance.m_FightingGuildBoss = false;
             UploadGuildBossFightDamage(CurSelectGuildBoss.LevelID, FightDamageCount);
+        }
+
+        /// <summary>The attend prize of the boss fought (its first prize).</summary>
+        public void GetAttendReward()
+        {
+            GiveReward(CurSelectGuildBoss.PrizeType1, CurSelectGuildBoss.PrizeID1, CurSelectGuildBoss.PrizeValue1);
+        }
+
+        /// <summary>
+        /// Gives the prizes the guild's bosses earned and the hero has not had: the kill prize (the
+        /// second) of a boss that fell, the total damage prize (the third) of one the hero fought.
+        /// </summary>
+        public void RefreshGuildBossReward()
+        {
+            foreach (GuildBossStatus boss in MyCurrentGuildStatus.Bosses)
+            {
+                int i = AllGuildBossInfoList.FindIndex(b => b.LevelID == boss.LevelID);
+                if (i < 0 || !boss.Killed)
+                    continue;
+                GuildBossInfo info = AllGuildBossInfoList[i];
+                if (!BossKillPrizeRecordList[i])
+                {
+                    BossKillPrizeRecordList[i] = true;
+                    GiveReward(info.PrizeType2, info.PrizeID2, info.PrizeValue2);
+                }
+                if (!BossTotalDamagePrizeRecordList[i] && boss.Attackers.Contains(HeroID))
+                {
+                    BossTotalDamagePrizeRecordList[i] = true;
+                    GiveReward(info.PrizeType3, info.PrizeID3, info.PrizeValue3);
+                }
+            }
+            SaveGuildBossRewardData();
         }
 
         /// <summary>Claims the hero's guild boss rank prize, once.</summary>
@@ -420,6 +476,12 @@ namespace IxdeZo.Data
                 case "guildList":
                     CurShowDataList = JsonHelper.JsonToClasses<GuildShowData>(data["Guilds"].ToJson());
                     break;
+                case "guildBossRankReward":
+                    IsGuildBossRankPrizeReceived = true;
+                    foreach (JsonData reward in data["Rewards"])
+                        GiveReward(reward["Type"].ToString(), (int)reward["ID"], (int)reward["Num"]);
+                    SaveGuildBossRewardData();
+                    break;
                 case "guildMain":
                 case "guildMembers":
                 case "joinGuild":
@@ -454,10 +516,14 @@ namespace IxdeZo.Data
         private void InitGuildPage(string eventName)
         {
             InitGuildMainData();
-            if (eventName == "guildBossRank")
+            if (eventName == "guildBoss")
+                RefreshGuildBossReward();
+            else if (eventName == "guildBossRank")
                 MyCurrentGuildStatus.Members.Sort((a, b) => b.Damage.CompareTo(a.Damage));
             else if (eventName == "guildTask")
                 InitGuildTaskData();
+            else if (eventName == "guildGift")
+                InitGuildGiftData();
             else if (eventName == "sendGeniusFrag")
                 SendingGeniusFragID = 0;
         }
@@ -492,5 +558,10 @@ namespace IxdeZo.Data
             MonoSingleton<ServerManager>.Instance.Send("guildPosition", data, "guildMembers");
         }
 
+        private static void GiveReward(string type, int id, int num)
+        {
+            RewardHelper.GetReward(new CommonRewardData((CommonRewardType)Enum.Parse(typeof(CommonRewardType), type), id, num),
+                RewardSourceType.Other);
+        }
     }
 }
