@@ -9,6 +9,8 @@
 //  - "createHero" {UserId, Hero}: adds the hero to the account.
 //  - "save" {HeroUUID, Key, Value}: keeps Value under Key for the hero; login answers it back.
 //  - "userBehavior" {UserId, Category, Record}: keeps the record in the account's log.
+//  - "userInfoValidate" {UserId, HeroUUID, Power, DetectionId}: an anti-cheat report, kept in the
+//    account's log too.
 //  - guild, friend and mail requests: see SocialServer.cs.
 //  - any other request: the data file's "requests" entry of that name. An entry with "key" answers
 //    by the value of that field of the request ("answers": {value: answer, "*": otherwise}); an
@@ -92,6 +94,7 @@ namespace GameServer
                     HeroStore(request["HeroUUID"].ToString())[request["Key"].ToString()] = request["Value"];
                     return Keep();
                 case "userBehavior":
+                case "userInfoValidate":
                     Account(request["UserId"].ToString())["Log"].Add(request);
                     return Keep();
                 case "guildInfo": case "guildList": case "searchGuild": case "createGuild": case "joinGuild":

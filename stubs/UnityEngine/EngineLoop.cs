@@ -83,6 +83,11 @@ namespace UnityEngine
             Time.frameCount = 0;
         }
 
+        internal static MonoBehaviour FindBehaviour(Type type)
+        {
+            return behaviours.Find(b => type.IsInstanceOfType(b) && !b.destroyed && b.gameObject.activeInHierarchy);
+        }
+
         internal static void Attach(MonoBehaviour b)
         {
             behaviours.Add(b);

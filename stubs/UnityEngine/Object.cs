@@ -24,6 +24,12 @@ namespace UnityEngine
                 c.gameObject.RemoveComponent(c);
         }
 
+        /// <summary>The first live, active behaviour of that type, or null.</summary>
+        public static Object FindObjectOfType(Type type)
+        {
+            return EngineLoop.FindBehaviour(type);
+        }
+
         public static void DontDestroyOnLoad(Object target)
         {
         }
@@ -269,7 +275,8 @@ namespace UnityEngine
 
         /// <summary>
         /// Copies this object, its components (public and serialized fields) and its children.
-        /// Fields that point at objects inside the copied tree are pointed at their copies.
+        /// Fields that point at objects inside the copied tree are pointed at their copies; a
+        /// list is copied, as the engine's serialization does (each button its own onClick).
         /// </summary>
         internal GameObject Clone(Transform parent)
         {
@@ -310,6 +317,8 @@ namespace UnityEngine
                     object value = f.GetValue(source);
                     if (value is Object o && map.TryGetValue(o, out Object mapped))
                         value = mapped;
+                    else if (value is IList && value.GetType().IsGenericType)
+                        value = Activator.CreateInstance(value.GetType(), value);
                     f.SetValue(target, value);
                 }
             }

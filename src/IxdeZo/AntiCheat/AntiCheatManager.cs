@@ -5,13 +5,9 @@ using IxdeZo.Data.Helper;
 using IxdeZo.Data.Helper.AntiCheat;
 using IxdeZo.Network.ServerProtocol.UserInfoProtocols;
 using IxdeZo.Network.ServerProtocol.UserInfoProtocols.Modules.UserInfoValidate;
-using IxdeZo.UI.GlobalUI;
 using IxdeZo.Utility;
-using JsonFx.Json;
-using JsonOrg;
 using System.Collections;
 using System.Collections.Generic;
-using PathologicalGames;
 using UnityEngine;
 
 namespace IxdeZo.AntiCheat

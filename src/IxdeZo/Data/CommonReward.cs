@@ -1,0 +1,19 @@
+using System.Collections.Generic;
+
+namespace IxdeZo.Data
+{
+    /// <summary>
+    /// 一份奖励，如服务器所发：若干条 类型（CommonRewardType 名）、ID、数量
+    /// </summary>
+    public class CommonReward
+    {
+        public List<CommonRewardEntry> RewardList = new List<CommonRewardEntry>();
+    }
+
+    public class CommonRewardEntry
+    {
+        public string Type;
+        public int ID;
+        public int Num;
+    }
+}

@@ -1,0 +1,10 @@
+namespace IxdeZo.UI.Prefabs
+{
+    /// <summary>
+    /// 界面预制体路径
+    /// </summary>
+    public static class UIDef
+    {
+        public const string BaseRewardItemPrefab = "Prefabs/BaseRewardItem";
+    }
+}
