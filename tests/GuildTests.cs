@@ -14,28 +14,48 @@ public class GuildTests
     private static string Me { get { return User.Me.CurHero.HeroUUID.ToString(); } }
 
     [Fact]
-    public void GuildIsSearchedJoinedAndLeft()
+    public void GuildIsCreatedSearchedJoinedAndLeft()
     {
         string folder = TestGame.NewSaveFolder();
         TestGame.Start(folder);
+        Guild.AskToCreateGuild("新月盟", 3, TermsOfEntry.Free, 1, "同心");
         Assert.Null(Guild.MyCurrentGuildStatus);
+        User.Me.CurHero.Diamond = 100;
+        Guild.AskToCreateGuild("新月盟", 3, TermsOfEntry.Free, 1, "同心");
+        Assert.Equal(3, Guild.MyCurrentGuildStatus.MyPosition);
+        Assert.Equal(0, (int)User.Me.CurHero.Diamond);
+        Guild.AskToJoinGuild(1);
+        Assert.Equal("新月盟", Guild.MyCurrentGuildStatus.Name);
+        Guild.ExitGuild();
+        Assert.Null(Guild.MyCurrentGuildStatus);
+
         Guild.SearchGuild("天刀");
         Assert.Equal(new[] { 2 }, Guild.CurShowDataList.ConvertAll(g => g.ID));
         Guild.AskToJoinGuild(2);
         Assert.Null(Guild.MyCurrentGuildStatus);
-
         Guild.RefreshJoinGuildList();
-        Assert.Equal(2, Guild.CurShowDataList.Count);
+        Assert.Equal(3, Guild.CurShowDataList.Count);
         Guild.AskToJoinGuild(1);
-        Assert.Equal("青云阁", Guild.MyCurrentGuildStatus.Name);
         Assert.Equal(3, Guild.MyCurrentGuildStatus.Members.Count);
 
         TestGame.Start(folder);
         Assert.Equal(1, Guild.MyCurrentGuildStatus.ID);
         Guild.ExitGuild();
-        Assert.Null(Guild.MyCurrentGuildStatus);
         Guild.GetMyGuildData();
         Assert.Null(Guild.MyCurrentGuildStatus);
+    }
+
+    [Fact]
+    public void DonationIsPaidForGuildGoldAndExperience()
+    {
+        TestGame.Start(TestGame.NewSaveFolder());
+        Guild.AskToJoinGuild(1);
+        User.Me.CurHero.Gold = 1000;
+        Guild.GuildDonate(0, 1000, 10);
+        Guild.GuildDonate(1, 20, 30);
+        Assert.Equal(new[] { 0, 10, 1210 }, new[] { (int)User.Me.CurHero.Gold, (int)Guild.MyGuildGoldNumber, Guild.MyCurrentGuildStatus.Exp });
+        Assert.Equal(10, Guild.MyCurrentGuildStatus.Members.Find(m => m.ID == Me).Contribution);
+        Assert.Equal(new[] { 1, 0 }, new[] { Singleton<GuildTaskManager>.Instance.GoldDonateTimes, Singleton<GuildTaskManager>.Instance.DiamondDonateTimes });
     }
 
     [Fact]
@@ -112,7 +132,7 @@ public class GuildTests
     }
 
     [Fact]
-    public void GuildTasksAreHandedOutCountedFinishedAndKept()
+    public void GuildTasksAreHandedOutCountedFinishedKeptAndRefreshed()
     {
         string folder = TestGame.NewSaveFolder();
         TestGame.Start(folder);
@@ -135,6 +155,11 @@ public class GuildTests
         Assert.Empty(tasks.FinishedGuildTaskList);
         Assert.Equal(0, tasks.MonsterKillNum);
         Assert.Equal(new[] { 1, 2, 3 }, tasks.CurrentGuildTaskDic.Keys);
+        tasks.RefreshAllTask();
+        Assert.Equal(new[] { 1, 2, 3 }, tasks.CurrentGuildTaskDic.Keys);
+        User.Me.CurHero.Diamond = 20;
+        tasks.RefreshAllTask();
+        Assert.Equal(new[] { 4, 5, 6 }, tasks.CurrentGuildTaskDic.Keys);
     }
 
     [Fact]

@@ -89,14 +89,15 @@ namespace GameServer
                     guild["Members"].Add(NewMember(request, Leader));
                     break;
                 case "joinGuild":
-                    guild = Find(guilds, "ID", request["ID"].ToString());
-                    int enter = (int)guild["Enter"];
-                    if (enter == 2 || enter == 1 && (int)request["Level"] < (int)guild["LimitLevel"])
+                    JsonData target = Find(guilds, "ID", request["ID"].ToString());
+                    int enter = (int)target["Enter"];
+                    if (guild != null || enter == 2 || enter == 1 && (int)request["Level"] < (int)target["LimitLevel"])
                     {
                         answer["isSuccess"] = false;
-                        answer["error"] = "该帮会不能加入";
+                        answer["error"] = "不能加入该帮会";
                         return answer;
                     }
+                    guild = target;
                     guild["Members"].Add(NewMember(request, 0));
                     break;
                 case "exitGuild":

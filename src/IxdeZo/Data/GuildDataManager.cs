@@ -187,6 +187,16 @@ namespace IxdeZo.Data
             MonoSingleton<ServerManager>.Instance.Send("searchGuild", data, "guildList");
         }
 
+        /// <summary>Founds a guild with the hero as its leader, for the settings' diamonds.</summary>
+        public void AskToCreateGuild(string name, int icon, TermsOfEntry enter, int lvl, string notice)
+        {
+            if (MyCurrentGuildStatus != null || !Pay(true, donatingInfo.CreatePrice))
+                return;
+            JsonData data = Setting(Member(), icon, enter, lvl, notice);
+            data["Name"] = name;
+            MonoSingleton<ServerManager>.Instance.Send("createGuild", data, "joinGuild");
+        }
+
         public void ExitGuild()
         {
             Send("exitGuild", Request());
@@ -224,6 +234,22 @@ namespace IxdeZo.Data
         public void DemoteMember(string id)
         {
             SetPosition(id, Math.Max(MemberPosition(id) - 1, 0));
+        }
+
+        /// <summary>
+        /// Donates to the guild: productType 0 pays gold, 1 and 2 diamonds; the hero gains number
+        /// guild gold and the guild as much experience.
+        /// </summary>
+        public void GuildDonate(int productType, int cost, int number)
+        {
+            if (!Pay(productType != 0, cost))
+                return;
+            MyGuildGoldNumber += number;
+            SaveGuildCommonData();
+            Singleton<MessageManager>.Instance.CastEvent("Data", new[] { "GoldDonate", "DiamondDonate", "UltraDonate" }[productType]);
+            JsonData data = Request();
+            data["Number"] = number;
+            MonoSingleton<ServerManager>.Instance.Send("guildDonate", data, "guildMain");
         }
 
         /// <summary>Asks the guild for fragments of a genius.</summary>
@@ -291,6 +317,13 @@ namespace IxdeZo.Data
         {
             StageShell.Instance.m_FightingGuildBoss = false;
             UploadGuildBossFightDamage(CurSelectGuildBoss.LevelID, FightDamageCount);
+        }
+
+        /// <summary>Cheers the guild's boss fight on, for the settings' diamonds.</summary>
+        public void EncourageGuildBossFight()
+        {
+            if (Pay(true, donatingInfo.EncouragePrice))
+                MonoSingleton<ServerManager>.Instance.Send("encourageGuildBoss", Request(), "guildBoss");
         }
 
         /// <summary>The attend prize of the boss fought (its first prize).</summary>
@@ -556,6 +589,24 @@ namespace IxdeZo.Data
             data["MemberID"] = id;
             data["Position"] = position;
             MonoSingleton<ServerManager>.Instance.Send("guildPosition", data, "guildMembers");
+        }
+
+        /// <summary>Takes a cost in diamonds (or gold) from the hero; false when it has not enough.</summary>
+        internal static bool Pay(bool diamond, int cost)
+        {
+            HeroInfo hero = User.Me.CurHero;
+            if ((diamond ? hero.Diamond : hero.Gold) < cost)
+                return false;
+            if (diamond)
+            {
+                hero.Diamond -= cost;
+                Singleton<GameCountManager>.Instance.CostDiamond(cost);
+                Singleton<GameCountManager>.Instance.CheckDiamond();
+            }
+            else
+                hero.Gold -= cost;
+            hero.SaveCommonData();
+            return true;
         }
 
         private static void GiveReward(string type, int id, int num)

@@ -188,6 +188,13 @@ namespace IxdeZo.Data
             GuildTaskKeys.Clear();
         }
 
+        /// <summary>Pays the settings' diamonds for new tasks.</summary>
+        public void RefreshAllTask()
+        {
+            if (GuildDataManager.Pay(true, GuildRefreshPrice))
+                AskForTasks();
+        }
+
         /// <summary>Gets new tasks for free when none is left to do today; the tasks there are now.</summary>
         public int AutoRefreshTask()
         {
