@@ -1,6 +1,5 @@
 using System;
 using IxdeZo.DataInterface;
-using Pathfinding.Serialization.JsonFx;
 
 namespace IxdeZo.Data
 {

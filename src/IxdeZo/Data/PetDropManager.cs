@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System;
 using UnityEngine;
 using XLua;
+using IxdeZo.Utils;
 
 namespace IxdeZo.Data
 {

@@ -36,5 +36,10 @@ namespace IxdeZo.Data
         {
             rewards.ForEach(reward => GetReward(reward, source));
         }
+
+        public static CommonRewardData GetCommonReward(CommonRewardType type, int id, int num)
+        {
+            return new CommonRewardData(type, id, num);
+        }
     }
 }
