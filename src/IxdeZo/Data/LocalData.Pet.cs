@@ -17,5 +17,6 @@ namespace IxdeZo.Data
         public List<PetDrawingRewardPoolData> PetDrawingDataList;
         public List<PetRandomEventData> PetRandomEventDataList;
         public List<ModuleUnlockData> ModuleUnlockDataList;
+        public List<PetDrawingItemData> PetDrawingItemDataList;
     }
 }

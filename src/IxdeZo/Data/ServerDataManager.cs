@@ -109,5 +109,54 @@ namespace IxdeZo.Data
         {
             Save("GeniusStoreData", data);
         }
+   
+        /// <summary>The pet parts kept on the server, under "petData" (PetData, PetSlotData, ...).</summary>
+        private readonly Dictionary<string, object> petData = new Dictionary<string, object>();
+
+        private void SavePetPart(string part, object data)
+        {
+            petData[part] = data;
+            Save("petData", petData);
+        }
+
+        public void SaveServerPetFragData(List<PetFragSaveData> fragData)
+        {
+            SavePetPart("PetFragData", fragData);
+        }
+
+        public void SaveServerPetData(List<PetSaveData> saveData)
+        {
+            SavePetPart("PetData", saveData);
+        }
+
+        public void SaveServerPetSlotData(List<PetSaveData> slotData)
+        {
+            SavePetPart("PetSlotData", slotData);
+        }
+
+        public void SavePetDrawingData(List<PetDrawingSaveData> drawingData)
+        {
+            SavePetPart("PetDrawingData", drawingData);
+        }
+
+        public void SavePetEggData(List<PetEggSaveData> eggData)
+        {
+            SavePetPart("PetEggData", eggData);
+        }
+
+        public void SavePetGiftData(List<PetEggSaveData> giftData)
+        {
+            SavePetPart("PetGiftData", giftData);
+        }
+
+        /// <summary>Tells the server what a pet drawing ("PetOnce", "PetTence") gave.</summary>
+        public void SendDrawingResult(string drawingType, List<CommonRewardData> rewards)
+        {
+            var request = new JsonData();
+            request["HeroUUID"] = User.Me.CurHero.HeroUUID;
+            request["DrawingType"] = drawingType;
+            request["Rewards"] = JsonMapper.ToObject(JsonHelper.Serialize(rewards));
+            MonoSingleton<ServerManager>.Instance.Send("drawingResult", request);
+        }
     }
 }
