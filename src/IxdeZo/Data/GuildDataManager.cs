@@ -7,7 +7,6 @@
  * FightDamageCount, EndGuildBossFight uploads it; kill, total damage and rank prizes are given once.
  */
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using CodeStage.AntiCheat.ObscuredTypes;
 using FensaVel.UI;
@@ -26,7 +25,6 @@ namespace IxdeZo.Data
 
         private readonly Dictionary<int, GuildTechItemData> allTechDic = new Dictionary<int, GuildTechItemData>();
         private List<int> learnedTechs = new List<int>();
-        private string learningResultPath;
 
         public ObscuredInt MyGuildGoldNumber { get; set; }
 
