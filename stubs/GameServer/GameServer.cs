@@ -12,6 +12,7 @@
 //  - "userInfoValidate" {UserId, HeroUUID, Power, DetectionId}: an anti-cheat report, kept in the
 //    account's log too.
 //  - guild, friend and mail requests: see SocialServer.cs.
+//  - "petActivityRank": see PetActivityServer.cs.
 //  - any other request: the data file's "requests" entry of that name. An entry with "key" answers
 //    by the value of that field of the request ("answers": {value: answer, "*": otherwise}); an
 //    entry without one is the answer itself.
@@ -108,6 +109,8 @@ namespace GameServer
                     return FriendAnswer(eventName, request);
                 case "getMails": case "receiveMails": case "receiveAllMails":
                     return MailAnswer(eventName, request);
+                case "petActivityRank":
+                    return PetActivityRank(request);
                 default:
                     return FromDataFile(eventName, request);
             }

@@ -158,5 +158,20 @@ namespace IxdeZo.Data
             request["Rewards"] = JsonMapper.ToObject(JsonHelper.Serialize(rewards));
             MonoSingleton<ServerManager>.Instance.Send("drawingResult", request);
         }
+
+        public void SaveEDTaskData(EDTaskSaveData taskData)
+        {
+            Save("EDTaskData", taskData);
+        }
+
+        public void SaveWeeklyActivityData(WeeklyActivitySaveData weeklyData)
+        {
+            Save("WeeklyActivityData", weeklyData);
+        }
+
+        public void SavePetActivityData(PetActivitySaveData petActivityData)
+        {
+            Save("PetActivityData", petActivityData);
+        }
     }
 }
