@@ -1,6 +1,6 @@
 using UnityEngine;
 using XLua;
-using IxdeZoData;
+using IxdeZo.Data;
 
 namespace XLua.CSObjectWrap
 {

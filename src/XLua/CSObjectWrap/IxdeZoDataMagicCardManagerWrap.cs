@@ -24,12 +24,12 @@ namespace XLua.CSObjectWrap
 			// member is added or removed.
 			Utils.BeginObjectRegister(type, L, translator, 0, 6, 1, 1);
 			
-			Utils.RegisterFunc(L, Utils.OBJ_META_IDX, "GetNewMagicCard", _m_GetNewMagicCard);
-			Utils.RegisterFunc(L, Utils.OBJ_META_IDX, "UseNewMagicCard", _m_UseNewMagicCard);
-			Utils.RegisterFunc(L, Utils.OBJ_META_IDX, "InitNewHeroData", _m_InitNewHeroData);
-			Utils.RegisterFunc(L, Utils.OBJ_META_IDX, "Save", _m_Save);
-			Utils.RegisterFunc(L, Utils.OBJ_META_IDX, "Load", _m_Load);
-			Utils.RegisterFunc(L, Utils.OBJ_META_IDX, "LoadFromServer", _m_LoadFromServer);
+			Utils.RegisterFunc(L, Utils.METHOD_IDX, "GetNewMagicCard", _m_GetNewMagicCard);
+			Utils.RegisterFunc(L, Utils.METHOD_IDX, "UseNewMagicCard", _m_UseNewMagicCard);
+			Utils.RegisterFunc(L, Utils.METHOD_IDX, "InitNewHeroData", _m_InitNewHeroData);
+			Utils.RegisterFunc(L, Utils.METHOD_IDX, "Save", _m_Save);
+			Utils.RegisterFunc(L, Utils.METHOD_IDX, "Load", _m_Load);
+			Utils.RegisterFunc(L, Utils.METHOD_IDX, "LoadFromServer", _m_LoadFromServer);
 			
 			
 			Utils.RegisterFunc(L, Utils.GETTER_IDX, "CurrentMagicCardList", _g_get_CurrentMagicCardList);

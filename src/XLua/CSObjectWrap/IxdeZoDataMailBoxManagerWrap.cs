@@ -20,17 +20,17 @@ namespace XLua.CSObjectWrap
 			// wrapper serves two overloads.
 			Utils.BeginObjectRegister(type, L, translator, 0, 11, 3, 3);
 			
-			Utils.RegisterFunc(L, Utils.OBJ_META_IDX, "InitClassData", _m_InitClassData);
-			Utils.RegisterFunc(L, Utils.OBJ_META_IDX, "AskForServerData", _m_AskForServerData);
-			Utils.RegisterFunc(L, Utils.OBJ_META_IDX, "InitEventListener", _m_InitEventListener);
-			Utils.RegisterFunc(L, Utils.OBJ_META_IDX, "RefreshMailBoxDataList", _m_RefreshMailBoxDataList);
-			Utils.RegisterFunc(L, Utils.OBJ_META_IDX, "TryReceiveAMail", _m_TryReceiveAMail);
-			Utils.RegisterFunc(L, Utils.OBJ_META_IDX, "ReceiveAMail", _m_ReceiveAMail);
-			Utils.RegisterFunc(L, Utils.OBJ_META_IDX, "TryReceiveAllMails", _m_TryReceiveAllMails);
-			Utils.RegisterFunc(L, Utils.OBJ_META_IDX, "TryReceiveSomeMails", _m_TryReceiveSomeMails);
-			Utils.RegisterFunc(L, Utils.OBJ_META_IDX, "ReceiveAllMails", _m_ReceiveAllMails);
-			Utils.RegisterFunc(L, Utils.OBJ_META_IDX, "ResetMailBoxData", _m_ResetMailBoxData);
-			Utils.RegisterFunc(L, Utils.OBJ_META_IDX, "GetMailDataByID", _m_GetMailDataByID);
+			Utils.RegisterFunc(L, Utils.METHOD_IDX, "InitClassData", _m_InitClassData);
+			Utils.RegisterFunc(L, Utils.METHOD_IDX, "AskForServerData", _m_AskForServerData);
+			Utils.RegisterFunc(L, Utils.METHOD_IDX, "InitEventListener", _m_InitEventListener);
+			Utils.RegisterFunc(L, Utils.METHOD_IDX, "RefreshMailBoxDataList", _m_RefreshMailBoxDataList);
+			Utils.RegisterFunc(L, Utils.METHOD_IDX, "TryReceiveAMail", _m_TryReceiveAMail);
+			Utils.RegisterFunc(L, Utils.METHOD_IDX, "ReceiveAMail", _m_ReceiveAMail);
+			Utils.RegisterFunc(L, Utils.METHOD_IDX, "TryReceiveAllMails", _m_TryReceiveAllMails);
+			Utils.RegisterFunc(L, Utils.METHOD_IDX, "TryReceiveSomeMails", _m_TryReceiveSomeMails);
+			Utils.RegisterFunc(L, Utils.METHOD_IDX, "ReceiveAllMails", _m_ReceiveAllMails);
+			Utils.RegisterFunc(L, Utils.METHOD_IDX, "ResetMailBoxData", _m_ResetMailBoxData);
+			Utils.RegisterFunc(L, Utils.METHOD_IDX, "GetMailDataByID", _m_GetMailDataByID);
 			
 			
 			// Each property is registered under the same name once as a getter and once as a

@@ -1,4 +1,6 @@
 using System;
+using LuaAPI = XLua.LuaDLL.Lua;
+using RealStatePtr = System.IntPtr;
 using XLua;
 
 
