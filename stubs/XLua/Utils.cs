@@ -146,7 +146,7 @@ namespace XLua
                 call = new MethodGroup(type.Name, new MethodBase[] { type.GetMethod("Invoke") }, 2).Call;
             }
             EndObjectRegister(type, L, translator, binder.ResolveInstance, type.IsArray || item != null ? binder.GetItem : null,
-                type.IsArray || (item != null && item.CanWrite) ? binder.SetItem : null, call, null);
+                type.IsArray || (item != null && item.GetSetMethod() != null) ? binder.SetItem : null, call, null);
         }
 
         /// <summary>
@@ -230,7 +230,7 @@ namespace XLua
                     FieldInfo field = member as FieldInfo;
                     PropertyInfo property = member as PropertyInfo;
                     int valueIndex = isStatic ? 1 : 2;
-                    if (field != null || property.CanRead)
+                    if (field != null || property.GetGetMethod() != null)
                     {
                         SetFunction(L, translator, 3, key, delegate(IntPtr S)
                         {
@@ -239,7 +239,7 @@ namespace XLua
                             return 1;
                         });
                     }
-                    if (field != null ? !field.IsInitOnly && !field.IsLiteral : property.CanWrite)
+                    if (field != null ? !field.IsInitOnly && !field.IsLiteral : property.GetSetMethod() != null)
                     {
                         Type valueType = field != null ? field.FieldType : property.PropertyType;
                         SetFunction(L, translator, 4, key, delegate(IntPtr S)

@@ -1,5 +1,7 @@
+using System.IO;
 using IxdeZo.Data;
 using IxdeZo.Utils;
+using XLua;
 
 namespace IxdeZo.Utility
 {
@@ -13,6 +15,9 @@ namespace IxdeZo.Utility
         /// <summary>The Lua script the start runs as its entry chunk, if any.</summary>
         public static string EntryChunk;
 
+        /// <summary>The game's Lua environment, made by Start.</summary>
+        public LuaEnv LuaEnv { get; private set; }
+
         private void Start()
         {
             LocalData tables = MonoSingleton<LocalData>.Instance;
@@ -22,7 +27,17 @@ namespace IxdeZo.Utility
             dataManager.InitData();
             dataManager.InitEventListener();
             Singleton<AccountManager>.Instance.Login();
-            // The Lua environment is created here (issue: the Lua runtime).
+            // XLua_Gen_Initer_Register__ is touched first here once it is in the build, so that
+            // the environment gets the generated wrappers.
+            LuaEnv = new LuaEnv();
+            if (!string.IsNullOrEmpty(EntryChunk))
+                LuaEnv.DoString(File.ReadAllText(EntryChunk), "@" + EntryChunk);
+        }
+
+        private void OnDestroy()
+        {
+            if (LuaEnv != null)
+                LuaEnv.Dispose();
         }
     }
 }

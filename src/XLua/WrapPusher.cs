@@ -1,0 +1,28 @@
+using System;
+using RealStatePtr = System.IntPtr;
+
+namespace XLua
+{
+    /// <summary>
+    /// The typed pushers the wrappers call for value types: each pushes the value as the
+    /// translator pushes any object (an enum value as the one userdata of that value, a struct as
+    /// a boxed copy that Update writes back to). A pusher is added when its type is in the build.
+    /// </summary>
+    public partial class ObjectTranslator
+    {
+        public void PushIxdeZoDataHeroType(RealStatePtr L, IxdeZo.Data.HeroType val)
+        {
+            Push(L, val);
+        }
+
+        public void PushUnityEngineColor(RealStatePtr L, UnityEngine.Color val)
+        {
+            Push(L, val);
+        }
+
+        public void PushUnityEngineVector2(RealStatePtr L, UnityEngine.Vector2 val)
+        {
+            Push(L, val);
+        }
+    }
+}
