@@ -208,4 +208,14 @@ public class GuildTests
         Assert.Empty(Singleton<MailBoxManager>.Instance.CurrentMailDataList);
         Assert.Equal(1500, (int)User.Me.CurHero.Gold);
     }
+
+    [Fact]
+    public void ScriptDrivesTheJobsThroughTheBindings()
+    {
+        string script = System.IO.Path.Combine(System.AppContext.BaseDirectory, "../../../../scripts/guild.lua");
+        string output = TestGame.Start(TestGame.NewSaveFolder(), script);
+        Assert.Contains("mails received\t\tfalse\tgold 1500, diamonds 60", output);
+        Assert.Contains("boss\t60000\ttrue\tgold 3000, diamonds 260", output);
+        Assert.Contains("friends\t9006\t0", output);
+    }
 }

@@ -15,6 +15,16 @@ namespace XLua
             Push(L, val);
         }
 
+        public void PushIxdeZoDataChatLineTypeEnum(RealStatePtr L, IxdeZo.Data.ChatLineTypeEnum val)
+        {
+            Push(L, val);
+        }
+
+        public void PushIxdeZoDataChatRoomStatus(RealStatePtr L, IxdeZo.Data.ChatRoomStatus val)
+        {
+            Push(L, val);
+        }
+
         public void PushUnityEngineColor(RealStatePtr L, UnityEngine.Color val)
         {
             Push(L, val);
