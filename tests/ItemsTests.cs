@@ -105,13 +105,14 @@ public class FashionTests
     }
 
     [Fact]
-    public void WornFashionsAreShownOnTheHerosModelAndKeptOverARestart()
+    public void RewardedFashionsAreWornShownOnTheHerosModelAndKeptOverARestart()
     {
         string folder = TestGame.NewSaveFolder();
         TestGame.Start(folder);
         FashionManager fashions = Singleton<FashionManager>.Instance;
-        FashionInfo wing = fashions.GetFashionCopy(1102);
-        User.Me.CurHero.AddNewFashionToBag(wing);
+        RewardHelper.GetReward(new CommonRewardData(CommonRewardType.Fashion, 502, 1), RewardSourceType.Other);
+        FashionInfo wing = Assert.Single(User.Me.CurHero.BagFashionList);
+        Assert.Equal(1102, wing.FasionId);
         Assert.True(wing.IsNew);
         User.Me.CurHero.WearFashion(wing);
         fashions.RefreshMyselfRoleFashion();

@@ -10,10 +10,13 @@ namespace IxdeZo.Data
 	public class ItemManager : Singleton<ItemManager>
 	{
 		public Dictionary<int, ItemInfo> AllItemDic { get; set; }
+		/// <summary>The rewards each choice item offers, by the item's ID.</summary>
+		public Dictionary<int, List<CommonRewardData>> ChooseRewardDic { get; set; }
 
 		public ItemManager ()
 		{
 			AllItemDic = new Dictionary<int, ItemInfo> ();
+			ChooseRewardDic = new Dictionary<int, List<CommonRewardData>> ();
 		}
 
 		[SingletonData ("Init")]
@@ -21,6 +24,25 @@ namespace IxdeZo.Data
 		{
 			AllItemDic.Clear ();
 			LocalData.Instance.ItemDataList.ForEach (t => AllItemDic.Add (t.ID, new ItemInfo (t)));
+			LoadChooseRewardList ();
+		}
+
+		/// <summary>
+		/// Reads the ChooseReward of each item row, e.g. "Item#30#10,Gold#0#1000" for ten of item
+		/// 30 or 1000 gold.
+		/// </summary>
+		public void LoadChooseRewardList ()
+		{
+			ChooseRewardDic.Clear ();
+			LocalData.Instance.ItemDataList.ForEach (t => {
+				if (string.IsNullOrEmpty (t.ChooseReward)) {
+					return;
+				}
+				ChooseRewardDic [t.ID] = new List<string> (t.ChooseReward.Split (',')).ConvertAll (reward => {
+					string[] s = reward.Split ('#');
+					return new CommonRewardData ((CommonRewardType)System.Enum.Parse (typeof(CommonRewardType), s [0]), int.Parse (s [1]), int.Parse (s [2]));
+				});
+			});
 		}
 
 		/// <summary>

@@ -29,6 +29,9 @@ namespace IxdeZo.Data
                 case CommonRewardType.Jewel:
                     Singleton<JewelManager>.Instance.GainNewJewel(Singleton<JewelManager>.Instance.AllJewelList[reward.ID], reward.Num);
                     break;
+                case CommonRewardType.Fashion:
+                    hero.AddNewFashionToBag(Singleton<FashionManager>.Instance.GetFashionByRewardId(reward.ID).GetCopy());
+                    break;
             }
         }
 
