@@ -6,7 +6,6 @@
  * loading. ThisTaskCompleteType folds both flags into one of three display states.
  */
 using System.Collections.Generic;
-using Table;
 using CodeStage.AntiCheat.ObscuredTypes;
 using LitJson;
 using System;

@@ -2,6 +2,7 @@ using CodeStage.AntiCheat.ObscuredTypes;
 using UnityEngine;
 using LitJson;
 using XLua;
+using IxdeZo.Utils;
 
 
 namespace IxdeZo.Data

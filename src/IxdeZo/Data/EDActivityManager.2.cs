@@ -5,6 +5,7 @@ using CodeStage.AntiCheat.ObscuredTypes;
 using LitJson;
 using UnityEngine;
 using XLua;
+using IxdeZo.Utils;
 
 namespace IxdeZo.Data
 {
@@ -293,11 +294,11 @@ namespace IxdeZo.Data
 			Singleton<PurchaseActivityManager>.Instance.ResetDailyData ();
 			Save ();
 		
-			if (Singleton<MMGame.UI.MMUIManager>.Instance.IsWindowOpen ("EDActivityPopup")) {
-				Singleton<MMGame.UI.MMUIManager>.Instance.CloseWindow ("EDActivityPopup");
+			if (Singleton<FensaVel.UI.MMUIManager>.Instance.IsWindowOpen ("EDActivityPopup")) {
+				Singleton<FensaVel.UI.MMUIManager>.Instance.CloseWindow ("EDActivityPopup");
 			}
-			if (Singleton<MMGame.UI.MMUIManager>.Instance.IsWindowOpen ("EDTaskPopup")) {
-				Singleton<MMGame.UI.MMUIManager>.Instance.CloseWindow ("EDTaskPopup");
+			if (Singleton<FensaVel.UI.MMUIManager>.Instance.IsWindowOpen ("EDTaskPopup")) {
+				Singleton<FensaVel.UI.MMUIManager>.Instance.CloseWindow ("EDTaskPopup");
 			}
 		}
 

@@ -7,9 +7,7 @@ using IxdeZo.Utils;
 using XLua;
 using LitJson;
 using FensaVel.UI;
-using DG.Tweening;
 using UnityEngine;
-using Table;
 
 namespace IxdeZo.Data
 {

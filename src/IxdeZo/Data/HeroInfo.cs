@@ -31,6 +31,7 @@ namespace IxdeZo.Data
             InitFashionData();
             InitRefineData();
             InitGeniusData();
+            InitActivityData();
         }
 
         public void SaveHeroData()
@@ -41,6 +42,7 @@ namespace IxdeZo.Data
             SaveFashionData();
             SaveRefineData();
             SaveGeniusData();
+            SaveActivityData();
         }
 
         public void LoadHeroData()
@@ -51,6 +53,7 @@ namespace IxdeZo.Data
             LoadFashionData();
             LoadRefineData();
             LoadGeniusData();
+            LoadActivityData();
         }
 
         /// <summary>A new hero starts at level 1 with no gold and no diamonds.</summary>

@@ -17,6 +17,7 @@ namespace IxdeZo.Data
     using System.Collections.Generic;
     using System.Diagnostics;
     using XLua;
+    using IxdeZo.Utils;
 
     [LuaCallCSharp(GenFlag.No), Hotfix(HotfixFlag.Stateless)]
     public class PurchaseActivityManager : Singleton<PurchaseActivityManager>

@@ -1,9 +1,14 @@
 using System.Collections.Generic;
+using System.Linq;
+using FensaVel.UI;
 using IxdeZo.Utils;
 
 namespace IxdeZo.Data
 {
-    /// <summary>Gives rewards to the current hero, each kind to the manager that holds it.</summary>
+    /// <summary>
+    /// Gives rewards to the current hero, each kind to the manager that holds it; takes costs from
+    /// it; shows rewards; and logs both on the server (the account's log).
+    /// </summary>
     public static class RewardHelper
     {
         public static void GetReward(CommonRewardData reward, RewardSourceType source)
@@ -43,6 +48,53 @@ namespace IxdeZo.Data
         public static CommonRewardData GetCommonReward(CommonRewardType type, int id, int num)
         {
             return new CommonRewardData(type, id, num);
+        }
+
+        /// <summary>Logs rewards given, with the reason and the kind of change.</summary>
+        public static void RewardFigureOut(string reason, List<CommonRewardData> rewards, ChuJianDataLog.ChangeType changeType)
+        {
+            string list = string.Join(",", rewards.Select(r => r.Type + ":" + r.ID + ":" + r.Num).ToArray());
+            MonoSingleton<ServerManager>.Instance.UserBehavior(changeType.ToString(), reason + " " + list);
+        }
+
+        public static void RewardFigureOut(string reason, ChuJianDataLog.ChangeType changeType, CommonRewardData reward)
+        {
+            RewardFigureOut(reason, new List<CommonRewardData> { reward }, changeType);
+        }
+
+        public static void ShowCommonRewardPopup(List<CommonRewardData> rewards)
+        {
+            MMUIManager.Instance.OpenWindow("CommonRewardPopup", MMUIHelper.Hash("rewards", rewards));
+        }
+
+        public static void ShowCommonRewardTips(CommonRewardData reward)
+        {
+            MMUIManager.Instance.OpenWindow("CommonRewardTips", MMUIHelper.Hash("reward", reward));
+        }
+
+        public static void ShowPetChest(List<CommonRewardData> rewards, string chestType)
+        {
+            MMUIManager.Instance.OpenWindow("PetChestPopup", MMUIHelper.Hash("rewards", rewards, "chestType", chestType));
+        }
+
+        /// <summary>
+        /// Takes the cost in diamonds from the hero when it has enough, logging what it was for;
+        /// otherwise says so and takes nothing.
+        /// </summary>
+        public static bool IsCostAvailable(UsedItemType type, int cost, string reason, ChuJianDataLog.ConsumeChangeType changeType)
+        {
+            HeroInfo hero = User.Me.CurHero;
+            if (hero.Diamond < cost)
+            {
+                MessageHelper.ShowShortMessage("钻石不足");
+                return false;
+            }
+            hero.Diamond -= cost;
+            Singleton<GameCountManager>.Instance.CostDiamond(cost);
+            Singleton<GameCountManager>.Instance.CheckDiamond();
+            hero.SaveCommonData();
+            MonoSingleton<ServerManager>.Instance.UserBehavior(changeType.ToString(), reason + " " + type + ":" + cost);
+            return true;
         }
     }
 }

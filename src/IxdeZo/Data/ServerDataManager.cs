@@ -172,6 +172,49 @@ namespace IxdeZo.Data
         public void SavePetActivityData(PetActivitySaveData petActivityData)
         {
             Save("PetActivityData", petActivityData);
+
+        public void SaveDevelopFundData(FundSaveClass fundData, List<EDActivitySaveData> tierList)
+        {
+            Save("developFund", Texts("CommonFundData", fundData, "CommonFundDataList", tierList));
+        }
+
+        public void SaveEDActivityData(EDActivityCommonSaveData commonData, List<EDActivitySaveData> list)
+        {
+            Save("activityData", Texts("SevenDayActivity", commonData, "SevenDayActivityInfo", list));
+        }
+
+        public void SaveDailyResetData(DailyCommonSaveData data)
+        {
+            Save("dailyResetData", Texts("DailyResetData", data));
+        }
+
+        public void SaveSignUpData(SignUpManagerSaveData data)
+        {
+            Save("signUpSaveData", Texts("SignUpSaveData", data));
+        }
+
+        public void SavePurchaseActivityData(List<EDActivitySaveData> sumUp, List<EDActivitySaveData> daily)
+        {
+            Save("purchaseActivityData", Texts("SumUpDiamond", sumUp, "DailyDiamond", daily));
+        }
+
+        public void SaveSevenDayDiamondData(List<SevenDayActivitySaveData> list)
+        {
+            Save("purchaseSevenDaily", Texts("PurchaseSevenDaily", list));
+        }
+
+        public void SaveTimeLimitedGiftData(TimeLimitedGiftSaveData data)
+        {
+            Save("TimeLimitedGiftData", data);
+        }
+
+        /// <summary>The pairs given as name, data, ...: each data as its JSON text, the way the managers' LoadServerData read it.</summary>
+        private static Dictionary<string, string> Texts(params object[] pairs)
+        {
+            var texts = new Dictionary<string, string>();
+            for (int i = 0; i + 1 < pairs.Length; i += 2)
+                texts[(string)pairs[i]] = JsonHelper.Serialize(pairs[i + 1]);
+            return texts;
         }
     }
 }

@@ -13,6 +13,7 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 using XLua;
+using IxdeZo.Utils;
 
 namespace IxdeZo.Data {
     /// <summary>
