@@ -172,6 +172,7 @@ namespace IxdeZo.Data
         public void SavePetActivityData(PetActivitySaveData petActivityData)
         {
             Save("PetActivityData", petActivityData);
+        }
 
         public void SaveDevelopFundData(FundSaveClass fundData, List<EDActivitySaveData> tierList)
         {
