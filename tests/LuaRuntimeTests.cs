@@ -1,6 +1,8 @@
 using System;
 using System.Collections;
 using System.IO;
+using System.Reflection;
+using CodeStage.AntiCheat.ObscuredTypes;
 using IxdeZo;
 using IxdeZo.Data;
 using IxdeZo.Utility;
@@ -80,6 +82,35 @@ public class LuaRuntimeTests
         object[] cast = env.DoString(@"local T = CS.IxdeZo.Data.HeroType
             return T.__CastFrom(3), T.__CastFrom('Knight'), T.__CastFrom(1) == T.Knight, pcall(T.__CastFrom, 'knight')");
         Assert.Equal(new object[] { HeroType.Mage, HeroType.Knight, true, false, "invalid string for IxdeZo.Data.HeroType!" }, cast);
+    }
+
+    [Fact]
+    public void StructChangedByAMethodIsWrittenBack()
+    {
+        LuaEnv env = StartLua();
+        env.translator.DelayWrapLoader(typeof(ObscuredInt), CodeStageAntiCheatObscuredTypesObscuredIntWrap.__Register);
+        object[] value = env.DoString(@"local O = CS.CodeStage.AntiCheat.ObscuredTypes.ObscuredInt
+            local v = O()
+            v:SetEncrypted(O.Encrypt(7))
+            return v:ToInt(), v");
+        Assert.Equal(7, value[0]);
+        Assert.Equal(7, (int)(ObscuredInt)value[1]);
+    }
+
+    [Fact]
+    public void EveryWrapperInTheBuildRegistersWithABalancedStack()
+    {
+        LuaEnv env = StartLua();
+        KeraLua.Lua state = KeraLua.Lua.FromIntPtr(env.L);
+        foreach (Type wrapper in typeof(LuaEnv).Assembly.GetTypes())
+        {
+            MethodInfo register = wrapper.Namespace == "XLua.CSObjectWrap" ? wrapper.GetMethod("__Register") : null;
+            if (register == null)
+                continue;
+            int top = state.GetTop();
+            register.Invoke(null, new object[] { env.L });
+            Assert.True(top == state.GetTop(), wrapper.Name);
+        }
     }
 
     [Fact]

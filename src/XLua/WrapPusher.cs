@@ -10,17 +10,57 @@ namespace XLua
     /// </summary>
     public partial class ObjectTranslator
     {
-        public void PushIxdeZoDataHeroType(RealStatePtr L, IxdeZo.Data.HeroType val)
-        {
-            Push(L, val);
-        }
-
         public void PushIxdeZoDataChatLineTypeEnum(RealStatePtr L, IxdeZo.Data.ChatLineTypeEnum val)
         {
             Push(L, val);
         }
 
         public void PushIxdeZoDataChatRoomStatus(RealStatePtr L, IxdeZo.Data.ChatRoomStatus val)
+        {
+            Push(L, val);
+        }
+
+        public void PushIxdeZoDataEquipColor(RealStatePtr L, IxdeZo.Data.EquipColor val)
+        {
+            Push(L, val);
+        }
+
+        public void PushIxdeZoDataEquipPos(RealStatePtr L, IxdeZo.Data.EquipPos val)
+        {
+            Push(L, val);
+        }
+
+        public void PushIxdeZoDataFashionPos(RealStatePtr L, IxdeZo.Data.FashionPos val)
+        {
+            Push(L, val);
+        }
+
+        public void PushIxdeZoDataHeroType(RealStatePtr L, IxdeZo.Data.HeroType val)
+        {
+            Push(L, val);
+        }
+
+        public void PushIxdeZoDataJewelEffectType(RealStatePtr L, IxdeZo.Data.JewelEffectType val)
+        {
+            Push(L, val);
+        }
+
+        public void PushIxdeZoDataJewelType(RealStatePtr L, IxdeZo.Data.JewelType val)
+        {
+            Push(L, val);
+        }
+
+        public void PushIxdeZoDataMatchedHeroType(RealStatePtr L, IxdeZo.Data.MatchedHeroType val)
+        {
+            Push(L, val);
+        }
+
+        public void PushIxdeZoDataReceiveState(RealStatePtr L, IxdeZo.Data.ReceiveState val)
+        {
+            Push(L, val);
+        }
+
+        public void PushIxdeZoDataSkillType(RealStatePtr L, IxdeZo.Data.SkillType val)
         {
             Push(L, val);
         }
