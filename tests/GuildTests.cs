@@ -24,8 +24,10 @@ public class GuildTests
         Guild.AskToCreateGuild("新月盟", 3, TermsOfEntry.Free, 1, "同心");
         Assert.Equal(3, Guild.MyCurrentGuildStatus.MyPosition);
         Assert.Equal(0, (int)User.Me.CurHero.Diamond);
+        FensaVel.UI.MMUIManager.Instance.CloseWindow("ShortMessagePopup");
         Guild.AskToJoinGuild(1);
         Assert.Equal("新月盟", Guild.MyCurrentGuildStatus.Name);
+        Assert.True(FensaVel.UI.MMUIManager.Instance.IsWindowOpen("ShortMessagePopup"));
         Guild.ExitGuild();
         Assert.Null(Guild.MyCurrentGuildStatus);
 

@@ -27,7 +27,11 @@ namespace IxdeZo.Data
             WorldStoreRefresh,
             FastFight,
             RefreshMake,
-            PurchaseGoldOnce
+            PurchaseGoldOnce,
+            CreateGuild,
+            GuildDonate,
+            GuildBossEncourage,
+            GuildTaskRefresh
         }
     }
 

@@ -188,7 +188,8 @@ namespace IxdeZo.Data
         /// <summary>Founds a guild with the hero as its leader, for the settings' diamonds.</summary>
         public void AskToCreateGuild(string name, int icon, TermsOfEntry enter, int lvl, string notice)
         {
-            if (MyCurrentGuildStatus != null || !Pay(true, donatingInfo.CreatePrice))
+            if (MyCurrentGuildStatus != null || !RewardHelper.IsCostAvailable(UsedItemType.Diamond, donatingInfo.CreatePrice,
+                "创建帮会", ChuJianDataLog.ConsumeChangeType.CreateGuild))
                 return;
             JsonData data = Setting(Member(), icon, enter, lvl, notice);
             data["Name"] = name;
@@ -240,7 +241,15 @@ namespace IxdeZo.Data
         /// </summary>
         public void GuildDonate(int productType, int cost, int number)
         {
-            if (!Pay(productType != 0, cost))
+            HeroInfo hero = User.Me.CurHero;
+            if (productType == 0)
+            {
+                if (hero.Gold < cost)
+                    return;
+                hero.Gold -= cost;
+                hero.SaveCommonData();
+            }
+            else if (!RewardHelper.IsCostAvailable(UsedItemType.Diamond, cost, "帮会捐献", ChuJianDataLog.ConsumeChangeType.GuildDonate))
                 return;
             MyGuildGoldNumber += number;
             SaveGuildCommonData();
@@ -320,7 +329,8 @@ namespace IxdeZo.Data
         /// <summary>Cheers the guild's boss fight on, for the settings' diamonds.</summary>
         public void EncourageGuildBossFight()
         {
-            if (Pay(true, donatingInfo.EncouragePrice))
+            if (RewardHelper.IsCostAvailable(UsedItemType.Diamond, donatingInfo.EncouragePrice, "帮会鼓舞",
+                ChuJianDataLog.ConsumeChangeType.GuildBossEncourage))
                 MonoSingleton<ServerManager>.Instance.Send("encourageGuildBoss", Request(), "guildBoss");
         }
 
@@ -525,7 +535,10 @@ namespace IxdeZo.Data
                 case "guildGift":
                 case "sendGeniusFrag":
                     if (!(bool)data["isSuccess"])
+                    {
+                        MessageHelper.ShowShortMessage(data["error"].ToString());
                         return;
+                    }
                     LoadGuild(data);
                     if (MyCurrentGuildStatus != null)
                         InitGuildPage(eventName);
@@ -587,24 +600,6 @@ namespace IxdeZo.Data
             data["MemberID"] = id;
             data["Position"] = position;
             MonoSingleton<ServerManager>.Instance.Send("guildPosition", data, "guildMembers");
-        }
-
-        /// <summary>Takes a cost in diamonds (or gold) from the hero; false when it has not enough.</summary>
-        internal static bool Pay(bool diamond, int cost)
-        {
-            HeroInfo hero = User.Me.CurHero;
-            if ((diamond ? hero.Diamond : hero.Gold) < cost)
-                return false;
-            if (diamond)
-            {
-                hero.Diamond -= cost;
-                Singleton<GameCountManager>.Instance.CostDiamond(cost);
-                Singleton<GameCountManager>.Instance.CheckDiamond();
-            }
-            else
-                hero.Gold -= cost;
-            hero.SaveCommonData();
-            return true;
         }
 
         private static void GiveReward(string type, int id, int num)

@@ -191,7 +191,8 @@ namespace IxdeZo.Data
         /// <summary>Pays the settings' diamonds for new tasks.</summary>
         public void RefreshAllTask()
         {
-            if (GuildDataManager.Pay(true, GuildRefreshPrice))
+            if (RewardHelper.IsCostAvailable(UsedItemType.Diamond, GuildRefreshPrice, "刷新帮会任务",
+                ChuJianDataLog.ConsumeChangeType.GuildTaskRefresh))
                 AskForTasks();
         }
 
