@@ -117,4 +117,17 @@ public class JewelsTests
         Assert.Equal(1000, (int)User.Me.CurHero.Gold);
         Assert.Empty(cards.CurrentMagicCardList);
     }
+
+    [Fact]
+    public void ScriptDrivesTheJobsThroughTheBindings()
+    {
+        string script = System.IO.Path.Combine(System.AppContext.BaseDirectory, "../../../../scripts/jewels.lua");
+        string output = TestGame.Start(TestGame.NewSaveFolder(), script).Replace("\r\n", "\n");
+        Assert.Contains("weapon strength\t10\tjewel power\t120\tskill\tBleed", output);
+        Assert.Contains("automatic level up: ruby\t0\tfine ruby\t2\tgold\t19800", output);
+        Assert.Contains("gold ten\t10\tdiamonds\t1000\tgold draws left\t3", output);
+        Assert.Contains("refreshed: free today\tTrue\tgold draws left\t5", output);
+        Assert.Contains("privilege reward\t50", output);
+        Assert.Contains("account fair\ttrue", output);
+    }
 }
