@@ -1,3 +1,4 @@
+using System.Linq;
 using IxdeZo;
 using IxdeZo.Data;
 using IxdeZo.Utils;
@@ -39,6 +40,8 @@ public class JewelsTests
         Assert.Equal(10, Jewels.GetJewelPosAttribute(EquipPos.Weapon).Strength);
         Assert.Equal(120, Jewels.GetFightPower());
         Assert.Equal(0.1f, Jewels.GetSuperJewelPos(EquipPos.Weapon).SkillInfo.FinalValue, 3);
+        Assert.Equal(new[] { 101, 201 }, User.Me.CurHero.MyJewelList.Select(j => j.Id).OrderBy(id => id));
+        Assert.Equal("Bleed", User.Me.CurHero.MyJewelSkillList.Single().SkillName);
         Assert.Equal(1, Bag(101));
 
         Jewels.TakeOffEquip(EquipPos.Weapon);

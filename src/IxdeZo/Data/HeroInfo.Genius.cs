@@ -18,6 +18,12 @@ namespace IxdeZo.Data
 
         public Dictionary<int, ObscuredInt> GeniusFragList { get; set; }
 
+        /// <summary>The geniuses the hero fights with: those equipped.</summary>
+        public List<GeniusInfo> MyGeniusList
+        {
+            get { return GeniusSlotInfo.Values.ToList(); }
+        }
+
         public void GainGeniusFrag(int index, int point)
         {
             GeniusFragList[index] = FragNum(index) + point;
