@@ -1,9 +1,14 @@
+using System;
 using System.Collections.Generic;
+using System.IO;
 using GameServer;
 using IxdeZo;
 using IxdeZo.Data;
+using IxdeZo.Utility;
 using IxdeZo.Utils;
 using LitJson;
+using XLua;
+using XLua.CSObjectWrap;
 using Xunit;
 
 public class TasksTests
@@ -178,5 +183,49 @@ public class TasksTests
         Assert.Equal(10, (int)pets.AllScore);
         Assert.False(pets.IsDrawingFree);
         Assert.Equal(4, pets.MyRank);
+    }
+
+    private static readonly string Script = Path.Combine(AppContext.BaseDirectory, "../../../../scripts/tasks.lua");
+
+    private static void AssertScriptRan(string output)
+    {
+        Assert.Contains("claimed\t2\t40\t1,3,2\tgold 0, diamonds 20", output);
+        Assert.Contains("chest\ttrue\tgold 7000, diamonds 20", output);
+        Assert.Contains("new day\t0\t0\t3", output);
+        Assert.Contains("level\t2\t5\t单抽侍宠5次\tgold 10000, diamonds 20", output);
+        Assert.Contains("new week\t2\t1\t0", output);
+        Assert.Contains("draws\t100\t900\t12\t120", output);
+        Assert.Contains("rank\t3\t4\t300", output);
+        Assert.Contains("new activity\t2\t0\t0\t0", output);
+    }
+
+    [Fact]
+    public void ScriptDrivesTheJobsThroughTheBindings()
+    {
+        string folder = TestGame.NewSaveFolder();
+        AssertScriptRan(TestGame.Start(folder, Script));
+        Assert.Contains("saved\t3\t2\t2", TestGame.Start(folder, Script));
+
+        // The same script through the wrappers of the types, as the register file would load them.
+        TestGame.Start(TestGame.NewSaveFolder());
+        ObjectTranslator translator = Coordinator.Instance.LuaEnv.translator;
+        translator.DelayWrapLoader(typeof(EDTaskManager), IxdeZoDataEDTaskManagerWrap.__Register);
+        translator.DelayWrapLoader(typeof(DailyTaskInfo), IxdeZoDataDailyTaskInfoWrap.__Register);
+        translator.DelayWrapLoader(typeof(WeeklyActivityManager), IxdeZoDataWeeklyActivityManagerWrap.__Register);
+        translator.DelayWrapLoader(typeof(WeeklyActivityInfo), IxdeZoDataWeeklyActivityInfoWrap.__Register);
+        translator.DelayWrapLoader(typeof(PetActivityManager), IxdeZoDataPetActivityManagerWrap.__Register);
+        translator.DelayWrapLoader(typeof(ReceiveState), IxdeZoDataReceiveStateWrap.__Register);
+        TextWriter console = Console.Out;
+        var output = new StringWriter();
+        Console.SetOut(output);
+        try
+        {
+            Coordinator.Instance.LuaEnv.DoString(File.ReadAllText(Script), "@tasks.lua");
+        }
+        finally
+        {
+            Console.SetOut(console);
+        }
+        AssertScriptRan(output.ToString());
     }
 }
