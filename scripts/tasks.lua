@@ -56,10 +56,9 @@ print("new week", weekly.WeeklyActivityVersion, weekly.CurrentWeeklyTaskList[0].
 
 -- Pet activity: the server's activity key names its pool (btn_petActivity); the first draw of a
 -- day is free, then the draws cost their prices; the server ranks the score
-if pets.activityType == 0 then pets.activityType = 1 end
 pets:PurchaseOnce()
-print("free draw", pets.IsDrawingFree, pets.AllScore, purse())
-Data.RewardHelper.GetReward(Data.CommonRewardData(Data.CommonRewardType.Diamond, 1000), Data.RewardSourceType.Other)
+print("free draw", pets.activityType, pets.IsDrawingFree, pets.AllScore, purse())
+Data.RewardHelper.GetReward(Data.CommonRewardData(Data.CommonRewardType.Diamond, 1500), Data.RewardSourceType.Other)
 pets:PurchaseOnce()
 pets:PurchaseTence()
 print("draws", pets.OncePrice, pets.TencePrice, pets.PurchaseTimes, pets.AllScore, purse())
@@ -69,3 +68,9 @@ pets:RefreshDrawingGenius(Json.ToObject('{"needRefreshCommonData": true}'))
 print("next day", pets.IsDrawingFree, pets.HasNewPetActivity)
 pets:LoadFromServer(Json.ToObject('{"petActivityVersion": 2}'))
 print("new activity", pets.PetActivityVersion, pets.AllScore, pets.PurchaseTimes, pets.MyRank)
+
+-- A sum-up diamond task, built from a table row as its wrapper builds it
+local row = Data.EDActivityData()
+row.ID, row.TargetValue, row.RewardType, row.RewardNum = 7, 300, "Diamond", 50
+local sumUp = Data.PurchaseActivityInfo(row)
+print("sum-up task", sumUp.ID, sumUp.TargetValue, sumUp.RewardList[0].Num)

@@ -103,33 +103,35 @@ public class TasksTests
         Assert.Equal(1, (int)fresh.CurrentLevel);
     }
 
-    private static PetActivityManager StartPetActivity(string folder)
+    private static void GiveDiamonds(int num)
     {
-        TestGame.Start(folder);
-        PetActivityManager pets = Singleton<PetActivityManager>.Instance;
-        pets.activityType = 1;
-        return pets;
+        RewardHelper.GetReward(new CommonRewardData(CommonRewardType.Diamond, num), RewardSourceType.Other);
     }
 
     [Fact]
     public void PetActivityDrawsFreeOnceADayThenAtItsPrices()
     {
-        PetActivityManager pets = StartPetActivity(TestGame.NewSaveFolder());
+        TestGame.Start(TestGame.NewSaveFolder());
+        PetActivityManager pets = Singleton<PetActivityManager>.Instance;
         HeroInfo hero = User.Me.CurHero;
-        Assert.Equal(3, pets.PetRewardList.Count);
+        // The server's activity key btn_petActivity names pool 2: one common and one super reward.
+        Assert.Equal(2, pets.activityType);
         Assert.True(pets.IsDrawingFree);
         pets.PurchaseOnce();
         Assert.False(pets.IsDrawingFree);
-        Assert.Equal(10, (int)pets.AllScore);
+        Assert.Equal(15, (int)pets.AllScore);
+        Assert.Equal(2000, (int)hero.Gold);
 
         pets.PurchaseOnce();
-        Assert.Equal(10, (int)pets.AllScore);
-        RewardHelper.GetReward(new CommonRewardData(CommonRewardType.Diamond, 1000), RewardSourceType.Other);
+        Assert.Equal(15, (int)pets.AllScore);
+        GiveDiamonds(1500);
         pets.PurchaseOnce();
-        Assert.Equal(900, (int)hero.Diamond);
+        Assert.Equal(1350, (int)hero.Diamond);
         pets.PurchaseTence();
         Assert.Equal(0, (int)hero.Diamond);
-        Assert.Equal(120, (int)pets.AllScore);
+        Assert.Equal(22000, (int)hero.Gold);
+        Assert.Equal(1, Singleton<ItemManager>.Instance.GetItemNumById(24));
+        Assert.Equal(180, (int)pets.AllScore);
         Assert.Equal(12, (int)pets.PurchaseTimes);
 
         pets.RefreshDrawingGenius(JsonMapper.ToObject("{\"needRefreshCommonData\": false}"));
@@ -149,13 +151,14 @@ public class TasksTests
     [Fact]
     public void PetActivityRankComesFromTheServerWithTheChestOfTheRank()
     {
-        PetActivityManager pets = StartPetActivity(TestGame.NewSaveFolder());
-        RewardHelper.GetReward(new CommonRewardData(CommonRewardType.Diamond, 900), RewardSourceType.Other);
+        TestGame.Start(TestGame.NewSaveFolder());
+        PetActivityManager pets = Singleton<PetActivityManager>.Instance;
+        GiveDiamonds(1350);
         pets.PurchaseTence();
         pets.GetPetActivityRank();
-        Assert.Equal(3, pets.MyRank);
-        Assert.Equal(new[] { 300, 120, 100, 40 }, pets.PetActivityScoreRank.ConvertAll(r => r.Score));
-        Assert.Equal(User.Me.CurHero.HeroName, pets.PetActivityScoreRank[2].HeroName);
+        Assert.Equal(2, pets.MyRank);
+        Assert.Equal(new[] { 300, 150, 120, 40 }, pets.PetActivityScoreRank.ConvertAll(r => r.Score));
+        Assert.Equal(User.Me.CurHero.HeroName, pets.PetActivityScoreRank[1].HeroName);
         Assert.Equal(300, pets.RankRewardList[0].Num);
     }
 
@@ -163,7 +166,8 @@ public class TasksTests
     public void TasksWeeklyTasksAndThePetActivitySurviveARestart()
     {
         string folder = TestGame.NewSaveFolder();
-        PetActivityManager pets = StartPetActivity(folder);
+        TestGame.Start(folder);
+        PetActivityManager pets = Singleton<PetActivityManager>.Instance;
         Cast("UpPet", 3);
         Cast("PurchasePetOnce", 2);
         Singleton<EDTaskManager>.Instance.ReceiveTask(Singleton<EDTaskManager>.Instance.CurrentDailyTaskList.Find(t => t.ID == 2));
@@ -180,7 +184,7 @@ public class TasksTests
         Assert.Equal(2, (int)weekly.CurrentLevel);
         Assert.Equal(2, (int)weekly.CurrentValue);
         pets = Singleton<PetActivityManager>.Instance;
-        Assert.Equal(10, (int)pets.AllScore);
+        Assert.Equal(15, (int)pets.AllScore);
         Assert.False(pets.IsDrawingFree);
         Assert.Equal(4, pets.MyRank);
     }
@@ -194,9 +198,10 @@ public class TasksTests
         Assert.Contains("new day\t0\t0\t3", output);
         Assert.Contains("level\t2\t5\t单抽侍宠5次\tgold 10000, diamonds 20", output);
         Assert.Contains("new week\t2\t1\t0", output);
-        Assert.Contains("draws\t100\t900\t12\t120", output);
-        Assert.Contains("rank\t3\t4\t300", output);
+        Assert.Contains("draws\t150\t1350\t12\t180", output);
+        Assert.Contains("rank\t2\t4\t300", output);
         Assert.Contains("new activity\t2\t0\t0\t0", output);
+        Assert.Contains("sum-up task\t7\t300\t50", output);
     }
 
     [Fact]
@@ -215,6 +220,7 @@ public class TasksTests
         translator.DelayWrapLoader(typeof(WeeklyActivityInfo), IxdeZoDataWeeklyActivityInfoWrap.__Register);
         translator.DelayWrapLoader(typeof(PetActivityManager), IxdeZoDataPetActivityManagerWrap.__Register);
         translator.DelayWrapLoader(typeof(ReceiveState), IxdeZoDataReceiveStateWrap.__Register);
+        translator.DelayWrapLoader(typeof(PurchaseActivityInfo), IxdeZoDataPurchaseActivityInfoWrap.__Register);
         TextWriter console = Console.Out;
         var output = new StringWriter();
         Console.SetOut(output);

@@ -67,6 +67,8 @@ namespace IxdeZo.Data
             List<CommonRewardData> rewards = RewardList;
             FinishTask();
             RewardHelper.GetReward(rewards, RewardSourceType.Task);
+            RewardHelper.RewardFigureOut("领取" + TaskSource, rewards, ChuJianDataLog.ChangeType.FinishActivity);
+            RewardHelper.ShowCommonRewardPopup(rewards);
         }
 
         protected static CommonRewardData MakeReward(string rewardType, int rewardID, int rewardNum)

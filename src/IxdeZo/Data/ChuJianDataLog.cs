@@ -31,7 +31,8 @@ namespace IxdeZo.Data
             CreateGuild,
             GuildDonate,
             GuildBossEncourage,
-            GuildTaskRefresh
+            GuildTaskRefresh,
+            PetActivityDrawing
         }
     }
 

@@ -132,12 +132,15 @@ namespace IxdeZo.Data
             {
                 isDrawingFree = false;
             }
-            else if (!PayDiamond(OncePrice))
+            else if (!RewardHelper.IsCostAvailable(UsedItemType.Diamond, OncePrice, "侍宠活动单抽",
+                ChuJianDataLog.ConsumeChangeType.PetActivityDrawing))
             {
                 return;
             }
             CommonRewardData reward = RandomHelper.GetRandomList(PetRewardList, 1)[0].Reward;
             RewardHelper.GetReward(reward, RewardSourceType.PetOnce);
+            RewardHelper.RewardFigureOut("侍宠活动单抽", ChuJianDataLog.ChangeType.PetDrawingOnce, reward);
+            RewardHelper.ShowCommonRewardPopup(new List<CommonRewardData> { reward });
             AllScore += CurrentData.OnceScore;
             PurchaseTimes += 1;
             Save();
@@ -146,7 +149,8 @@ namespace IxdeZo.Data
         // 十连抽: nine common rewards and one super reward
         public void PurchaseTence()
         {
-            if (!PayDiamond(TencePrice))
+            if (!RewardHelper.IsCostAvailable(UsedItemType.Diamond, TencePrice, "侍宠活动十连抽",
+                ChuJianDataLog.ConsumeChangeType.PetActivityDrawing))
             {
                 return;
             }
@@ -154,6 +158,8 @@ namespace IxdeZo.Data
             drawn.AddRange(RandomHelper.GetRandomList(SuperRewardList, 1));
             List<CommonRewardData> rewardList = drawn.ConvertAll(t => t.Reward);
             RewardHelper.GetReward(rewardList, RewardSourceType.PetTence);
+            RewardHelper.RewardFigureOut("侍宠活动十连抽", rewardList, ChuJianDataLog.ChangeType.PetDrawingTence);
+            RewardHelper.ShowCommonRewardPopup(rewardList);
             AllScore += CurrentData.TenceScore;
             PurchaseTimes += 10;
             Save();
@@ -267,21 +273,6 @@ namespace IxdeZo.Data
                 }
             }
             return pool;
-        }
-
-        /// <summary>Takes the price in diamonds from the hero; false when it has not enough.</summary>
-        private static bool PayDiamond(int price)
-        {
-            HeroInfo hero = User.Me.CurHero;
-            if (hero.Diamond < price)
-            {
-                return false;
-            }
-            hero.Diamond -= price;
-            Singleton<GameCountManager>.Instance.CostDiamond(price);
-            Singleton<GameCountManager>.Instance.CheckDiamond();
-            hero.SaveCommonData();
-            return true;
         }
 
         private void RefreshDaily()
