@@ -15,6 +15,15 @@ namespace IxdeZo.Data
         /// <summary>The diamonds the growth fund costs.</summary>
         public ObscuredInt DevelopFundPrice = 1000;
 
+        /// <summary>The holy water one attribute wash of a pet takes.</summary>
+        public ObscuredInt PetWashNum = 1;
+
+        /// <summary>The diamonds one pet drawing costs.</summary>
+        public ObscuredInt PetOncePrice = 100;
+
+        /// <summary>The diamonds ten pet drawings cost at once.</summary>
+        public ObscuredInt PetTencePrice = 900;
+
         /// <summary>
         /// The diamonds the times-th purchase of a kind costs (TimesPriceDataList); past the last
         /// row of the kind, that row's price.

@@ -3,6 +3,7 @@ using LitJson;
 using System;
 using System.Collections.Generic;
 using XLua;
+using IxdeZo.Utils;
 
 namespace IxdeZo.Data
 {
@@ -366,6 +367,7 @@ namespace IxdeZo.Data
             Singleton<ServerDataManager>.Instance.SavePetGiftData(saveList);
         }
 
+        [SingletonData("LoadData")]
         public void LoadPetGiftData()
         {
             CurrentPetGiftList.Clear();

@@ -31,6 +31,27 @@ namespace IxdeZo.Data
                 case CommonRewardType.GeniusFrag:
                     hero.GainGeniusFrag(reward.ID, reward.Num);
                     break;
+                case CommonRewardType.PetFrag:
+                    Singleton<PetManager>.Instance.AddPetFragNum(reward.ID, reward.Num);
+                    break;
+                case CommonRewardType.Pet:
+                    // A pet not yet owned is generated from the fragments it takes; an owned one
+                    // turns into its ChangeFragNum fragments.
+                    PetManager pets = Singleton<PetManager>.Instance;
+                    PetInfo pet = pets.AllPetList[reward.ID];
+                    for (int i = 0; i < reward.Num; i++)
+                    {
+                        if (pet.CurrentPetState == PetState.Null)
+                        {
+                            pets.AddPetFragNum(pet.PetID, pet.NextStarUnlockNum);
+                            pets.GeneratePet(pet);
+                        }
+                        else
+                        {
+                            pets.AddPetFragNum(pet.PetID, pet.ChangeFragNum);
+                        }
+                    }
+                    break;
                 case CommonRewardType.Jewel:
                     Singleton<JewelManager>.Instance.GainNewJewel(Singleton<JewelManager>.Instance.AllJewelList[reward.ID], reward.Num);
                     break;

@@ -1,6 +1,7 @@
 using IxdeZo.DataInterface;
 using System;
 using System.Collections.Generic;
+using IxdeZo.Utils;
 
 namespace IxdeZo.Data
 {

@@ -1,4 +1,6 @@
+using System.Collections.Generic;
 using IxdeZo.Data;
+using IxdeZo.Utils;
 using IxdeZo.Fashion;
 using UnityEngine;
 
@@ -13,10 +15,26 @@ namespace IxdeZo.Role
 
         public bool IsMainHero { get; private set; }
 
+        /// <summary>The pets fighting beside the hero: those in the pet slots.</summary>
+        public List<PetInfo> PetList { get; private set; }
+
         public Hero(HeroInfo info, bool isMainHero)
         {
             Info = info;
             IsMainHero = isMainHero;
+            PetList = new List<PetInfo>();
+        }
+
+        public void UpdatePets()
+        {
+            PetList.Clear();
+            foreach (PetInfo pet in Singleton<PetManager>.Instance.CurrentPetSlot.Values)
+            {
+                if (pet != null)
+                {
+                    PetList.Add(pet);
+                }
+            }
         }
 
         private FashionCpt fashionCpt;

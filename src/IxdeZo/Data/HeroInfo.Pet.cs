@@ -1,0 +1,9 @@
+namespace IxdeZo.Data
+{
+    /// <summary>The hero's use of the pet drawing's activity discount.</summary>
+    public partial class HeroInfo
+    {
+        /// <summary>The discounted ten-draws the hero has made in the pet activity.</summary>
+        public int PetDiscountCount { get; set; }
+    }
+}
