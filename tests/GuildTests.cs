@@ -162,6 +162,7 @@ public class GuildTests
         User.Me.CurHero.Diamond = 20;
         tasks.RefreshAllTask();
         Assert.Equal(new[] { 4, 5, 6 }, tasks.CurrentGuildTaskDic.Keys);
+        Assert.Equal(2, (int)Singleton<DailyDataManager>.Instance.GuildTaskRefreshTimes);
     }
 
     [Fact]

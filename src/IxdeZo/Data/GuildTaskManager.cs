@@ -188,12 +188,14 @@ namespace IxdeZo.Data
             GuildTaskKeys.Clear();
         }
 
-        /// <summary>Pays the settings' diamonds for new tasks.</summary>
+        /// <summary>Pays the settings' diamonds for new tasks; the day's refreshes count one more.</summary>
         public void RefreshAllTask()
         {
-            if (RewardHelper.IsCostAvailable(UsedItemType.Diamond, GuildRefreshPrice, "刷新帮会任务",
+            if (!RewardHelper.IsCostAvailable(UsedItemType.Diamond, GuildRefreshPrice, "刷新帮会任务",
                 ChuJianDataLog.ConsumeChangeType.GuildTaskRefresh))
-                AskForTasks();
+                return;
+            Singleton<DailyDataManager>.Instance.GuildTaskRefreshTimes += 1;
+            AskForTasks();
         }
 
         /// <summary>Gets new tasks for free when none is left to do today; the tasks there are now.</summary>
