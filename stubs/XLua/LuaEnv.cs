@@ -19,13 +19,13 @@ namespace XLua
     {
         private static readonly List<Action<LuaEnv, ObjectTranslator>> initers = new List<Action<LuaEnv, ObjectTranslator>>();
 
-        // Run once per state with raw C functions; returns the helpers table the
-        // translator keeps. guard() makes a C function raise the errors its trampoline reports;
-        // make_obj and make_cls give instance metatables and class tables their lookup chain.
+        // Runs once per state, given raw C functions, and returns the helpers table the translator
+        // keeps. guard() makes a C function raise the errors its trampoline reports; make_obj and
+        // make_cls give instance metatables and class tables their lookup chain.
         private const string INIT_CHUNK = @"
 local import, write, gc, tostr, eq = ...
-local error, rawequal, rawget, rawset, setmetatable, getmetatable, select, tostring, type, concat =
-    error, rawequal, rawget, rawset, setmetatable, getmetatable, select, tostring, type, table.concat
+local error, rawequal, rawget, rawset, setmetatable, select, tostring, type, concat =
+    error, rawequal, rawget, rawset, setmetatable, select, tostring, type, table.concat
 local sentinel = {}
 local function check(first, ...)
     if rawequal(first, sentinel) then error((...), 0) end
