@@ -1,4 +1,9 @@
+using System;
 using System.Collections.Generic;
+using System.IO;
+using IxdeZo.Utility;
+using XLua;
+using XLua.CSObjectWrap;
 using IxdeZo;
 using IxdeZo.Data;
 using IxdeZo.Utils;
@@ -144,5 +149,43 @@ public class EquipUIUtilTests
         Assert.Equal("金色", IxdeZo.UI.EquipUIUtil.GetColorString(EquipColor.Gold));
         UnityEngine.Color gold = IxdeZo.UI.EquipUIUtil.GetColorValue(EquipColor.Gold);
         Assert.Equal("[ffcc1a]金[-]", IxdeZo.UI.EquipUIUtil.GetColoredString(gold, "金"));
+    }
+}
+
+public class ItemsLuaTests
+{
+    [Fact]
+    public void ScriptDrivesTheJobsThroughTheWrappers()
+    {
+        TestGame.Start(TestGame.NewSaveFolder());
+        ObjectTranslator translator = Coordinator.Instance.LuaEnv.translator;
+        translator.DelayWrapLoader(typeof(ItemInfo), IxdeZoDataItemInfoWrap.__Register);
+        translator.DelayWrapLoader(typeof(ItemManager), IxdeZoDataItemManagerWrap.__Register);
+        translator.DelayWrapLoader(typeof(EquipColor), IxdeZoDataEquipColorWrap.__Register);
+        translator.DelayWrapLoader(typeof(EquipPos), IxdeZoDataEquipPosWrap.__Register);
+        translator.DelayWrapLoader(typeof(EquipManager), IxdeZoDataEquipManagerWrap.__Register);
+        translator.DelayWrapLoader(typeof(MakeEquipInfo), IxdeZoDataMakeEquipInfoWrap.__Register);
+        translator.DelayWrapLoader(typeof(FashionPos), IxdeZoDataFashionPosWrap.__Register);
+        translator.DelayWrapLoader(typeof(FashionInfo), IxdeZoDataFashionInfoWrap.__Register);
+        translator.DelayWrapLoader(typeof(FashionManager), IxdeZoDataFashionManagerWrap.__Register);
+        translator.DelayWrapLoader(typeof(IxdeZo.UI.EquipUIUtil), IxdeZoUIEquipUIUtilWrap.__Register);
+        var output = new StringWriter();
+        TextWriter console = Console.Out;
+        Console.SetOut(output);
+        try
+        {
+            Coordinator.Instance.LuaEnv.DoString(File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "../../../../scripts/items.lua")));
+        }
+        finally
+        {
+            Console.SetOut(console);
+        }
+        string printed = output.ToString();
+        Assert.Contains("item\t30\t侍宠口粮\texp\t10\tcount\t0\t->\t2", printed);
+        Assert.Contains("choice item 40 offers\t3\trewards, the first\tItem\t32\t5", printed);
+        Assert.Contains("weapon\t钢剑\t20\tGold\ttrue", printed);
+        Assert.Contains("melted: bag\t0\tmelt value\t0\t->\t55", printed);
+        Assert.Contains("warrior helmet at 1 and 30\t铁卫头盔\t战魂头盔", printed);
+        Assert.Contains("colour\t金色\tRGBA(1, 0.8, 0.1, 1)\t[ffcc1a]钢剑[-]", printed);
     }
 }
