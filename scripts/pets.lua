@@ -58,3 +58,46 @@ stage.m_FightingWorldBoss = true
 hit(700)
 print("guild boss damage", tostring(Data.GuildDataManager.Instance.FightDamageCount),
     "world boss damage", tostring(Data.WorldBossManager.Instance.LastFightDamageCount))
+
+-- Pets: generate from fragments, slots, feed, star, skill, refine and wash, power, reborn
+local pets = Data.PetManager.Instance
+local fox = pets.AllPetList[1]
+pets:AddPetFragNum(1, 30)
+print("generated", pets:GeneratePet(fox), "fragments left", tostring(pets:GetPetFragNum(1)))
+print("star up", fox:StarUp(), "star", tostring(fox.CurrentStar), "attribute slots", fox.AssistAttriInfoSlot.Count)
+pets:UpPet(fox)
+print("slot 1", pets.CurrentPetSlot[1].PetName, tostring(fox.CurrentPetState))
+pets:BackPet(1)
+print("slot 1 after taking back", pets.CurrentPetSlot[1], tostring(fox.CurrentPetState))
+pets:UpPet(fox)
+items:AddItemByID(31, 3)
+pets:PetLevelUpOne(fox)
+print("fed to level", tostring(fox.CurrentLevel), "exp", tostring(fox.CurExp), "feeds left", items:GetItemNumById(31))
+items:AddItemByID(25, 5)
+pets:PetSkillUp(fox)
+print("skill star", fox.PetSkillList[0].SkillStar)
+local first = CS.System.Collections.Generic["List`1[System.Int32]"]()
+first:Add(0)
+items:AddItemByID(24, 1)
+pets:RefineAttributes(first, fox)
+print("refined attribute", fox.AssistAttriInfoSlot[0].AttriName, "level", fox.AssistAttriInfoSlot[0].AttriLevel)
+items:AddItemByID(23, 1)
+pets:WashAttriButes(first, fox)
+print("washed to", fox.AssistAttriInfoSlot[0].AttriName, "level", fox.AssistAttriInfoSlot[0].AttriLevel)
+print("pets' fight power", pets:GetAllPetsFightPower())
+pets:RebornPet()
+print("reborn: level", tostring(fox.CurrentLevel), "slot 1", pets.CurrentPetSlot[1])
+
+-- Pet drawing: one and ten draws, eggs and gifts opened oldest first
+local drawing = Data.PetDrawingManager.Instance
+local function reward(r) return tostring(r.Type) .. "#" .. r.ID .. "x" .. r.Num end
+print("draw once", reward(drawing:PurchaseOnce().Reward))
+local ten = drawing:PurchaseTence()
+local got = {}
+for i = 0, ten.Count - 1 do got[#got + 1] = reward(ten[i].Reward) end
+print("draw ten", table.concat(got, " "))
+print("pet points", items:GetItemNumById(22), "single-draw counter (from 1)", tostring(Data.DailyDataManager.Instance.PetDrawingOnceTimes))
+drawing:AddPetEgg(2)
+drawing:AddPetGift(1)
+print("eggs", drawing.CurrentPetEggList.Count, "gifts", drawing.CurrentPetGiftList.Count)
+print("opened egg", reward(drawing:UsePetEgg()[0]), "opened gift", reward(drawing:UsePetGift()[0]))
