@@ -10,7 +10,8 @@ namespace Billing
 
     public static class Store
     {
-        public static IBillingService Service = new UnpaidBilling();
+        /// <summary>The billing the game pays through; only the tests can put another in.</summary>
+        public static IBillingService Service { get; internal set; } = new UnpaidBilling();
     }
 
     internal class UnpaidBilling : IBillingService
