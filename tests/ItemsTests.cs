@@ -87,6 +87,34 @@ public class EquipTests
         Assert.Equal(helmet.Attribute.MaxHP, hero.EquipedList[EquipPos.Helmet].Attribute.MaxHP, 3);
         Assert.Equal(4, hero.MakeEquipMeltCost.Count);
     }
+    [Fact]
+    public void AFullBagRefusesANewPieceButNotAForcedOneAndWearingSwapsThePieceOfTheSlot()
+    {
+        TestGame.Start(TestGame.NewSaveFolder());
+        EquipManager equips = Singleton<EquipManager>.Instance;
+        HeroInfo hero = User.Me.CurHero;
+        hero.EnlargeBagCap(2 - hero.BagCapacity);
+        EquipInfo white = equips.CreateEquip(1, EquipColor.White, false, EquipPos.Ring);
+        EquipInfo blue = equips.CreateEquip(1, EquipColor.Blue, false, EquipPos.Ring);
+        EquipInfo helmet = equips.CreateEquip(1, EquipColor.Gold, false, EquipPos.Helmet);
+        hero.AddNewEquipToBag(white);
+        hero.AddNewEquipToBag(blue, true);
+        Assert.False(hero.IsBagFull);
+        hero.AddNewEquipToBag(helmet);
+        Assert.True(hero.IsBagFull);
+        hero.AddNewEquipToBag(equips.CreateEquip(1, EquipColor.Gold));
+        Assert.Equal(new[] { white, helmet }, hero.BagEquipList);
+
+        hero.ForceAddEquipToBag(equips.CreateEquip(1, EquipColor.Green, false, EquipPos.Boots));
+        Assert.Equal(3, hero.BagEquipList.Count);
+        hero.WearEquip(white);
+        Assert.Same(white, hero.EquipedList[EquipPos.Ring]);
+        Assert.Contains(blue, hero.BagEquipList);
+        Assert.DoesNotContain(white, hero.BagEquipList);
+        hero.GetOffEquip(EquipPos.Ring);
+        Assert.Empty(hero.EquipedList);
+        Assert.Equal(4, hero.BagEquipList.Count);
+    }
 }
 
 public class FashionTests
@@ -123,12 +151,19 @@ public class FashionTests
         fashions.RefreshMyselfRoleFashion();
         FashionCptData shown = Singleton<IxdeZo.Role.RoleManager>.Instance.MyHero().FashionCpt.FashionData;
         Assert.Same(wing, shown.FashionDic[FashionPos.Wing]);
+        FashionInfo angel = fashions.GetFashionCopy(1101);
+        User.Me.CurHero.AddNewFashionToBag(angel);
+        User.Me.CurHero.WearFashion(angel);
+        Assert.False(wing.IsEquiped);
+        User.Me.CurHero.WearFashion(wing);
+        Assert.False(angel.IsEquiped);
         Assert.Equal(1001, shown.FashionDic[FashionPos.Helmet].FasionId);
 
         TestGame.Start(folder);
         FashionInfo worn = User.Me.CurHero.BodyFashionList[FashionPos.Wing];
         Assert.True(worn.IsEquiped);
-        Assert.Same(worn, Assert.Single(User.Me.CurHero.BagFashionList));
+        Assert.Equal(1102, worn.FasionId);
+        Assert.Equal(2, User.Me.CurHero.BagFashionList.Count);
     }
 }
 
