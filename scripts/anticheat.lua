@@ -1,4 +1,5 @@
--- Anti-cheat detection cycle, driven through the bindings:  dotnet run --project host -- scripts/anticheat.lua
+-- Anti-cheat detection cycle and the double-event pages, driven through the bindings:
+--   dotnet run --project host -- scripts/anticheat.lua
 -- The countdowns run on the start's Coordinator once this chunk has returned, so their lines come
 -- last. A Lua number reaches a Hashtable as a double, which the countdown cannot read as the
 -- float interval, so the measured interval is checked here and registered as the countdown does.
@@ -16,10 +17,10 @@ manager.CheckCondition = function(data)
     print("countdown " .. countdowns .. " asked the condition")
 end
 local event = Data.EventConstDefine.AntiCheatDataEvent
-local table = CS.System.Collections.Hashtable()
-table[Data.Helper.EventConstHelper.DataEventToValueString(event)] = manager.CheckCondition
+local handIn = CS.System.Collections.Hashtable()
+handIn[Data.Helper.EventConstHelper.DataEventToValueString(event)] = manager.CheckCondition
 manager.CheckCondition = nil
-manager:DataEventHandler(event, table)
+manager:DataEventHandler(event, handIn)
 print("condition handed in", manager.CheckCondition ~= nil)
 
 manager:EnableCheatDetection()
@@ -33,3 +34,50 @@ print("hero power", CS.IxdeZo.User.Me.CurHero.TotalPower)
 manager:RegisterData(CS.System.Convert.ToInt32(suspected))
 print("enabled after a suspicion", manager:EnablePlayerDetection())
 manager:DoDetection()
+
+-- Double-event page: one tab per page type with its name, the current one selected; a click
+-- selects its page and rebuilds the tabs.
+local UI = CS.FensaVel.UI.MMUIManager.Instance
+local Find = CS.UnityEngine.Object.FindObjectOfType
+local TypeOf = CS.System.Type.GetType
+UI:OpenWindow("DoublePage")
+local doublePage = Find(TypeOf("DoublePageUI, Game"))
+local Tab = TypeOf("CtrDoublePageBtn, Game")
+local Button = TypeOf("UIButton, Game")
+local function tabs()
+    local list, out = doublePage.targetGrid:GetChildList(), {}
+    for i = 0, list.Count - 1 do
+        local tab = list[i].gameObject:GetComponent(Tab)
+        out[#out + 1] = tab.NameLabel.text .. (tab.Select.activeSelf and "*" or "")
+    end
+    return table.concat(out, " ")
+end
+doublePage:SetActivityInfo(Data.ActivityInfo())
+print("tabs", tabs(), doublePage.CurrentType)
+doublePage.targetGrid:GetChildList()[1].gameObject:GetComponent(Button):Click()
+print("clicked the second tab", tabs(), doublePage.CurrentType)
+
+-- Diamond-plate page: the plate's rewards in the grid, once per refresh; the claim button only
+-- while the event runs and the reward is unreceived; the data event refreshes it.
+UI:OpenWindow("DiamondPlatePage")
+local platePage = Find(TypeOf("DiamondPlatePageUI, Game"))
+local Item = TypeOf("IxdeZo.UI.Prefabs.BaseRewardItem, Game")
+local function rewards()
+    local list, out = platePage.targetGrid:GetChildList(), {}
+    for i = 0, list.Count - 1 do
+        local item = list[i].gameObject:GetComponent(Item)
+        local name = item.ItemData and item.ItemData.Name or item.ResourceName
+        out[#out + 1] = name .. " x" .. item.RewardCount .. " " .. tostring(item.ReceivedStatus)
+    end
+    return table.concat(out, ", ")
+end
+platePage:Register("Data")
+platePage:RefreshUI()
+platePage:RefreshUI()
+print("plate rewards", rewards(), "claimable", platePage.GetReward_button.isEnabled)
+local plate = Data.PlayerPackage.Instance.DoubleActivityInfo.DiamondPlatePage
+plate.ReceiveStatus = Data.DoubleRewardReceiveStatus.Received
+Data.MessageManager.Instance:CastEvent("Data", Data.EventConstDefine.ActivityDoubleActivityUIData)
+print("plate reward received", "claimable", platePage.GetReward_button.isEnabled)
+platePage:GetReward(platePage.targetGrid:GetChildList()[0].gameObject)
+print("after GetReward", rewards())

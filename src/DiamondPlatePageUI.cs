@@ -4,7 +4,6 @@ using IxdeZo.Data;
 using IxdeZo.Data.Helper.RewardLogicHelper;
 using IxdeZo.TextLocalization;
 using IxdeZo.UI.Prefabs;
-using IxdeZo.Utility.Debugger;
 using UnityEngine;
 
 /// <summary>
