@@ -52,9 +52,11 @@ public class LuaRuntimeTests
         object[] read = env.DoString(@"local hero = CS.IxdeZo.User.Me.CurHero
             hero.HeroName = hero.HeroName .. '!'
             hero.HeroType = CS.IxdeZo.Data.HeroType.Mage
+            hero.Gold = 120
             return hero.HeroName, hero.HeroUUID, hero.HeroType == CS.IxdeZo.Data.HeroType.Mage");
         Assert.Equal("Hero!", User.Me.CurHero.HeroName);
         Assert.Equal(HeroType.Mage, User.Me.CurHero.HeroType);
+        Assert.Equal(120, (int)User.Me.CurHero.Gold);
         Assert.Equal(new object[] { "Hero!", User.Me.CurHero.HeroUUID, true }, read);
         Assert.Throws<LuaException>(() => env.DoString("CS.IxdeZo.User.Me.CurHero = nil"));
     }

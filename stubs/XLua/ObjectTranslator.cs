@@ -312,11 +312,35 @@ namespace XLua
                 case TypeCode.Decimal: return (decimal)l.ToNumber(index);
                 case TypeCode.String: return l.ToString(index, false);
             }
+            MethodInfo implicitFromNumber = ImplicitFromNumber(type);
+            if (implicitFromNumber != null)
+            {
+                // A type that converts itself from a number (ObscuredInt, ObscuredFloat) takes it.
+                Type from = implicitFromNumber.GetParameters()[0].ParameterType;
+                return implicitFromNumber.Invoke(null, new[] { NumberAs(l, index, from) });
+            }
             if (!l.IsInteger(index))
             {
                 return l.ToNumber(index);
             }
             return integer >= int.MinValue && integer <= int.MaxValue ? (object)(int)integer : integer;
+        }
+
+        private static MethodInfo ImplicitFromNumber(Type type)
+        {
+            if (type.IsPrimitive)
+            {
+                return null;
+            }
+            foreach (MethodInfo method in type.GetMethods(BindingFlags.Public | BindingFlags.Static))
+            {
+                if (method.Name == "op_Implicit" && method.ReturnType == type
+                    && method.GetParameters()[0].ParameterType.IsPrimitive && method.GetParameters()[0].ParameterType != typeof(bool))
+                {
+                    return method;
+                }
+            }
+            return null;
         }
 
         public void Get<T>(IntPtr L, int index, out T v)
@@ -347,7 +371,7 @@ namespace XLua
                         return l.IsInteger(index) || Math.Floor(l.ToNumber(index)) == l.ToNumber(index);
                     }
                     return target.IsEnum || target == typeof(object) || target == typeof(ValueType)
-                        || (code >= TypeCode.Single && code <= TypeCode.Decimal);
+                        || (code >= TypeCode.Single && code <= TypeCode.Decimal) || ImplicitFromNumber(target) != null;
                 case LuaType.String:
                     return type.IsAssignableFrom(typeof(string));
                 case LuaType.Boolean:
