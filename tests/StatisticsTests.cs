@@ -60,6 +60,13 @@ public class FightPowerTests
         Assert.Equal(140, (int)IxdeZo.User.Me.CurHero.TotalPower);
         Assert.Equal(140, (int)Singleton<GameStatisticsData>.Instance.MaxFight);
 
+        PetManager pets = Singleton<PetManager>.Instance;
+        pets.AddPetFragNum(1, 30);
+        pets.GeneratePet(pets.AllPetList[1]);
+        pets.UpPet(pets.AllPetList[1]);
+        Assert.Equal(pets.GetAllPetsFightPower(), (int)power.PowerFromPet);
+        Assert.Equal(140 + pets.GetAllPetsFightPower(), (int)IxdeZo.User.Me.CurHero.TotalPower);
+
         power.Obsolete();
         jewels.UnloadAllJewel();
         Assert.Equal(20, (int)power.PowerFromJewel);

@@ -59,6 +59,9 @@ namespace IxdeZo.Data
                 case PowerChangeTriggerEnum.Genius:
                     PowerFromGenius = Singleton<GeniusManager>.Instance.GetCurrentGeniusFightPower();
                     break;
+                case PowerChangeTriggerEnum.Pet:
+                    PowerFromPet = Singleton<PetManager>.Instance.GetAllPetsFightPower();
+                    break;
             }
             HeroInfo hero = User.Me.CurHero;
             int oldPower = hero.TotalPower;
