@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using IxdeZo.Utils;
@@ -15,6 +16,30 @@ namespace IxdeZo.Data
         public Dictionary<int, BaseActivityInfo> AllLoginInfo = new Dictionary<int, BaseActivityInfo>();
         public Dictionary<int, BaseActivityInfo> AllPurchaseInfo = new Dictionary<int, BaseActivityInfo>();
         public Dictionary<int, BaseActivityInfo> AllTimeLimitedGiftDic = new Dictionary<int, BaseActivityInfo>();
+
+        /// <summary>
+        /// The consume, login and purchase gifts from their tables: the first row of an ID makes
+        /// its entry, later rows add their reward to it.
+        /// </summary>
+        [SingletonData("Init")]
+        public override void InitLocalData()
+        {
+            Fill(AllConsumeInfo, MonoSingleton<LocalData>.Instance.TotalConsumeDataList);
+            Fill(AllLoginInfo, MonoSingleton<LocalData>.Instance.TotalLoginDataList);
+            Fill(AllPurchaseInfo, MonoSingleton<LocalData>.Instance.TotalPurchaseDataList);
+        }
+
+        private static void Fill(Dictionary<int, BaseActivityInfo> dic, List<EDActivityData> rows)
+        {
+            dic.Clear();
+            rows.ForEach(t =>
+            {
+                if (dic.ContainsKey(t.ID))
+                    dic[t.ID].RewardList.Add(new CommonRewardData((CommonRewardType)Enum.Parse(typeof(CommonRewardType), t.RewardType), t.RewardID, t.RewardNum));
+                else
+                    dic.Add(t.ID, new BaseActivityInfo(t));
+            });
+        }
 
         public void Save()
         {

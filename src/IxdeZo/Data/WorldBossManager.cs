@@ -1,5 +1,8 @@
+using System.Collections;
+using System.Collections.Generic;
 using CodeStage.AntiCheat.ObscuredTypes;
 using IxdeZo.Utils;
+using LitJson;
 using XLua;
 
 namespace IxdeZo.Data
@@ -60,5 +63,47 @@ namespace IxdeZo.Data
     {
         /// <summary>The hero's damage in the last world boss fight (summed by DamageAccount).</summary>
         public ObscuredInt LastFightDamageCount { get; set; }
+
+        public List<WorldBossInfo> AllWorldBossList = new List<WorldBossInfo>();
+
+        public List<WorldBossRankRewardData> RankRewardList = new List<WorldBossRankRewardData>();
+
+        /// <summary>The LevelID of the boss the server has up now.</summary>
+        public int CurrentLevelID { get; set; }
+
+        public WorldBossInfo CurrentBoss
+        {
+            get { return AllWorldBossList.Find(b => b.LevelID == CurrentLevelID); }
+        }
+
+        [SingletonData("Init")]
+        public override void InitLocalData()
+        {
+            AllWorldBossList = MonoSingleton<LocalData>.Instance.WorldBossDataList.ConvertAll(t => new WorldBossInfo(t));
+            RankRewardList = MonoSingleton<LocalData>.Instance.WorldBossRankRewardList;
+        }
+
+        [SingletonData("InitEventListener")]
+        public override void InitEventListener()
+        {
+            Singleton<AccountManager>.Instance.ServerDataEvent += LoadServerData;
+            MonoSingleton<ServerManager>.Instance.OnServerMessageEvent += OnServerMessage;
+        }
+
+        /// <summary>The login answer names the boss that is up ("worldBossLevelID").</summary>
+        public void LoadServerData(JsonData data)
+        {
+            if (((IDictionary)data).Contains("worldBossLevelID"))
+                CurrentLevelID = (int)data["worldBossLevelID"];
+        }
+
+        /// <summary>The server pushes the next boss ("worldBossChange", its LevelID).</summary>
+        private void OnServerMessage(string eventName, JsonData data)
+        {
+            if (eventName != "worldBossChange")
+                return;
+            CurrentLevelID = (int)data["LevelID"];
+            Singleton<MessageManager>.Instance.CastEvent("Data", "WorldBossChange");
+        }
     }
 }
