@@ -1,5 +1,7 @@
 using System.Collections;
+using IxdeZo.AssetBundles;
 using IxdeZo.Data;
+using IxdeZo.UI.Prefabs;
 using IxdeZo.Utils;
 using UnityEngine;
 
@@ -51,5 +53,30 @@ public abstract class BaseContentUI : MonoBehaviour
             if (child.gameObject.name == itemName)
                 Destroy(child.gameObject);
         }
+    }
+
+    /// <summary>
+    /// 在格子中为一份奖励生成奖励物品格（资源或道具），已领取的标为已领取
+    /// </summary>
+    protected void AddRewardItem(CommonRewardData reward, bool received)
+    {
+        GameObject rewardObj = AssetBundleBrowser.Instantiate(UIDef.BaseRewardItemPrefab);
+        BaseRewardItem rewardItem = rewardObj.GetComponent<BaseRewardItem>();
+        rewardItem.SetType(reward.RewardType);
+        if (reward.RewardType == RewardItemType.Asset)
+        {
+            rewardItem.SetResourceIcon(reward.AssetRewardData.ResourceIconInfo);
+            rewardItem.DisplayCountBg(true);
+            rewardItem.SetRewardCount(reward.AssetRewardData.RewardCount);
+            rewardItem.SetResourceName(reward.AssetRewardData.ResourceNameKy);
+        }
+        else
+        {
+            rewardItem.SetItemData(reward.ItemRewardData.ItemData, reward.ItemRewardData.ItemCount, false);
+        }
+        rewardItem.ChangeOpenState();
+        if (received)
+            rewardItem.SetReceivedStatus(RewardReceivedStatus.Received);
+        targetGrid.AddChild(rewardObj.transform);
     }
 }

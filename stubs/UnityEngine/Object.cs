@@ -275,8 +275,8 @@ namespace UnityEngine
 
         /// <summary>
         /// Copies this object, its components (public and serialized fields) and its children.
-        /// Fields that point at objects inside the copied tree are pointed at their copies; a
-        /// list is copied, as the engine's serialization does (each button its own onClick).
+        /// Fields (and list items) that point at objects inside the copied tree are pointed at their
+        /// copies; a list is copied, as the engine's serialization does (each button its own onClick).
         /// </summary>
         internal GameObject Clone(Transform parent)
         {
@@ -317,8 +317,13 @@ namespace UnityEngine
                     object value = f.GetValue(source);
                     if (value is Object o && map.TryGetValue(o, out Object mapped))
                         value = mapped;
-                    else if (value is IList && value.GetType().IsGenericType)
-                        value = Activator.CreateInstance(value.GetType(), value);
+                    else if (value is IList list && value.GetType().IsGenericType)
+                    {
+                        var copied = (IList)Activator.CreateInstance(value.GetType());
+                        foreach (object item in list)
+                            copied.Add(item is Object io && map.TryGetValue(io, out Object mappedItem) ? mappedItem : item);
+                        value = copied;
+                    }
                     f.SetValue(target, value);
                 }
             }

@@ -284,9 +284,26 @@ namespace XLua
                     return FastGetCSObj(L, index);
                 case LuaType.Function:
                     return typeof(Delegate).IsAssignableFrom(target) ? GetDelegate(L, index, target) : null;
+                case LuaType.Table:
+                    return target.IsArray ? TableToArray(L, index, target.GetElementType()) : null;
                 default:
                     return null;
             }
+        }
+
+        /// <summary>A Lua sequence as a C# array of the wanted element type.</summary>
+        private Array TableToArray(IntPtr L, int index, Type element)
+        {
+            KLua l = KLua.FromIntPtr(L);
+            index = l.AbsIndex(index);
+            Array array = Array.CreateInstance(element, (int)l.RawLen(index));
+            for (int i = 0; i < array.Length; i++)
+            {
+                l.RawGetInteger(index, i + 1);
+                array.SetValue(GetObject(L, -1, element), i);
+                l.Pop(1);
+            }
+            return array;
         }
 
         private static object NumberAs(KLua l, int index, Type type)
@@ -381,6 +398,8 @@ namespace XLua
                     return o != null && target.IsInstanceOfType(o);
                 case LuaType.Function:
                     return typeof(MulticastDelegate).IsAssignableFrom(type) && type != typeof(MulticastDelegate);
+                case LuaType.Table:
+                    return target.IsArray;
                 default:
                     return false;
             }

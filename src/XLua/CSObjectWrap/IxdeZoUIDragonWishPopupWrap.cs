@@ -111,7 +111,7 @@ namespace XLua.CSObjectWrap
                 // Slot 2 becomes a Hashtable and slot 3 a window info object. This order must
                 // match the OnWindowOpen parameters.
                 System.Collections.Hashtable _inData = (System.Collections.Hashtable)translator.GetObject(L, 2, typeof(System.Collections.Hashtable));
-                MMGame.UI.MMUIWindowInfo _winInfo = (MMGame.UI.MMUIWindowInfo)translator.GetObject(L, 3, typeof(MMGame.UI.MMUIWindowInfo));
+                FensaVel.UI.MMUIWindowInfo _winInfo = (FensaVel.UI.MMUIWindowInfo)translator.GetObject(L, 3, typeof(FensaVel.UI.MMUIWindowInfo));
                 
                 __cl_gen_to_be_invoked.OnWindowOpen( _inData, _winInfo );
                 

@@ -6,5 +6,11 @@ namespace IxdeZo.UI.Prefabs
     public static class UIDef
     {
         public const string BaseRewardItemPrefab = "Prefabs/BaseRewardItem";
+
+        public const string WorldBossRankPrizeLinePrefab = "Prefabs/WorldBossRankPrizeLine";
+
+        public const string TotemItemPrefab = "Prefabs/TotemItem";
+
+        public const string TotemPetPrefab = "Prefabs/TotemPet";
     }
 }
