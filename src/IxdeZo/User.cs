@@ -37,7 +37,7 @@ namespace IxdeZo
                 HeroIconKey = heroIconKey
             };
             HeroBaseList.Add(baseData);
-            CurHero = new HeroInfo { HeroUUID = baseData.HeroUUID, HeroType = heroType, HeroName = heroName };
+            CurHero = new HeroInfo(Singleton<HeroManager>.Instance.HeroTypeDic[heroType]) { HeroUUID = baseData.HeroUUID, HeroName = heroName };
             CurHero.InitHeroData();
             var request = new JsonData();
             request["UserId"] = UserId;
@@ -49,8 +49,18 @@ namespace IxdeZo
         public void SelectHero(HeroType heroType, string heroName, string heroIconKey)
         {
             HeroBaseData baseData = HeroBaseList.Find(h => h.HeroType == heroType && h.HeroName == heroName);
-            CurHero = new HeroInfo { HeroUUID = baseData.HeroUUID, HeroType = heroType, HeroName = heroName };
+            CurHero = new HeroInfo(Singleton<HeroManager>.Instance.HeroTypeDic[heroType]) { HeroUUID = baseData.HeroUUID, HeroName = heroName };
             CurHero.LoadHeroData();
+        }
+
+        /// <summary>The hero slots of the account open at the current hero's level: one per class.</summary>
+        public int GetUnlockedSlotNum()
+        {
+            int count = 0;
+            foreach (HeroData data in Singleton<HeroManager>.Instance.HeroTypeDic.Values)
+                if (data.UnlockLevel <= CurHero.CurLevel)
+                    count++;
+            return count;
         }
     }
 }

@@ -10,7 +10,8 @@
 //  - "save" {HeroUUID, Key, Value}: keeps Value under Key for the hero; login answers it back.
 //  - "userBehavior" {UserId, Category, Record}: keeps the record in the account's log.
 //  - "userInfoValidate" {UserId, HeroUUID, Power, DetectionId}: an anti-cheat report, kept in the
-//    account's log too.
+//    account's log too; so is "cheatData" {UserId, HeroUUID, Diamond, GetDiamond, UseDiamond,
+//    AccountEnable}.
 //  - guild, friend and mail requests: see SocialServer.cs.
 //  - "petActivityRank": see PetActivityServer.cs.
 //  - any other request: the data file's "requests" entry of that name. An entry with "key" answers
@@ -96,6 +97,7 @@ namespace GameServer
                     return Keep();
                 case "userBehavior":
                 case "userInfoValidate":
+                case "cheatData":
                     Account(request["UserId"].ToString())["Log"].Add(request);
                     return Keep();
                 case "guildInfo": case "guildList": case "searchGuild": case "createGuild": case "joinGuild":

@@ -112,6 +112,17 @@ namespace XLua.LuaDLL
             KLua.FromIntPtr(L).PushInteger(value);
         }
 
+        public static void lua_pushint64(IntPtr L, long value)
+        {
+            KLua.FromIntPtr(L).PushInteger(value);
+        }
+
+        public static long lua_toint64(IntPtr L, int index)
+        {
+            KLua l = KLua.FromIntPtr(L);
+            return l.IsInteger(index) ? l.ToInteger(index) : (long)l.ToNumber(index);
+        }
+
         public static bool xlua_is_eq_str(IntPtr L, int index, string str)
         {
             return lua_type(L, index) == LuaTypes.LUA_TSTRING && lua_tostring(L, index) == str;

@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Linq;
 using CodeStage.AntiCheat.ObscuredTypes;
 using IxdeZo.Utils;
 
@@ -61,6 +62,12 @@ namespace IxdeZo.Data
                     break;
                 case PowerChangeTriggerEnum.Pet:
                     PowerFromPet = Singleton<PetManager>.Instance.GetAllPetsFightPower();
+                    break;
+                case PowerChangeTriggerEnum.Attri:
+                    PowerFromAttri = Singleton<EquipManager>.Instance.GetPoint(User.Me.CurHero.FinalAttribute);
+                    break;
+                case PowerChangeTriggerEnum.Skill:
+                    PowerFromSkill = User.Me.CurHero.SkillSlotInfo.Values.Sum(s => s.Power);
                     break;
             }
             HeroInfo hero = User.Me.CurHero;

@@ -5,5 +5,8 @@ namespace IxdeZo.Data
     {
         /// <summary>The discounted ten-draws the hero has made in the pet activity.</summary>
         public int PetDiscountCount { get; set; }
+
+        /// <summary>The version of the pet activity PetDiscountCount counts in.</summary>
+        public int PetDiscountVersion { get; set; }
     }
 }

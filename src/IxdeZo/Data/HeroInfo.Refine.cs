@@ -32,6 +32,13 @@ namespace IxdeZo.Data
             return levels;
         }
 
+        /// <summary>Refines every slot level by level while it can.</summary>
+        public void QuickRefine()
+        {
+            foreach (EquipPos pos in new List<EquipPos>(PosRefineData.Keys))
+                QuickRefine(pos);
+        }
+
         /// <summary>Whether any slot can gain a level without a rank-up.</summary>
         public bool HaveAnyNormalRefine()
         {

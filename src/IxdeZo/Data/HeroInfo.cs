@@ -32,6 +32,10 @@ namespace IxdeZo.Data
             InitRefineData();
             InitGeniusData();
             InitActivityData();
+            InitSkillData();
+            InitAttriData();
+            InitArtifactData();
+            InitDungeonData();
         }
 
         public void SaveHeroData()
@@ -43,6 +47,10 @@ namespace IxdeZo.Data
             SaveRefineData();
             SaveGeniusData();
             SaveActivityData();
+            SaveSkillData();
+            SaveAttriData();
+            SaveArtifactData();
+            SaveDungeonData();
         }
 
         public void LoadHeroData()
@@ -54,29 +62,76 @@ namespace IxdeZo.Data
             LoadRefineData();
             LoadGeniusData();
             LoadActivityData();
+            LoadSkillData();
+            LoadAttriData();
+            LoadArtifactData();
+            LoadDungeonData();
         }
 
-        /// <summary>A new hero starts at level 1 with no gold and no diamonds.</summary>
+        /// <summary>
+        /// A new hero starts at level 1 with no exp, gold or diamonds, not upgraded, unranked and
+        /// with no honour; the name it shows is its own.
+        /// </summary>
         public void InitCommonData()
         {
             CurLevel = 1;
             Gold = 0;
             Diamond = 0;
             FriendCoin = 0;
+            CurExp = 0;
+            UpgradeLevel = 0;
+            UserHeroName = HeroName;
+            DiscountCount = 0;
+            DiscountVersion = 0;
+            PetDiscountCount = 0;
+            PetDiscountVersion = 0;
+            CurrentPvpRank = 0;
+            TopPvpRank = 0;
+            PowerRank = 0;
+            BonusRank = 0;
+            StageRank = 0;
+            PvpDamageRank = 0;
+            CurrentHonour = 0;
+            TotalHonour = 0;
+            BonusScore = 0;
+            WinCount = 0;
+            LoseCount = 0;
         }
 
         public void SaveCommonData()
         {
-            var data = new HeroCommonSaveData
+            LocalSaveDataManager.Instance.SaveHeroData("HeroCommonData", CommonSaveData());
+        }
+
+        private HeroCommonSaveData CommonSaveData()
+        {
+            return new HeroCommonSaveData
             {
                 HeroName = HeroName,
                 HeroType = HeroType.ToString(),
                 CurLevel = CurLevel,
                 Gold = Gold,
                 Diamond = Diamond,
-                FriendCoin = FriendCoin
+                FriendCoin = FriendCoin,
+                CurExp = CurExp,
+                UpgradeLevel = UpgradeLevel,
+                UserHeroName = UserHeroName,
+                DiscountCount = DiscountCount,
+                DiscountVersion = DiscountVersion,
+                PetDiscountCount = PetDiscountCount,
+                PetDiscountVersion = PetDiscountVersion,
+                CurrentPvpRank = CurrentPvpRank,
+                TopPvpRank = TopPvpRank,
+                PowerRank = PowerRank,
+                BonusRank = BonusRank,
+                StageRank = StageRank,
+                PvpDamageRank = PvpDamageRank,
+                CurrentHonour = CurrentHonour,
+                TotalHonour = TotalHonour,
+                BonusScore = BonusScore,
+                WinCount = WinCount,
+                LoseCount = LoseCount
             };
-            LocalSaveDataManager.Instance.SaveHeroData("HeroCommonData", data);
         }
 
         public void LoadCommonData()
@@ -93,6 +148,24 @@ namespace IxdeZo.Data
             Gold = data.Gold;
             Diamond = data.Diamond;
             FriendCoin = data.FriendCoin;
+            CurExp = data.CurExp;
+            UpgradeLevel = data.UpgradeLevel;
+            UserHeroName = data.UserHeroName;
+            DiscountCount = data.DiscountCount;
+            DiscountVersion = data.DiscountVersion;
+            PetDiscountCount = data.PetDiscountCount;
+            PetDiscountVersion = data.PetDiscountVersion;
+            CurrentPvpRank = data.CurrentPvpRank;
+            TopPvpRank = data.TopPvpRank;
+            PowerRank = data.PowerRank;
+            BonusRank = data.BonusRank;
+            StageRank = data.StageRank;
+            PvpDamageRank = data.PvpDamageRank;
+            CurrentHonour = data.CurrentHonour;
+            TotalHonour = data.TotalHonour;
+            BonusScore = data.BonusScore;
+            WinCount = data.WinCount;
+            LoseCount = data.LoseCount;
         }
     }
 
@@ -105,5 +178,23 @@ namespace IxdeZo.Data
         public int Gold;
         public int Diamond;
         public int FriendCoin;
+        public int CurExp;
+        public int UpgradeLevel;
+        public string UserHeroName;
+        public int DiscountCount;
+        public int DiscountVersion;
+        public int PetDiscountCount;
+        public int PetDiscountVersion;
+        public int CurrentPvpRank;
+        public int TopPvpRank;
+        public int PowerRank;
+        public int BonusRank;
+        public int StageRank;
+        public int PvpDamageRank;
+        public int CurrentHonour;
+        public int TotalHonour;
+        public int BonusScore;
+        public int WinCount;
+        public int LoseCount;
     }
 }

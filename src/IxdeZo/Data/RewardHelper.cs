@@ -25,6 +25,11 @@ namespace IxdeZo.Data
                     Singleton<GameCountManager>.Instance.AddDiamond(reward.Num);
                     hero.SaveCommonData();
                     break;
+                case CommonRewardType.Honour:
+                    hero.CurrentHonour += reward.Num;
+                    hero.TotalHonour += reward.Num;
+                    hero.SaveCommonData();
+                    break;
                 case CommonRewardType.Item:
                     Singleton<ItemManager>.Instance.AddItemByID(reward.ID, reward.Num);
                     break;

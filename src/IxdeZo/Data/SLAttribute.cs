@@ -31,6 +31,42 @@ namespace IxdeZo.Data
             Mgp = data.Mgp;
         }
 
+        public float this[SLAttri attri]
+        {
+            get
+            {
+                switch (attri)
+                {
+                    case SLAttri.MaxHP: return MaxHP;
+                    case SLAttri.Attack: return Attack;
+                    case SLAttri.Armour: return Armour;
+                    case SLAttri.MagicRes: return MagicRes;
+                    case SLAttri.Dodge: return Dodge;
+                    case SLAttri.Hit: return Hit;
+                    case SLAttri.Tenacity: return Tenacity;
+                    case SLAttri.Crit: return Crit;
+                    case SLAttri.Arp: return Arp;
+                    default: return Mgp;
+                }
+            }
+            set
+            {
+                switch (attri)
+                {
+                    case SLAttri.MaxHP: MaxHP = value; break;
+                    case SLAttri.Attack: Attack = value; break;
+                    case SLAttri.Armour: Armour = value; break;
+                    case SLAttri.MagicRes: MagicRes = value; break;
+                    case SLAttri.Dodge: Dodge = value; break;
+                    case SLAttri.Hit: Hit = value; break;
+                    case SLAttri.Tenacity: Tenacity = value; break;
+                    case SLAttri.Crit: Crit = value; break;
+                    case SLAttri.Arp: Arp = value; break;
+                    default: Mgp = value; break;
+                }
+            }
+        }
+
         public static SLAttribute operator +(SLAttribute a, SLAttribute b)
         {
             SLAttribute sum;

@@ -100,6 +100,31 @@ namespace IxdeZo.Data
             Save("GeniusData", data);
         }
 
+        public void SaveCommonData(HeroCommonSaveData data)
+        {
+            Save("HeroCommonData", data);
+        }
+
+        public void SaveSkillData(HeroSkillSaveData data)
+        {
+            Save("SkillData", data);
+        }
+
+        public void SaveAttriData(HeroAttriSaveData data)
+        {
+            Save("AttriData", data);
+        }
+
+        public void SaveArtifactData(List<int> artifactData)
+        {
+            Save("ArtifactData", artifactData);
+        }
+
+        public void SaveDungeonData(HeroDungeonSaveData data)
+        {
+            Save("DungeonData", data);
+        }
+
         public void SaveMagicCardData(List<int> ids)
         {
             Save("MagicCardData", ids);

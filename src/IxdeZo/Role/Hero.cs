@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using IxdeZo.Data;
+using IxdeZo.DataInterface;
 using IxdeZo.Utils;
 using IxdeZo.Fashion;
 using UnityEngine;
@@ -8,8 +9,9 @@ namespace IxdeZo.Role
 {
     /// <summary>
     /// A hero fighting on the stage, played from a hero's data. The main hero is the player's own.
+    /// Its life is its RoleCpt's.
     /// </summary>
-    public class Hero
+    public class Hero : IRoleBehaviorData, IUnitBehaviorData
     {
         public HeroInfo Info { get; private set; }
 
@@ -48,6 +50,98 @@ namespace IxdeZo.Role
                     fashionCpt = new GameObject(Info.HeroName).AddComponent<FashionCpt>();
                 return fashionCpt;
             }
+        }
+
+        private RoleCpt roleCpt;
+
+        public string RoleName
+        {
+            get { return Info.RoleName; }
+        }
+
+        public HeroType RoleType
+        {
+            get { return Info.RoleType; }
+        }
+
+        public int RoleId
+        {
+            get { return Info.RoleID; }
+        }
+
+        public float MoveSpeed
+        {
+            get { return Info.MoveSpeed; }
+        }
+
+        public float ModelRadius
+        {
+            get { return Info.ColliderRadius; }
+        }
+
+        public float ModelScale
+        {
+            get { return Info.ScaleValue; }
+        }
+
+        public float AttackInterval
+        {
+            get { return Info.AttackInterval; }
+        }
+
+        /// <summary>Whether this hit is critical: the hero's Crit is its chance in percent.</summary>
+        public bool IsCrit
+        {
+            get { return UnityEngine.Random.value * 100f < Info.Crit; }
+        }
+
+        public bool HasHitAoe
+        {
+            get { return HitAoeRange > 0f; }
+        }
+
+        public float HitAoeRange
+        {
+            get { return Singleton<HeroManager>.Instance.HeroTypeDic[Info.HeroType].HitAoeRange; }
+        }
+
+        public List<ISkillData> Skills
+        {
+            get { return Info.MySkillList; }
+        }
+
+        public bool ALive
+        {
+            get { return roleCpt != null && roleCpt.CurHP > 0f; }
+        }
+
+        public float HpRatio
+        {
+            get { return roleCpt.CurHP / Info.MaxHP; }
+        }
+
+        public FightMode FightMode
+        {
+            get { return Info.FightMode; }
+        }
+
+        public float ShootRange
+        {
+            get { return Info.ShootRange; }
+        }
+
+        public Vector2 LifeBarScreenPos { get; set; }
+
+        public void SetEnemy(RoleCpt role)
+        {
+            roleCpt.Enemy = role;
+        }
+
+        /// <summary>Shows the hero by the component, at the hero's full life.</summary>
+        public void SetRoleCpt(RoleCpt cpt)
+        {
+            roleCpt = cpt;
+            cpt.SetRole(this, Info);
         }
     }
 }

@@ -1020,6 +1020,2790 @@ namespace XLua.CSObjectWrap
             
         }
         
+        // The remaining methods: exp, the bag's capacity, and the Init/Save/Load calls of each
+        // part of the hero's data. Apart from the two integer arguments, none reads the stack
+        // past the receiver, and none pushes a result.
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _m_AddExp(RealStatePtr L)
+        {
+            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+            IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+            
+            
+            try {
+                
+                    int exp = LuaAPI.xlua_tointeger(L, 2);
+                    gen_to_be_invoked.AddExp( exp );
+                    
+                    
+                    
+                    return 0;
+                
+            } catch (System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _m_EnlargeBagCap(RealStatePtr L)
+        {
+            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+            IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+            
+            
+            try {
+                
+                    int addCapacity = LuaAPI.xlua_tointeger(L, 2);
+                    gen_to_be_invoked.EnlargeBagCap( addCapacity );
+                    
+                    
+                    
+                    return 0;
+                
+            } catch (System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _m_InitCommonData(RealStatePtr L)
+        {
+            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+            IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+            
+            
+            try {
+                
+                    gen_to_be_invoked.InitCommonData(  );
+                    
+                    
+                    
+                    return 0;
+                
+            } catch (System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _m_SaveCommonData(RealStatePtr L)
+        {
+            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+            IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+            
+            
+            try {
+                
+                    gen_to_be_invoked.SaveCommonData(  );
+                    
+                    
+                    
+                    return 0;
+                
+            } catch (System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _m_LoadCommonData(RealStatePtr L)
+        {
+            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+            IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+            
+            
+            try {
+                
+                    gen_to_be_invoked.LoadCommonData(  );
+                    
+                    
+                    
+                    return 0;
+                
+            } catch (System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _m_InitGeniusData(RealStatePtr L)
+        {
+            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+            IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+            
+            
+            try {
+                
+                    gen_to_be_invoked.InitGeniusData(  );
+                    
+                    
+                    
+                    return 0;
+                
+            } catch (System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _m_SaveGeniusData(RealStatePtr L)
+        {
+            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+            IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+            
+            
+            try {
+                
+                    gen_to_be_invoked.SaveGeniusData(  );
+                    
+                    
+                    
+                    return 0;
+                
+            } catch (System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _m_LoadGeniusData(RealStatePtr L)
+        {
+            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+            IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+            
+            
+            try {
+                
+                    gen_to_be_invoked.LoadGeniusData(  );
+                    
+                    
+                    
+                    return 0;
+                
+            } catch (System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _m_InitEquipData(RealStatePtr L)
+        {
+            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+            IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+            
+            
+            try {
+                
+                    gen_to_be_invoked.InitEquipData(  );
+                    
+                    
+                    
+                    return 0;
+                
+            } catch (System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _m_SaveEquipData(RealStatePtr L)
+        {
+            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+            IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+            
+            
+            try {
+                
+                    gen_to_be_invoked.SaveEquipData(  );
+                    
+                    
+                    
+                    return 0;
+                
+            } catch (System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _m_LoadEquipData(RealStatePtr L)
+        {
+            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+            IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+            
+            
+            try {
+                
+                    gen_to_be_invoked.LoadEquipData(  );
+                    
+                    
+                    
+                    return 0;
+                
+            } catch (System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _m_SaveFashionData(RealStatePtr L)
+        {
+            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+            IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+            
+            
+            try {
+                
+                    gen_to_be_invoked.SaveFashionData(  );
+                    
+                    
+                    
+                    return 0;
+                
+            } catch (System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _m_LoadFashionData(RealStatePtr L)
+        {
+            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+            IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+            
+            
+            try {
+                
+                    gen_to_be_invoked.LoadFashionData(  );
+                    
+                    
+                    
+                    return 0;
+                
+            } catch (System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _m_InitSkillData(RealStatePtr L)
+        {
+            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+            IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+            
+            
+            try {
+                
+                    gen_to_be_invoked.InitSkillData(  );
+                    
+                    
+                    
+                    return 0;
+                
+            } catch (System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _m_SaveSkillData(RealStatePtr L)
+        {
+            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+            IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+            
+            
+            try {
+                
+                    gen_to_be_invoked.SaveSkillData(  );
+                    
+                    
+                    
+                    return 0;
+                
+            } catch (System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _m_LoadSkillData(RealStatePtr L)
+        {
+            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+            IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+            
+            
+            try {
+                
+                    gen_to_be_invoked.LoadSkillData(  );
+                    
+                    
+                    
+                    return 0;
+                
+            } catch (System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _m_InitRefineData(RealStatePtr L)
+        {
+            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+            IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+            
+            
+            try {
+                
+                    gen_to_be_invoked.InitRefineData(  );
+                    
+                    
+                    
+                    return 0;
+                
+            } catch (System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _m_SaveRefineData(RealStatePtr L)
+        {
+            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+            IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+            
+            
+            try {
+                
+                    gen_to_be_invoked.SaveRefineData(  );
+                    
+                    
+                    
+                    return 0;
+                
+            } catch (System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _m_LoadRefineData(RealStatePtr L)
+        {
+            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+            IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+            
+            
+            try {
+                
+                    gen_to_be_invoked.LoadRefineData(  );
+                    
+                    
+                    
+                    return 0;
+                
+            } catch (System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _m_InitItemData(RealStatePtr L)
+        {
+            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+            IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+            
+            
+            try {
+                
+                    gen_to_be_invoked.InitItemData(  );
+                    
+                    
+                    
+                    return 0;
+                
+            } catch (System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _m_SaveItemData(RealStatePtr L)
+        {
+            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+            IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+            
+            
+            try {
+                
+                    gen_to_be_invoked.SaveItemData(  );
+                    
+                    
+                    
+                    return 0;
+                
+            } catch (System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _m_LoadItemData(RealStatePtr L)
+        {
+            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+            IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+            
+            
+            try {
+                
+                    gen_to_be_invoked.LoadItemData(  );
+                    
+                    
+                    
+                    return 0;
+                
+            } catch (System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _m_InitAttriData(RealStatePtr L)
+        {
+            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+            IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+            
+            
+            try {
+                
+                    gen_to_be_invoked.InitAttriData(  );
+                    
+                    
+                    
+                    return 0;
+                
+            } catch (System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _m_SaveAttriData(RealStatePtr L)
+        {
+            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+            IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+            
+            
+            try {
+                
+                    gen_to_be_invoked.SaveAttriData(  );
+                    
+                    
+                    
+                    return 0;
+                
+            } catch (System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _m_LoadAttriData(RealStatePtr L)
+        {
+            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+            IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+            
+            
+            try {
+                
+                    gen_to_be_invoked.LoadAttriData(  );
+                    
+                    
+                    
+                    return 0;
+                
+            } catch (System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _m_InitArtifactData(RealStatePtr L)
+        {
+            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+            IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+            
+            
+            try {
+                
+                    gen_to_be_invoked.InitArtifactData(  );
+                    
+                    
+                    
+                    return 0;
+                
+            } catch (System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _m_SaveArtifactData(RealStatePtr L)
+        {
+            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+            IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+            
+            
+            try {
+                
+                    gen_to_be_invoked.SaveArtifactData(  );
+                    
+                    
+                    
+                    return 0;
+                
+            } catch (System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _m_LoadArtifactData(RealStatePtr L)
+        {
+            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+            IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+            
+            
+            try {
+                
+                    gen_to_be_invoked.LoadArtifactData(  );
+                    
+                    
+                    
+                    return 0;
+                
+            } catch (System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _m_InitDungeonData(RealStatePtr L)
+        {
+            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+            IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+            
+            
+            try {
+                
+                    gen_to_be_invoked.InitDungeonData(  );
+                    
+                    
+                    
+                    return 0;
+                
+            } catch (System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _m_SaveDungeonData(RealStatePtr L)
+        {
+            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+            IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+            
+            
+            try {
+                
+                    gen_to_be_invoked.SaveDungeonData(  );
+                    
+                    
+                    
+                    return 0;
+                
+            } catch (System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _m_LoadDungeonData(RealStatePtr L)
+        {
+            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+            IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+            
+            
+            try {
+                
+                    gen_to_be_invoked.LoadDungeonData(  );
+                    
+                    
+                    
+                    return 0;
+                
+            } catch (System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _m_InitHeroData(RealStatePtr L)
+        {
+            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+            IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+            
+            
+            try {
+                
+                    gen_to_be_invoked.InitHeroData(  );
+                    
+                    
+                    
+                    return 0;
+                
+            } catch (System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _m_SaveHeroData(RealStatePtr L)
+        {
+            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+            IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+            
+            
+            try {
+                
+                    gen_to_be_invoked.SaveHeroData(  );
+                    
+                    
+                    
+                    return 0;
+                
+            } catch (System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _m_LoadHeroData(RealStatePtr L)
+        {
+            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+            IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+            
+            
+            try {
+                
+                    gen_to_be_invoked.LoadHeroData(  );
+                    
+                    
+                    
+                    return 0;
+                
+            } catch (System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _m_RefreshData(RealStatePtr L)
+        {
+            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+            IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+            
+            
+            try {
+                
+                    gen_to_be_invoked.RefreshData(  );
+                    
+                    
+                    
+                    return 0;
+                
+            } catch (System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _m_LoadServerData(RealStatePtr L)
+        {
+            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+            IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+            
+            
+            try {
+                
+                    gen_to_be_invoked.LoadServerData(  );
+                    
+                    
+                    
+                    return 0;
+                
+            } catch (System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _m_SendCheatDataToServer(RealStatePtr L)
+        {
+            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+            IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+            
+            
+            try {
+                
+                    gen_to_be_invoked.SendCheatDataToServer(  );
+                    
+                    
+                    
+                    return 0;
+                
+            } catch (System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            
+        }
+        
+        // Getters read the receiver from slot 1 and push one value: a string, number, integer,
+        // boolean or 64-bit integer with its typed push, HeroType with its typed pusher, and any
+        // other value (ObscuredInt, enums, attribute sets, lists and dictionaries) as an object.
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _g_get_RoleName(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                LuaAPI.lua_pushstring(L, gen_to_be_invoked.RoleName);
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 1;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _g_get_RoleType(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                translator.PushIxdeZoDataHeroType(L, gen_to_be_invoked.RoleType);
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 1;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _g_get_MoveSpeed(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                LuaAPI.lua_pushnumber(L, gen_to_be_invoked.MoveSpeed);
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 1;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _g_get_AttackInterval(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                LuaAPI.lua_pushnumber(L, gen_to_be_invoked.AttackInterval);
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 1;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _g_get_RoleID(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                LuaAPI.xlua_pushinteger(L, gen_to_be_invoked.RoleID);
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 1;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _g_get_MaterialID(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                LuaAPI.xlua_pushinteger(L, gen_to_be_invoked.MaterialID);
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 1;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _g_get_RoleLevel(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                LuaAPI.xlua_pushinteger(L, gen_to_be_invoked.RoleLevel);
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 1;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _g_get_MySkillList(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                translator.Push(L, gen_to_be_invoked.MySkillList);
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 1;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _g_get_MyGeniusList(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                translator.Push(L, gen_to_be_invoked.MyGeniusList);
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 1;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _g_get_MyJewelSkillList(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                translator.Push(L, gen_to_be_invoked.MyJewelSkillList);
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 1;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _g_get_MyJewelList(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                translator.Push(L, gen_to_be_invoked.MyJewelList);
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 1;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _g_get_CurrentPetSlot(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                translator.Push(L, gen_to_be_invoked.CurrentPetSlot);
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 1;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _g_get_MyPetList(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                translator.Push(L, gen_to_be_invoked.MyPetList);
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 1;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _g_get_MyPetInfoList(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                translator.Push(L, gen_to_be_invoked.MyPetInfoList);
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 1;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _g_get_Height(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                LuaAPI.lua_pushnumber(L, gen_to_be_invoked.Height);
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 1;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _g_get_ColliderRadius(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                LuaAPI.lua_pushnumber(L, gen_to_be_invoked.ColliderRadius);
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 1;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _g_get_FightMode(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                translator.Push(L, gen_to_be_invoked.FightMode);
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 1;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _g_get_ShootRange(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                LuaAPI.lua_pushnumber(L, gen_to_be_invoked.ShootRange);
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 1;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _g_get_MaxHP(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                LuaAPI.lua_pushnumber(L, gen_to_be_invoked.MaxHP);
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 1;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _g_get_Attack(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                LuaAPI.lua_pushnumber(L, gen_to_be_invoked.Attack);
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 1;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _g_get_DamageType(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                translator.Push(L, gen_to_be_invoked.DamageType);
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 1;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _g_get_Armour(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                LuaAPI.lua_pushnumber(L, gen_to_be_invoked.Armour);
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 1;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _g_get_MagicRes(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                LuaAPI.lua_pushnumber(L, gen_to_be_invoked.MagicRes);
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 1;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _g_get_Dodge(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                LuaAPI.lua_pushnumber(L, gen_to_be_invoked.Dodge);
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 1;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _g_get_Hit(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                LuaAPI.lua_pushnumber(L, gen_to_be_invoked.Hit);
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 1;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _g_get_Tenacity(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                LuaAPI.lua_pushnumber(L, gen_to_be_invoked.Tenacity);
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 1;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _g_get_Crit(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                LuaAPI.lua_pushnumber(L, gen_to_be_invoked.Crit);
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 1;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _g_get_Arp(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                LuaAPI.lua_pushnumber(L, gen_to_be_invoked.Arp);
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 1;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _g_get_Mgp(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                LuaAPI.lua_pushnumber(L, gen_to_be_invoked.Mgp);
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 1;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _g_get_ScaleValue(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                LuaAPI.lua_pushnumber(L, gen_to_be_invoked.ScaleValue);
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 1;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _g_get_CurrentPvpRank(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                LuaAPI.xlua_pushinteger(L, gen_to_be_invoked.CurrentPvpRank);
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 1;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _g_get_TopPvpRank(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                LuaAPI.xlua_pushinteger(L, gen_to_be_invoked.TopPvpRank);
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 1;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _g_get_PowerRank(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                LuaAPI.xlua_pushinteger(L, gen_to_be_invoked.PowerRank);
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 1;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _g_get_BonusRank(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                LuaAPI.xlua_pushinteger(L, gen_to_be_invoked.BonusRank);
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 1;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _g_get_StageRank(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                LuaAPI.xlua_pushinteger(L, gen_to_be_invoked.StageRank);
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 1;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _g_get_PvpDamageRank(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                LuaAPI.xlua_pushinteger(L, gen_to_be_invoked.PvpDamageRank);
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 1;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _g_get_AttriGrowth(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                translator.Push(L, gen_to_be_invoked.AttriGrowth);
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 1;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _g_get_BaseFLAttribute(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                translator.Push(L, gen_to_be_invoked.BaseFLAttribute);
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 1;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _g_get_UserBaseFLAttribute(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                translator.Push(L, gen_to_be_invoked.UserBaseFLAttribute);
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 1;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _g_get_ID(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                LuaAPI.xlua_pushinteger(L, gen_to_be_invoked.ID);
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 1;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _g_get_HeroName(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                LuaAPI.lua_pushstring(L, gen_to_be_invoked.HeroName);
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 1;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _g_get_HeroType(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                translator.PushIxdeZoDataHeroType(L, gen_to_be_invoked.HeroType);
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 1;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _g_get_MyTotemInfo(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                translator.Push(L, gen_to_be_invoked.MyTotemInfo);
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 1;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _g_get_UpgradeLevel(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                LuaAPI.xlua_pushinteger(L, gen_to_be_invoked.UpgradeLevel);
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 1;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _g_get_CurLevel(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                translator.Push(L, gen_to_be_invoked.CurLevel);
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 1;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _g_get_CurExp(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                translator.Push(L, gen_to_be_invoked.CurExp);
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 1;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _g_get_ReachCurMaxLevel(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                LuaAPI.lua_pushboolean(L, gen_to_be_invoked.ReachCurMaxLevel);
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 1;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _g_get_LvlUpNeedExp(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                LuaAPI.xlua_pushinteger(L, gen_to_be_invoked.LvlUpNeedExp);
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 1;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _g_get_BagCapacity(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                LuaAPI.xlua_pushinteger(L, gen_to_be_invoked.BagCapacity);
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 1;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _g_get_IsBagFull(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                LuaAPI.lua_pushboolean(L, gen_to_be_invoked.IsBagFull);
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 1;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _g_get_CurMaxStage(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                LuaAPI.xlua_pushinteger(L, gen_to_be_invoked.CurMaxStage);
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 1;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _g_get_UnlockedSkillSlotNum(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                LuaAPI.xlua_pushinteger(L, gen_to_be_invoked.UnlockedSkillSlotNum);
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 1;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _g_get_UnlockedGeniusNum(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                LuaAPI.xlua_pushinteger(L, gen_to_be_invoked.UnlockedGeniusNum);
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 1;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _g_get_DiscountCount(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                LuaAPI.xlua_pushinteger(L, gen_to_be_invoked.DiscountCount);
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 1;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _g_get_DiscountVersion(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                LuaAPI.xlua_pushinteger(L, gen_to_be_invoked.DiscountVersion);
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 1;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _g_get_PetDiscountCount(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                LuaAPI.xlua_pushinteger(L, gen_to_be_invoked.PetDiscountCount);
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 1;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _g_get_PetDiscountVersion(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                LuaAPI.xlua_pushinteger(L, gen_to_be_invoked.PetDiscountVersion);
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 1;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _g_get_UserHeroName(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                LuaAPI.lua_pushstring(L, gen_to_be_invoked.UserHeroName);
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 1;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _g_get_FrameID(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                LuaAPI.xlua_pushinteger(L, gen_to_be_invoked.FrameID);
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 1;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _g_get_UnSavedAttribute(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                translator.Push(L, gen_to_be_invoked.UnSavedAttribute);
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 1;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _g_get_FinalAttribute(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                translator.Push(L, gen_to_be_invoked.FinalAttribute);
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 1;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _g_get_FinalFLAttribute(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                translator.Push(L, gen_to_be_invoked.FinalFLAttribute);
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 1;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _g_get_LeftAttribute(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                LuaAPI.xlua_pushinteger(L, gen_to_be_invoked.LeftAttribute);
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 1;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _g_get_UnSavedAttriNum(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                LuaAPI.xlua_pushinteger(L, gen_to_be_invoked.UnSavedAttriNum);
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 1;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _g_get_Gold(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                translator.Push(L, gen_to_be_invoked.Gold);
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 1;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _g_get_MeltValue(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                translator.Push(L, gen_to_be_invoked.MeltValue);
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 1;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _g_get_CurrentHonour(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                translator.Push(L, gen_to_be_invoked.CurrentHonour);
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 1;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _g_get_TotalHonour(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                translator.Push(L, gen_to_be_invoked.TotalHonour);
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 1;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _g_get_Diamond(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                translator.Push(L, gen_to_be_invoked.Diamond);
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 1;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _g_get_FriendCoin(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                translator.Push(L, gen_to_be_invoked.FriendCoin);
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 1;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _g_get_BonusScore(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                LuaAPI.xlua_pushinteger(L, gen_to_be_invoked.BonusScore);
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 1;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _g_get_WinCount(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                LuaAPI.xlua_pushinteger(L, gen_to_be_invoked.WinCount);
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 1;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _g_get_LoseCount(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                LuaAPI.xlua_pushinteger(L, gen_to_be_invoked.LoseCount);
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 1;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _g_get_TotalPower(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                translator.Push(L, gen_to_be_invoked.TotalPower);
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 1;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _g_get_MySimpleGuildData(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                translator.Push(L, gen_to_be_invoked.MySimpleGuildData);
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 1;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _g_get_HeroUUID(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                LuaAPI.lua_pushint64(L, gen_to_be_invoked.HeroUUID);
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 1;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _g_get_BaseKey(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                LuaAPI.lua_pushstring(L, gen_to_be_invoked.BaseKey);
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 1;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _g_get_SkillList(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                translator.Push(L, gen_to_be_invoked.SkillList);
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 1;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _g_get_SkillSlotInfo(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                translator.Push(L, gen_to_be_invoked.SkillSlotInfo);
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 1;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _g_get_GeniusList(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                translator.Push(L, gen_to_be_invoked.GeniusList);
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 1;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _g_get_ArtifactList(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                translator.Push(L, gen_to_be_invoked.ArtifactList);
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 1;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _g_get_GeniusSlotInfo(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                translator.Push(L, gen_to_be_invoked.GeniusSlotInfo);
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 1;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _g_get_BagEquipList(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                translator.Push(L, gen_to_be_invoked.BagEquipList);
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 1;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _g_get_EquipedList(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                translator.Push(L, gen_to_be_invoked.EquipedList);
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 1;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _g_get_BagFashionList(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                translator.Push(L, gen_to_be_invoked.BagFashionList);
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 1;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _g_get_BodyFashionList(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                translator.Push(L, gen_to_be_invoked.BodyFashionList);
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 1;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _g_get_PosRefineData(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                translator.Push(L, gen_to_be_invoked.PosRefineData);
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 1;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _g_get_ItemInfoList(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                translator.Push(L, gen_to_be_invoked.ItemInfoList);
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 1;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _g_get_GeniusFragList(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                translator.Push(L, gen_to_be_invoked.GeniusFragList);
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 1;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _g_get_MakeEquipList(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                translator.Push(L, gen_to_be_invoked.MakeEquipList);
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 1;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _g_get_MakeEquipMeltCost(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                translator.Push(L, gen_to_be_invoked.MakeEquipMeltCost);
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 1;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _g_get_DungeonPassList(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                translator.Push(L, gen_to_be_invoked.DungeonPassList);
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 1;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _g_get_ChestGeniusList(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                translator.Push(L, gen_to_be_invoked.ChestGeniusList);
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 1;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _g_get_StageChestGetList(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                translator.Push(L, gen_to_be_invoked.StageChestGetList);
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 1;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _g_get_IsAutoSkill(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                LuaAPI.lua_pushboolean(L, gen_to_be_invoked.IsAutoSkill);
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 1;
+        }
+        
+        // Setters read the new value from slot 2 with the read that fits its type; a collection
+        // or attribute set replaces the hero's own, it is not merged into it.
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _s_set_CurrentPvpRank(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                gen_to_be_invoked.CurrentPvpRank = LuaAPI.xlua_tointeger(L, 2);
+            
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 0;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _s_set_TopPvpRank(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                gen_to_be_invoked.TopPvpRank = LuaAPI.xlua_tointeger(L, 2);
+            
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 0;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _s_set_PowerRank(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                gen_to_be_invoked.PowerRank = LuaAPI.xlua_tointeger(L, 2);
+            
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 0;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _s_set_BonusRank(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                gen_to_be_invoked.BonusRank = LuaAPI.xlua_tointeger(L, 2);
+            
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 0;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _s_set_StageRank(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                gen_to_be_invoked.StageRank = LuaAPI.xlua_tointeger(L, 2);
+            
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 0;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _s_set_PvpDamageRank(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                gen_to_be_invoked.PvpDamageRank = LuaAPI.xlua_tointeger(L, 2);
+            
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 0;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _s_set_AttriGrowth(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                gen_to_be_invoked.AttriGrowth = (IxdeZo.Data.FLAttribute)translator.GetObject(L, 2, typeof(IxdeZo.Data.FLAttribute));
+            
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 0;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _s_set_CurMaxStage(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                gen_to_be_invoked.CurMaxStage = LuaAPI.xlua_tointeger(L, 2);
+            
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 0;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _s_set_DiscountCount(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                gen_to_be_invoked.DiscountCount = LuaAPI.xlua_tointeger(L, 2);
+            
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 0;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _s_set_DiscountVersion(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                gen_to_be_invoked.DiscountVersion = LuaAPI.xlua_tointeger(L, 2);
+            
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 0;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _s_set_PetDiscountCount(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                gen_to_be_invoked.PetDiscountCount = LuaAPI.xlua_tointeger(L, 2);
+            
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 0;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _s_set_PetDiscountVersion(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                gen_to_be_invoked.PetDiscountVersion = LuaAPI.xlua_tointeger(L, 2);
+            
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 0;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _s_set_UserHeroName(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                gen_to_be_invoked.UserHeroName = LuaAPI.lua_tostring(L, 2);
+            
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 0;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _s_set_UnSavedAttribute(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                gen_to_be_invoked.UnSavedAttribute = (IxdeZo.Data.FLAttribute)translator.GetObject(L, 2, typeof(IxdeZo.Data.FLAttribute));
+            
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 0;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _s_set_LeftAttribute(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                gen_to_be_invoked.LeftAttribute = LuaAPI.xlua_tointeger(L, 2);
+            
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 0;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _s_set_Gold(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                CodeStage.AntiCheat.ObscuredTypes.ObscuredInt gen_value;translator.Get(L, 2, out gen_value);
+				gen_to_be_invoked.Gold = gen_value;
+            
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 0;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _s_set_MeltValue(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                CodeStage.AntiCheat.ObscuredTypes.ObscuredInt gen_value;translator.Get(L, 2, out gen_value);
+				gen_to_be_invoked.MeltValue = gen_value;
+            
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 0;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _s_set_CurrentHonour(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                CodeStage.AntiCheat.ObscuredTypes.ObscuredInt gen_value;translator.Get(L, 2, out gen_value);
+				gen_to_be_invoked.CurrentHonour = gen_value;
+            
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 0;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _s_set_TotalHonour(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                CodeStage.AntiCheat.ObscuredTypes.ObscuredInt gen_value;translator.Get(L, 2, out gen_value);
+				gen_to_be_invoked.TotalHonour = gen_value;
+            
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 0;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _s_set_Diamond(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                CodeStage.AntiCheat.ObscuredTypes.ObscuredInt gen_value;translator.Get(L, 2, out gen_value);
+				gen_to_be_invoked.Diamond = gen_value;
+            
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 0;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _s_set_FriendCoin(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                CodeStage.AntiCheat.ObscuredTypes.ObscuredInt gen_value;translator.Get(L, 2, out gen_value);
+				gen_to_be_invoked.FriendCoin = gen_value;
+            
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 0;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _s_set_BonusScore(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                gen_to_be_invoked.BonusScore = LuaAPI.xlua_tointeger(L, 2);
+            
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 0;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _s_set_WinCount(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                gen_to_be_invoked.WinCount = LuaAPI.xlua_tointeger(L, 2);
+            
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 0;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _s_set_LoseCount(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                gen_to_be_invoked.LoseCount = LuaAPI.xlua_tointeger(L, 2);
+            
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 0;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _s_set_TotalPower(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                CodeStage.AntiCheat.ObscuredTypes.ObscuredInt gen_value;translator.Get(L, 2, out gen_value);
+				gen_to_be_invoked.TotalPower = gen_value;
+            
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 0;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _s_set_HeroUUID(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                gen_to_be_invoked.HeroUUID = LuaAPI.lua_toint64(L, 2);
+            
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 0;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _s_set_SkillList(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                gen_to_be_invoked.SkillList = (System.Collections.Generic.List<IxdeZo.Data.SkillInfo>)translator.GetObject(L, 2, typeof(System.Collections.Generic.List<IxdeZo.Data.SkillInfo>));
+            
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 0;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _s_set_SkillSlotInfo(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                gen_to_be_invoked.SkillSlotInfo = (System.Collections.Generic.Dictionary<int, IxdeZo.Data.SkillInfo>)translator.GetObject(L, 2, typeof(System.Collections.Generic.Dictionary<int, IxdeZo.Data.SkillInfo>));
+            
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 0;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _s_set_GeniusList(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                gen_to_be_invoked.GeniusList = (System.Collections.Generic.List<IxdeZo.Data.GeniusInfo>)translator.GetObject(L, 2, typeof(System.Collections.Generic.List<IxdeZo.Data.GeniusInfo>));
+            
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 0;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _s_set_ArtifactList(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                gen_to_be_invoked.ArtifactList = (System.Collections.Generic.List<int>)translator.GetObject(L, 2, typeof(System.Collections.Generic.List<int>));
+            
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 0;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _s_set_GeniusSlotInfo(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                gen_to_be_invoked.GeniusSlotInfo = (System.Collections.Generic.Dictionary<int, IxdeZo.Data.GeniusInfo>)translator.GetObject(L, 2, typeof(System.Collections.Generic.Dictionary<int, IxdeZo.Data.GeniusInfo>));
+            
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 0;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _s_set_BagEquipList(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                gen_to_be_invoked.BagEquipList = (System.Collections.Generic.List<IxdeZo.Data.EquipInfo>)translator.GetObject(L, 2, typeof(System.Collections.Generic.List<IxdeZo.Data.EquipInfo>));
+            
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 0;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _s_set_EquipedList(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                gen_to_be_invoked.EquipedList = (System.Collections.Generic.Dictionary<IxdeZo.Data.EquipPos, IxdeZo.Data.EquipInfo>)translator.GetObject(L, 2, typeof(System.Collections.Generic.Dictionary<IxdeZo.Data.EquipPos, IxdeZo.Data.EquipInfo>));
+            
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 0;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _s_set_BagFashionList(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                gen_to_be_invoked.BagFashionList = (System.Collections.Generic.List<IxdeZo.Data.FashionInfo>)translator.GetObject(L, 2, typeof(System.Collections.Generic.List<IxdeZo.Data.FashionInfo>));
+            
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 0;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _s_set_BodyFashionList(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                gen_to_be_invoked.BodyFashionList = (System.Collections.Generic.Dictionary<IxdeZo.Data.FashionPos, IxdeZo.Data.FashionInfo>)translator.GetObject(L, 2, typeof(System.Collections.Generic.Dictionary<IxdeZo.Data.FashionPos, IxdeZo.Data.FashionInfo>));
+            
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 0;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _s_set_PosRefineData(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                gen_to_be_invoked.PosRefineData = (System.Collections.Generic.Dictionary<IxdeZo.Data.EquipPos, IxdeZo.Data.RefineInfo>)translator.GetObject(L, 2, typeof(System.Collections.Generic.Dictionary<IxdeZo.Data.EquipPos, IxdeZo.Data.RefineInfo>));
+            
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 0;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _s_set_ItemInfoList(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                gen_to_be_invoked.ItemInfoList = (System.Collections.Generic.Dictionary<IxdeZo.Data.ItemInfo, CodeStage.AntiCheat.ObscuredTypes.ObscuredInt>)translator.GetObject(L, 2, typeof(System.Collections.Generic.Dictionary<IxdeZo.Data.ItemInfo, CodeStage.AntiCheat.ObscuredTypes.ObscuredInt>));
+            
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 0;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _s_set_GeniusFragList(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                gen_to_be_invoked.GeniusFragList = (System.Collections.Generic.Dictionary<int, CodeStage.AntiCheat.ObscuredTypes.ObscuredInt>)translator.GetObject(L, 2, typeof(System.Collections.Generic.Dictionary<int, CodeStage.AntiCheat.ObscuredTypes.ObscuredInt>));
+            
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 0;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _s_set_MakeEquipList(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                gen_to_be_invoked.MakeEquipList = (System.Collections.Generic.List<IxdeZo.Data.EquipInfo>)translator.GetObject(L, 2, typeof(System.Collections.Generic.List<IxdeZo.Data.EquipInfo>));
+            
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 0;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _s_set_MakeEquipMeltCost(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                gen_to_be_invoked.MakeEquipMeltCost = (System.Collections.Generic.List<int>)translator.GetObject(L, 2, typeof(System.Collections.Generic.List<int>));
+            
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 0;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _s_set_DungeonPassList(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                gen_to_be_invoked.DungeonPassList = (System.Collections.Generic.Dictionary<int, int>)translator.GetObject(L, 2, typeof(System.Collections.Generic.Dictionary<int, int>));
+            
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 0;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _s_set_ChestGeniusList(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                gen_to_be_invoked.ChestGeniusList = (System.Collections.Generic.List<int>)translator.GetObject(L, 2, typeof(System.Collections.Generic.List<int>));
+            
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 0;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _s_set_StageChestGetList(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                gen_to_be_invoked.StageChestGetList = (System.Collections.Generic.List<int>)translator.GetObject(L, 2, typeof(System.Collections.Generic.List<int>));
+            
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 0;
+        }
+        
+        [MonoPInvokeCallbackAttribute(typeof(XLua.LuaDLL.lua_CSFunction))]
+        static int _s_set_IsAutoSkill(RealStatePtr L)
+        {
+		    try {
+                ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
+                gen_to_be_invoked.IsAutoSkill = LuaAPI.lua_toboolean(L, 2);
+            
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 0;
+        }
+        
 		
 		
 		

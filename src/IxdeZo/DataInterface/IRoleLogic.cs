@@ -1,0 +1,16 @@
+using System.Collections.Generic;
+
+namespace IxdeZo.DataInterface
+{
+    /// <summary>
+    /// The fight logic on role data: the player's hero, the roles it fights, a hit of one role on
+    /// another, and the roles that come to help.
+    /// </summary>
+    public interface IRoleLogic
+    {
+        IRoleData GiveMeAHero();
+        List<IRoleData> GiveMeSomeMonster();
+        void ProcessHit(IRoleData data, ISkillData skill, IRoleData data2, float hitRation);
+        void CallHelpers(IRoleData data, ISkillData data2, out List<IRoleData> list);
+    }
+}
