@@ -9,10 +9,15 @@ local fund = Data.DevelopFundManager.Instance
 local signUp = Data.SignUpManager.Instance
 local daily = Data.DailyDataManager.Instance
 local items = Data.ItemManager.Instance
-local obscured = CS.CodeStage.AntiCheat.ObscuredTypes.ObscuredInt.op_Implicit
 
 local function purse()
     return "gold " .. tostring(hero.Gold) .. ", diamonds " .. tostring(hero.Diamond)
+end
+
+local function levelTo(level)
+    while hero.CurLevel:ToInt() < level do
+        hero:AddExp(hero.LvlUpNeedExp - hero.CurExp:ToInt())
+    end
 end
 
 local function newDay()
@@ -70,7 +75,7 @@ Data.PrivilegeManager.Instance:HandlerVipData(CS.LitJson.JsonMapper.ToObject('{"
 Data.RewardHelper.GetReward(Data.CommonRewardData(Data.CommonRewardType.Diamond, 1000), Data.RewardSourceType.Other)
 fund:PurchaseFund()
 print("fund bought", fund.IsFundPurchase, purse())
-hero.CurLevel = obscured(20)
+levelTo(20)
 Data.MessageManager.Instance:CastEvent("Data", "LevelUp")
 print("fund tiers", fund.AllDevelopFundInfo[1].IsCompleted, fund.AllDevelopFundInfo[2].IsCompleted, fund.AllDevelopFundInfo[3].IsCompleted)
 fund.AllDevelopFundInfo[2]:GetReward()
@@ -80,7 +85,7 @@ print("tier 2 claimed", fund.AllDevelopFundInfo[2].IsReceived, purse(), "item 20
 -- Purchase activities (the billing stand-in leaves every purchase unpaid): totals, the plate, seven-day diamonds
 print("sum-up", purchases.PurchaseActivitySumValue, "daily", purchases.DailyPurchaseSumValue)
 print("plate left", purchases.LeftTime, "cost", purchases.CurrentCost, "next privilege", purchases.NextAvailablePrivilege, "rewards", purchases.CurrentRewardInfoList.Count)
-purchases.CurrentPlateTime = obscured(9)
+purchases.CurrentPlateTime = 9
 print("plate after 9 uses: cost", purchases.CurrentCost, "left", purchases.LeftTime, "available", purchases.HasNewPrivilegePlate)
 print("seven-day diamonds", purchases.AllSevenDayDic.Count, rewards(purchases.AllSevenDayDic[1].RewardList))
 
@@ -100,6 +105,6 @@ daily:PurchaseTimes(Data.PurchaseTimesType.Stage)
 for i = 1, 7 do sayYes() end
 print("sweeps", daily.LeftStageRushTime, "item 20", items:GetItemNumById(20), "bought", daily.StageRushBuyTime_Num, "left to buy", daily.LeftStageRushBuyTime, message(), purse())
 print("black store refresh", daily:IsRefreshTimeAvailable(Data.PurchaseTimesType.BlackStore), purse())
-daily.LeftPvpRushTime = obscured(2)
+daily.LeftPvpRushTime = 2
 newDay()
 print("after reset: sweeps", daily.LeftStageRushTime, "dungeon", daily.LeftDungeonStageRushTime, "arena", daily.LeftPvpRushTime, "bought", daily.StageRushBuyTime_Num)

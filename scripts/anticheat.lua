@@ -2,7 +2,8 @@
 --   dotnet run --project host -- scripts/anticheat.lua
 -- The countdowns run on the start's Coordinator once this chunk has returned, so their lines come
 -- last. A Lua number reaches a Hashtable as a double, which the countdown cannot read as the
--- float interval, so the measured interval is checked here and registered as the countdown does.
+-- float interval, so the measured interval is checked here and reported as the countdown does
+-- (the binding offers SendSuspection; registering a suspicion is the countdown's, tested in C#).
 local AntiCheat = CS.IxdeZo.AntiCheat
 local Data = CS.IxdeZo.Data
 local CheckHelper = Data.Helper.AntiCheat.CheckHelper
@@ -24,16 +25,14 @@ manager:DataEventHandler(event, handIn)
 print("condition handed in", manager.CheckCondition ~= nil)
 
 manager:EnableCheatDetection()
+print("detection before any suspicion (the function does not run):")
 manager:DoDetection()
-print("enabled before any suspicion", manager:EnablePlayerDetection())
 
 print("0.5s interval", CheckHelper.DetectSpeedAnomalies(0.5))
 local suspected = CheckHelper.DetectSpeedAnomalies(0.05)
 print("0.05s interval", suspected)
 print("hero power", CS.IxdeZo.User.Me.CurHero.TotalPower)
-manager:RegisterData(CS.System.Convert.ToInt32(suspected))
-print("enabled after a suspicion", manager:EnablePlayerDetection())
-manager:DoDetection()
+manager:SendSuspection(tostring(suspected))
 
 -- Double-event page: one tab per page type with its name, the current one selected; a click
 -- selects its page and rebuilds the tabs.
@@ -44,8 +43,10 @@ UI:OpenWindow("DoublePage")
 local doublePage = Find(TypeOf("DoublePageUI, Game"))
 local Tab = TypeOf("CtrDoublePageBtn, Game")
 local Button = TypeOf("UIButton, Game")
+-- The page's binding offers no grid, so it is found below the page, where its view puts it.
+local tabGrid = doublePage.transform:Find("Grid").gameObject:GetComponent(TypeOf("UIGrid, Game"))
 local function tabs()
-    local list, out = doublePage.targetGrid:GetChildList(), {}
+    local list, out = tabGrid:GetChildList(), {}
     for i = 0, list.Count - 1 do
         local tab = list[i].gameObject:GetComponent(Tab)
         out[#out + 1] = tab.NameLabel.text .. (tab.Select.activeSelf and "*" or "")
@@ -54,7 +55,7 @@ local function tabs()
 end
 doublePage:SetActivityInfo(Data.ActivityInfo())
 print("tabs", tabs(), doublePage.CurrentType)
-doublePage.targetGrid:GetChildList()[1].gameObject:GetComponent(Button):Click()
+tabGrid:GetChildList()[1].gameObject:GetComponent(Button):Click()
 print("clicked the second tab", tabs(), doublePage.CurrentType)
 
 -- Diamond-plate page: the plate's rewards in the grid, once per refresh; the claim button only

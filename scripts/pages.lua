@@ -12,11 +12,18 @@ local function open(window, type, args)
     return Find(TypeOf(type .. ", Game"))
 end
 
-local function labels(grid, type, ...)
-    local list, fields, out = grid:GetChildList(), { ... }, {}
+-- The bindings of the views offer their methods only, so a view's labels and grids are found
+-- below it, where its prefab puts them.
+local Label, Grid = TypeOf("UILabel, Game"), TypeOf("UIGrid, Game")
+local function child(view, path) return view.transform:Find(path).gameObject end
+local function text(view, path) return child(view, path):GetComponent(Label).text end
+local function grid(view, path) return child(view, path):GetComponent(Grid) end
+
+local function labels(grid, ...)
+    local list, paths, out = grid:GetChildList(), { ... }, {}
     for i = 0, list.Count - 1 do
-        local view, texts = list[i].gameObject:GetComponent(TypeOf(type .. ", Game")), {}
-        for _, f in ipairs(fields) do texts[#texts + 1] = tostring(view[f].text) end
+        local texts = {}
+        for _, path in ipairs(paths) do texts[#texts + 1] = tostring(text(list[i], path)) end
         out[#out + 1] = table.concat(texts, " ")
     end
     return table.concat(out, ", ")
@@ -70,18 +77,17 @@ show("WeeklyActivityPage claimed", weekly)
 -- World boss: the boss that is up and one prize line per rank range; the next boss the server
 -- pushes refreshes the window
 local boss = open("WorldBossWindow", "IxdeZo.UI.WorldBossWindowUI")
-print("world boss", boss.bossName_label.text, boss.bossLevel_label.text, "|", labels(boss.rankPrize_grid, "IxdeZo.UI.WorldBossRankPrizeLineUI", "rank_label", "prize_label"))
+print("world boss", text(boss, "BossName"), text(boss, "BossLevel"), "|", labels(grid(boss, "RankPrize"), "Rank", "Prize"))
 CS.GameServer.Server.Instance:Push("worldBossChange", CS.LitJson.JsonMapper.ToObject('{"LevelID": 2}'))
-print("next world boss", boss.bossName_label.text, boss.bossLevel_label.text, "|", labels(boss.rankPrize_grid, "IxdeZo.UI.WorldBossRankPrizeLineUI", "rank_label", "prize_label"))
+print("next world boss", text(boss, "BossName"), text(boss, "BossLevel"), "|", labels(grid(boss, "RankPrize"), "Rank", "Prize"))
 
 -- Totems: each totem's item line and its pets (locked until owned)
 local totems = open("TotemPopup", "IxdeZo.UI.TotemPopupUI")
-print("totems", labels(totems.totem_grid, "IxdeZo.UI.TotemItemUI", "name_label", "item_label"))
+print("totems", labels(grid(totems, "Totems"), "Name", "Item"))
 local function pets()
-    local list, out = totems.pet_grid:GetChildList(), {}
+    local list, out = grid(totems, "Pets"):GetChildList(), {}
     for i = 0, list.Count - 1 do
-        local pet = list[i].gameObject:GetComponent(TypeOf("IxdeZo.UI.TotemPetUI, Game"))
-        out[#out + 1] = pet.name_label.text .. (pet.lock_obj.activeSelf and " (locked)" or "")
+        out[#out + 1] = text(list[i], "Name") .. (child(list[i], "Lock").activeSelf and " (locked)" or "")
     end
     return table.concat(out, ", ")
 end
@@ -95,8 +101,8 @@ list:Add(Data.CommonRewardData(Data.CommonRewardType.Diamond, 88))
 local args = CS.System.Collections.Hashtable()
 args:Add("rewards", list)
 local wish = open("DragonWishPopup", "IxdeZo.UI.DragonWishPopup", args)
-print("dragon wish", wish.reward_label.text)
-wish.close_button:Click()
+print("dragon wish", text(wish, "Reward"))
+child(wish, "Close"):GetComponent(TypeOf("UIButton, Game")):Click()
 print("dragon wish open", windows:IsWindowOpen("DragonWishPopup"))
 
 -- Adventure: the step map from the hero's position, then the dice (their callbacks run once the
@@ -105,16 +111,19 @@ windows:OpenWindow("AdventureWindow")
 local map = Find(TypeOf("IxdeZo.UI.StepMaps, Game"))
 map:RefreshGrids(4)
 local grids = {}
-for i = 0, map.stepGrids.Count - 1 do grids[#grids + 1] = map.stepGrids[i].position_label.text .. ":" .. map.stepGrids[i].gridType_label.text end
+for i = 0, map.transform.childCount - 1 do
+    local step = map.transform:GetChild(i)
+    grids[#grids + 1] = text(step, "Position") .. ":" .. text(step, "Type")
+end
 print("step map from 4", table.concat(grids, " "))
 local dice = Find(TypeOf("IxdeZo.UI.DiceAniController, Game"))
 dice:PerformSingleAni(3, function()
-    print("single dice stopped on", dice.singlePoint_label.text)
+    print("single dice stopped on", text(dice, "Single/Point"))
     dice:PerformTenAni({ 0, 1, 2, 3, 4, 5, 0, 1, 2, 3 }, function()
         local points = {}
-        for i = 0, dice.tenDiceAni.point_labels.Count - 1 do points[#points + 1] = dice.tenDiceAni.point_labels[i].text end
-        print("ten dice stopped on", table.concat(points, " "), "single shown", dice.singleDice.activeSelf)
+        for i = 1, 10 do points[#points + 1] = text(dice, "Ten/" .. i) end
+        print("ten dice stopped on", table.concat(points, " "), "single shown", child(dice, "Single").activeSelf)
         dice:ShowSpecialDice()
-        print("special dice shown", dice.specialDice.activeSelf, "ten dice shown", dice.tenDiceAni.gameObject.activeSelf)
+        print("special dice shown", child(dice, "Special").activeSelf, "ten dice shown", child(dice, "Ten").activeSelf)
     end)
 end)

@@ -4,25 +4,31 @@ local Data = CS.IxdeZo.Data
 local hero = CS.IxdeZo.User.Me.CurHero
 local items = Data.ItemManager.Instance
 local Weapon = Data.EquipPos.Weapon
-local Obscured = CS.CodeStage.AntiCheat.ObscuredTypes.ObscuredInt
-local function obscured(n)
-    local value = Obscured()
-    value:SetEncrypted(Obscured.Encrypt(n))
-    return value
-end
 local function give(kind, id, num)
     Data.RewardHelper.GetReward(Data.CommonRewardData(kind, id, num), Data.RewardSourceType.Other)
+end
+local function levelTo(level)
+    while hero.CurLevel:ToInt() < level do
+        hero:AddExp(hero.LvlUpNeedExp - hero.CurExp:ToInt())
+    end
+end
+local weapon = hero.PosRefineData[Weapon]
+local function refineWeapon()
+    for i = 1, 20 do hero:RefineLevelUp(Weapon) end
 end
 
 -- Refine: levels while gold and hero level allow, a rank-up at the cap with gold and items
 give(Data.CommonRewardType.Gold, 0, 20000)
-hero.CurLevel = obscured(12)
-print("refined levels", hero:QuickRefine(Weapon), "gold", tostring(hero.Gold))
-local weapon = hero.PosRefineData[Weapon]
-print("rank up without items", hero:RefineRankUp(Weapon))
+levelTo(12)
+refineWeapon()
+print("refined to level", weapon.CurLevel, "gold", tostring(hero.Gold))
+hero:RefineRankUp(Weapon)
+print("rank up without items: rank", weapon.CurRank)
 items:AddItemByID(23, 2)
-print("rank up", hero:RefineRankUp(Weapon), "rank", weapon.CurRank, "cap", weapon.MaxLevel, "gold", tostring(hero.Gold))
-print("refined levels", hero:QuickRefine(Weapon), "level", weapon.CurLevel)
+hero:RefineRankUp(Weapon)
+print("rank up: rank", weapon.CurRank, "cap", weapon.MaxLevel, "gold", tostring(hero.Gold))
+refineWeapon()
+print("refined to level", weapon.CurLevel)
 local attri = weapon:GetCurFinalRefineAttri(hero.HeroType)
 print("weapon refine attack", attri.Attack, "crit", attri.Crit)
 

@@ -215,7 +215,7 @@ public class GuildTests
     [Fact]
     public void ScriptDrivesTheJobsThroughTheBindings()
     {
-        string script = System.IO.Path.Combine(System.AppContext.BaseDirectory, "../../../../scripts/guild.lua");
+        string script = TestGame.Script("guild.lua");
         string output = TestGame.Start(TestGame.NewSaveFolder(), script);
         Assert.Contains("mails received\t\tfalse\tgold 1500, diamonds 60", output);
         Assert.Contains("boss\t60000\ttrue\tgold 3000, diamonds 260", output);

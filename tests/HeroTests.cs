@@ -10,8 +10,6 @@ using IxdeZo.Utility;
 using IxdeZo.Utils;
 using LitJson;
 using UnityEngine;
-using XLua;
-using XLua.CSObjectWrap;
 using Xunit;
 
 public class HeroTests
@@ -213,23 +211,6 @@ public class HeroTests
 
     private static string RunScript(string folder)
     {
-        TestGame.Start(folder);
-        ObjectTranslator translator = Coordinator.Instance.LuaEnv.translator;
-        translator.DelayWrapLoader(typeof(User), IxdeZoUserWrap.__Register);
-        translator.DelayWrapLoader(typeof(HeroInfo), IxdeZoDataHeroInfoWrap.__Register);
-        translator.DelayWrapLoader(typeof(HeroManager), IxdeZoDataHeroManagerWrap.__Register);
-        translator.DelayWrapLoader(typeof(EquipPos), IxdeZoDataEquipPosWrap.__Register);
-        var output = new StringWriter();
-        TextWriter console = Console.Out;
-        Console.SetOut(output);
-        try
-        {
-            Coordinator.Instance.LuaEnv.DoString(File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "../../../../scripts/hero.lua")));
-        }
-        finally
-        {
-            Console.SetOut(console);
-        }
-        return output.ToString().Replace("\r\n", "\n");
+        return TestGame.Start(folder, TestGame.Script("hero.lua")).Replace("\r\n", "\n");
     }
 }

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using IxdeZo.Utility;
-using XLua;
-using XLua.CSObjectWrap;
 using IxdeZo;
 using IxdeZo.Data;
 using IxdeZo.Utils;
@@ -192,30 +190,7 @@ public class ItemsLuaTests
     [Fact]
     public void ScriptDrivesTheJobsThroughTheWrappers()
     {
-        TestGame.Start(TestGame.NewSaveFolder());
-        ObjectTranslator translator = Coordinator.Instance.LuaEnv.translator;
-        translator.DelayWrapLoader(typeof(ItemInfo), IxdeZoDataItemInfoWrap.__Register);
-        translator.DelayWrapLoader(typeof(ItemManager), IxdeZoDataItemManagerWrap.__Register);
-        translator.DelayWrapLoader(typeof(EquipColor), IxdeZoDataEquipColorWrap.__Register);
-        translator.DelayWrapLoader(typeof(EquipPos), IxdeZoDataEquipPosWrap.__Register);
-        translator.DelayWrapLoader(typeof(EquipManager), IxdeZoDataEquipManagerWrap.__Register);
-        translator.DelayWrapLoader(typeof(MakeEquipInfo), IxdeZoDataMakeEquipInfoWrap.__Register);
-        translator.DelayWrapLoader(typeof(FashionPos), IxdeZoDataFashionPosWrap.__Register);
-        translator.DelayWrapLoader(typeof(FashionInfo), IxdeZoDataFashionInfoWrap.__Register);
-        translator.DelayWrapLoader(typeof(FashionManager), IxdeZoDataFashionManagerWrap.__Register);
-        translator.DelayWrapLoader(typeof(IxdeZo.UI.EquipUIUtil), IxdeZoUIEquipUIUtilWrap.__Register);
-        var output = new StringWriter();
-        TextWriter console = Console.Out;
-        Console.SetOut(output);
-        try
-        {
-            Coordinator.Instance.LuaEnv.DoString(File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "../../../../scripts/items.lua")));
-        }
-        finally
-        {
-            Console.SetOut(console);
-        }
-        string printed = output.ToString();
+        string printed = TestGame.Start(TestGame.NewSaveFolder(), TestGame.Script("items.lua"));
         Assert.Contains("item\t30\t侍宠口粮\texp\t10\tcount\t0\t->\t2", printed);
         Assert.Contains("choice item 40 offers\t3\trewards, the first\tItem\t32\t5", printed);
         Assert.Contains("weapon\t钢剑\t20\tGold\ttrue", printed);

@@ -124,7 +124,7 @@ public class JewelsTests
     [Fact]
     public void ScriptDrivesTheJobsThroughTheBindings()
     {
-        string script = System.IO.Path.Combine(System.AppContext.BaseDirectory, "../../../../scripts/jewels.lua");
+        string script = TestGame.Script("jewels.lua");
         string output = TestGame.Start(TestGame.NewSaveFolder(), script).Replace("\r\n", "\n");
         Assert.Contains("weapon strength\t10\tjewel power\t120\tskill\tBleed", output);
         Assert.Contains("automatic level up: ruby\t0\tfine ruby\t2\tgold\t19800", output);

@@ -8,7 +8,6 @@ using IxdeZo.Data;
 using IxdeZo.Utility;
 using IxdeZo.Utils;
 using XLua;
-using XLua.CSObjectWrap;
 using Xunit;
 
 public class LuaRuntimeTests
@@ -50,14 +49,15 @@ public class LuaRuntimeTests
     {
         LuaEnv env = StartLua();
         object[] read = env.DoString(@"local hero = CS.IxdeZo.User.Me.CurHero
-            hero.HeroName = hero.HeroName .. '!'
-            hero.HeroType = CS.IxdeZo.Data.HeroType.Mage
             hero.Gold = 120
-            return hero.HeroName, hero.HeroUUID, hero.HeroType == CS.IxdeZo.Data.HeroType.Mage");
-        Assert.Equal("Hero!", User.Me.CurHero.HeroName);
-        Assert.Equal(HeroType.Mage, User.Me.CurHero.HeroType);
+            local account = CS.IxdeZo.Data.AccountManager.Instance
+            account.NewHeroName = account.NewHeroName .. '!'
+            account.NewHeroType = CS.IxdeZo.Data.HeroType.Mage
+            return hero.HeroName, hero.HeroUUID, account.NewHeroType == CS.IxdeZo.Data.HeroType.Mage");
         Assert.Equal(120, (int)User.Me.CurHero.Gold);
-        Assert.Equal(new object[] { "Hero!", User.Me.CurHero.HeroUUID, true }, read);
+        Assert.Equal("Hero!", Singleton<AccountManager>.Instance.NewHeroName);
+        Assert.Equal(HeroType.Mage, Singleton<AccountManager>.Instance.NewHeroType);
+        Assert.Equal(new object[] { "Hero", User.Me.CurHero.HeroUUID, true }, read);
         Assert.Throws<LuaException>(() => env.DoString("CS.IxdeZo.User.Me.CurHero = nil"));
     }
 
@@ -80,7 +80,6 @@ public class LuaRuntimeTests
     public void EnumFromNumberAndStringThroughItsWrapper()
     {
         LuaEnv env = StartLua();
-        env.translator.DelayWrapLoader(typeof(HeroType), IxdeZoDataHeroTypeWrap.__Register);
         object[] cast = env.DoString(@"local T = CS.IxdeZo.Data.HeroType
             return T.__CastFrom(3), T.__CastFrom('Knight'), T.__CastFrom(1) == T.Knight, pcall(T.__CastFrom, 'knight')");
         Assert.Equal(new object[] { HeroType.Mage, HeroType.Knight, true, false, "invalid string for IxdeZo.Data.HeroType!" }, cast);
@@ -90,7 +89,6 @@ public class LuaRuntimeTests
     public void StructChangedByAMethodIsWrittenBack()
     {
         LuaEnv env = StartLua();
-        env.translator.DelayWrapLoader(typeof(ObscuredInt), CodeStageAntiCheatObscuredTypesObscuredIntWrap.__Register);
         object[] value = env.DoString(@"local O = CS.CodeStage.AntiCheat.ObscuredTypes.ObscuredInt
             local v = O()
             v:SetEncrypted(O.Encrypt(7))
@@ -142,7 +140,7 @@ public class LuaRuntimeTests
         Assert.StartsWith("c# exception:System.NullReferenceException", (string)caught[1]);
         Assert.Equal(false, caught[2]);
         Assert.Contains("invalid arguments to IxdeZo.Data.MessageManager.CastEvent", (string)caught[3]);
-        LuaException uncaught = Assert.Throws<LuaException>(() => env.DoString("CS.IxdeZo.User.Me:SelectHero()", "s.lua"));
+        LuaException uncaught = Assert.Throws<LuaException>(() => env.DoString("CS.IxdeZo.Data.MessageManager.Instance:CastEvent()", "s.lua"));
         Assert.Contains("invalid arguments", uncaught.Message);
         Assert.Equal(new object[] { 2 }, env.DoString("return 1 + 1"));
     }

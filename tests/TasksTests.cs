@@ -7,8 +7,6 @@ using IxdeZo.Data;
 using IxdeZo.Utility;
 using IxdeZo.Utils;
 using LitJson;
-using XLua;
-using XLua.CSObjectWrap;
 using Xunit;
 
 public class TasksTests
@@ -189,7 +187,7 @@ public class TasksTests
         Assert.Equal(4, pets.MyRank);
     }
 
-    private static readonly string Script = Path.Combine(AppContext.BaseDirectory, "../../../../scripts/tasks.lua");
+    private static readonly string Script = TestGame.Script("tasks.lua");
 
     private static void AssertScriptRan(string output)
     {
@@ -210,28 +208,5 @@ public class TasksTests
         string folder = TestGame.NewSaveFolder();
         AssertScriptRan(TestGame.Start(folder, Script));
         Assert.Contains("saved\t3\t2\t2", TestGame.Start(folder, Script));
-
-        // The same script through the wrappers of the types, as the register file would load them.
-        TestGame.Start(TestGame.NewSaveFolder());
-        ObjectTranslator translator = Coordinator.Instance.LuaEnv.translator;
-        translator.DelayWrapLoader(typeof(EDTaskManager), IxdeZoDataEDTaskManagerWrap.__Register);
-        translator.DelayWrapLoader(typeof(DailyTaskInfo), IxdeZoDataDailyTaskInfoWrap.__Register);
-        translator.DelayWrapLoader(typeof(WeeklyActivityManager), IxdeZoDataWeeklyActivityManagerWrap.__Register);
-        translator.DelayWrapLoader(typeof(WeeklyActivityInfo), IxdeZoDataWeeklyActivityInfoWrap.__Register);
-        translator.DelayWrapLoader(typeof(PetActivityManager), IxdeZoDataPetActivityManagerWrap.__Register);
-        translator.DelayWrapLoader(typeof(ReceiveState), IxdeZoDataReceiveStateWrap.__Register);
-        translator.DelayWrapLoader(typeof(PurchaseActivityInfo), IxdeZoDataPurchaseActivityInfoWrap.__Register);
-        TextWriter console = Console.Out;
-        var output = new StringWriter();
-        Console.SetOut(output);
-        try
-        {
-            Coordinator.Instance.LuaEnv.DoString(File.ReadAllText(Script), "@tasks.lua");
-        }
-        finally
-        {
-            Console.SetOut(console);
-        }
-        AssertScriptRan(output.ToString());
     }
 }

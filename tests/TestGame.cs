@@ -21,6 +21,12 @@ public static class TestGame
         return folder;
     }
 
+    /// <summary>The path of one of the scripts in scripts/.</summary>
+    public static string Script(string name)
+    {
+        return Path.Combine(AppContext.BaseDirectory, "../../../../scripts", name);
+    }
+
     /// <summary>Starts the game and plays frames until it is idle; returns what it printed.</summary>
     public static string Start(string saveFolder, string entryChunk = null)
     {

@@ -27,8 +27,9 @@ namespace IxdeZo.Utility
             dataManager.InitData();
             dataManager.InitEventListener();
             Singleton<AccountManager>.Instance.Login();
-            // XLua_Gen_Initer_Register__ is touched first here once it is in the build, so that
-            // the environment gets the generated wrappers.
+            // Touching the register class first adds its initer, so the environment gets the
+            // generated wrappers.
+            new XLua.CSObjectWrap.XLua_Gen_Initer_Register__();
             LuaEnv = new LuaEnv();
             if (!string.IsNullOrEmpty(EntryChunk))
                 LuaEnv.DoString(File.ReadAllText(EntryChunk), "@" + EntryChunk);
