@@ -1,25 +1,13 @@
 using System.Collections;
-using System.Linq;
+using System.Collections.Generic;
 using IxdeZo.Data;
-using IxdeZo.UI.Prefabs;
 using IxdeZo.Utils;
 
 /// <summary>
 /// 累计充值页：列出每档奖励，有已达成未领取的档位时可领取（领取最前的一档），充值或领取后刷新
 /// </summary>
-public class TotalPurchasePageUI : BaseContentUI
+public class TotalPurchasePageUI : ActivityListPageUI
 {
-    public void Awake()
-    {
-        Register("Data");
-        GetReward_button.onClick.Add(new EventDelegate(() => Singleton<EDActivityManager>.Instance.GetReward(Claimable)));
-    }
-
-    public void OnDestroy()
-    {
-        Obsolete();
-    }
-
     public override void EventHandler(string eventName, Hashtable data)
     {
         // A purchase adds to the total and a claim receives an entry: both change the page.
@@ -29,28 +17,8 @@ public class TotalPurchasePageUI : BaseContentUI
         }
     }
 
-    public override void LoadContent()
+    protected override IEnumerable<BaseActivityInfo> Entries
     {
-        RefreshActivity();
-    }
-
-    public override void RefreshUI()
-    {
-        base.RefreshUI();
-        RefreshActivity();
-    }
-
-    public void RefreshActivity()
-    {
-        ClearUIGrid(UIDef.BaseRewardItemPrefab);
-        foreach (BaseActivityInfo entry in Singleton<TimeLimitedGiftManager>.Instance.AllPurchaseInfo.Values)
-            entry.RewardList.ForEach(reward => AddRewardItem(reward, entry.IsReceived));
-        targetGrid.Reposition();
-        GetReward_button.isEnabled = Claimable != null;
-    }
-
-    private BaseActivityInfo Claimable
-    {
-        get { return Singleton<TimeLimitedGiftManager>.Instance.AllPurchaseInfo.Values.FirstOrDefault(t => t.ThisTaskCompleteType == TaskCompleteType.Complete); }
+        get { return Singleton<TimeLimitedGiftManager>.Instance.AllPurchaseInfo.Values; }
     }
 }
