@@ -42,6 +42,10 @@ public class LuaRuntimeTests
         Assert.Equal(2, newValue);
         env.DoString("CS.IxdeZo.Data.MessageManager.Instance:CastEvent('Data', 'Plain')");
         Assert.Equal("Plain", heard);
+        // A params parameter takes the remaining arguments.
+        var hash = (Hashtable)env.DoString("return CS.FensaVel.UI.MMUIHelper.Hash('a', 1, 'b', 'two')")[0];
+        Assert.Equal(2, hash.Count);
+        Assert.Equal("two", hash["b"]);
     }
 
     [Fact]

@@ -394,6 +394,16 @@ namespace XLua
                         {
                             continue;
                         }
+                        if (TakesTheRest(translator, L, parameters[i], type, luaIndex, top))
+                        {
+                            Array rest = Array.CreateInstance(type.GetElementType(), Math.Max(0, top - luaIndex + 1));
+                            for (int k = 0; luaIndex <= top; k++)
+                            {
+                                rest.SetValue(translator.GetObject(L, luaIndex++, type.GetElementType()), k);
+                            }
+                            args[i] = rest;
+                            continue;
+                        }
                         args[i] = luaIndex <= top ? translator.GetObject(L, luaIndex++, type) : parameters[i].DefaultValue;
                         if (args[i] == null && type.IsValueType)
                         {
@@ -446,6 +456,17 @@ namespace XLua
                         continue;
                     }
                     Type type = parameter.ParameterType.IsByRef ? parameter.ParameterType.GetElementType() : parameter.ParameterType;
+                    if (TakesTheRest(translator, L, parameter, type, luaIndex, top))
+                    {
+                        for (; luaIndex <= top; luaIndex++)
+                        {
+                            if (!translator.Assignable(L, luaIndex, type.GetElementType()))
+                            {
+                                return false;
+                            }
+                        }
+                        continue;
+                    }
                     if (luaIndex > top)
                     {
                         if (!parameter.HasDefaultValue)
@@ -459,6 +480,14 @@ namespace XLua
                     }
                 }
                 return luaIndex > top;
+            }
+
+            // A params parameter takes the remaining arguments one by one, unless a single array
+            // is passed for it.
+            private static bool TakesTheRest(ObjectTranslator translator, IntPtr L, ParameterInfo parameter, Type type, int luaIndex, int top)
+            {
+                return parameter.IsDefined(typeof(ParamArrayAttribute), false)
+                    && !(luaIndex == top && translator.Assignable(L, luaIndex, type));
             }
         }
     }
