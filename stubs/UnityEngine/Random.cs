@@ -10,7 +10,7 @@ namespace UnityEngine
             random = new System.Random(seed);
         }
 
-        /// <summary>An int in [min, max); max when the range is empty, as in the engine.</summary>
+        /// <summary>An int in [min, max); min when the range is empty.</summary>
         public static int Range(int min, int max)
         {
             return max <= min ? min : random.Next(min, max);
