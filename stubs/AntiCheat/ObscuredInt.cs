@@ -96,16 +96,6 @@ namespace CodeStage.AntiCheat.ObscuredTypes
             return value.InternalDecrypt();
         }
 
-        public static ObscuredInt operator ++(ObscuredInt input)
-        {
-            return new ObscuredInt(input.InternalDecrypt() + 1);
-        }
-
-        public static ObscuredInt operator --(ObscuredInt input)
-        {
-            return new ObscuredInt(input.InternalDecrypt() - 1);
-        }
-
         public override bool Equals(object obj)
         {
             return obj is ObscuredInt other && Equals(other);

@@ -7,13 +7,7 @@ public class UIButton : MonoBehaviour
 {
     public List<EventDelegate> onClick = new List<EventDelegate>();
 
-    private bool isEnabledValue = true;
-
-    public virtual bool isEnabled
-    {
-        get { return isEnabledValue; }
-        set { isEnabledValue = value; }
-    }
+    public bool isEnabled { get; set; } = true;
 
     public void Click()
     {

@@ -1,13 +1,11 @@
-// Stand-in for NGUI's UIGrid: lays its children out in rows and columns of cells. Clear, which
-// the game calls, detaches every child.
+// Stand-in for NGUI's UIGrid: lays its children out in a row of cells. Clear, which the game
+// calls, detaches every child.
 using System.Collections.Generic;
 using UnityEngine;
 
 public class UIGrid : MonoBehaviour
 {
-    public int maxPerLine;
     public float cellWidth = 200f;
-    public float cellHeight = 200f;
 
     public void AddChild(Transform trans)
     {
@@ -29,15 +27,11 @@ public class UIGrid : MonoBehaviour
             child.SetParent(null);
     }
 
-    /// <summary>Places the active children cell by cell, maxPerLine to a row (0: one row).</summary>
-    public virtual void Reposition()
+    /// <summary>Places the active children in one row, cell by cell.</summary>
+    public void Reposition()
     {
         List<Transform> children = GetChildList();
         for (int i = 0; i < children.Count; i++)
-        {
-            int column = maxPerLine > 0 ? i % maxPerLine : i;
-            int row = maxPerLine > 0 ? i / maxPerLine : 0;
-            children[i].localPosition = new Vector3(column * cellWidth, -row * cellHeight, 0f);
-        }
+            children[i].localPosition = new Vector3(i * cellWidth, 0f, 0f);
     }
 }

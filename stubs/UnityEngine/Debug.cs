@@ -8,11 +8,6 @@ namespace UnityEngine
             System.Console.WriteLine(message);
         }
 
-        public static void LogWarning(object message)
-        {
-            System.Console.WriteLine("Warning: " + message);
-        }
-
         public static void LogError(object message)
         {
             System.Console.Error.WriteLine("Error: " + message);

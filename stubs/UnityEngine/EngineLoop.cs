@@ -1,5 +1,5 @@
 // Stand-in for the engine's player loop, which Unity runs itself. The host (and the tests) call
-// RunFrame to play one frame: pending Start messages, Update, then the coroutines that are due.
+// RunUntilIdle, which plays frames: pending Start messages, Update, then the coroutines that are due.
 // Time is the game's own clock and advances only through RunFrame.
 using System;
 using System.Collections;
@@ -36,7 +36,6 @@ namespace UnityEngine
         public static void RunFrame(float deltaTime)
         {
             Time.frameCount++;
-            Time.deltaTime = deltaTime;
             Time.time += deltaTime;
             foreach (MonoBehaviour b in notStarted.ToArray())
             {
@@ -110,12 +109,6 @@ namespace UnityEngine
             // As in the engine, the routine runs at once up to its first yield.
             Step(c);
             return c;
-        }
-
-        internal static void StopCoroutine(Coroutine c)
-        {
-            if (c != null)
-                c.done = true;
         }
 
         internal static void StopCoroutines(MonoBehaviour owner)

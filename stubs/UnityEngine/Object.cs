@@ -32,6 +32,7 @@ namespace UnityEngine
 
         public static void DontDestroyOnLoad(Object target)
         {
+            // No scene is ever loaded here, so every object already outlives the loads.
         }
 
         public static T Instantiate<T>(T original) where T : Object
@@ -41,11 +42,7 @@ namespace UnityEngine
 
         public static Object Instantiate(Object original)
         {
-            if (original is GameObject go)
-                return go.Clone(null);
-            if (original is Component c)
-                return c.gameObject.Clone(null).GetComponent(c.GetType());
-            throw new ArgumentException("Cannot instantiate " + original);
+            return ((GameObject)original).Clone(null);
         }
 
         public static implicit operator bool(Object obj)
@@ -100,11 +97,6 @@ namespace UnityEngine
         {
             return gameObject.GetComponent<T>();
         }
-
-        public T GetComponentInChildren<T>()
-        {
-            return gameObject.GetComponentInChildren<T>();
-        }
     }
 
     public class Transform : Component, IEnumerable
@@ -117,7 +109,6 @@ namespace UnityEngine
         public Transform parent
         {
             get { return parentValue; }
-            set { SetParent(value); }
         }
 
         public int childCount
@@ -163,10 +154,6 @@ namespace UnityEngine
         private bool activeSelfValue = true;
 
         public Transform transform { get; private set; }
-
-        public GameObject() : this("New Game Object")
-        {
-        }
 
         public GameObject(string name)
         {
@@ -228,20 +215,6 @@ namespace UnityEngine
         public Component GetComponent(Type type)
         {
             return components.Find(type.IsInstanceOfType);
-        }
-
-        public T GetComponentInChildren<T>()
-        {
-            T own = GetComponent<T>();
-            if (own != null)
-                return own;
-            foreach (Transform child in transform)
-            {
-                T found = child.gameObject.GetComponentInChildren<T>();
-                if (found != null)
-                    return found;
-            }
-            return default(T);
         }
 
         public T[] GetComponents<T>()

@@ -6,14 +6,12 @@ namespace XLua
 {
     public enum GenFlag
     {
-        No = 0,
-        GCOptimize = 1
+        No = 0
     }
 
     public enum HotfixFlag
     {
-        Stateless = 0,
-        Stateful = 1
+        Stateless = 0
     }
 
     [AttributeUsage(AttributeTargets.Class | AttributeTargets.Struct | AttributeTargets.Enum | AttributeTargets.Interface | AttributeTargets.Delegate)]

@@ -118,7 +118,7 @@ return { sentinel = sentinel, guard = guard, make_obj = make_obj, make_cls = mak
             state = new KLua();
             state.Encoding = System.Text.Encoding.UTF8;
             L = state.Handle;
-            translator = new ObjectTranslator(this, L);
+            translator = new ObjectTranslator(L);
             ObjectTranslatorPool.Instance.Add(L, translator);
             if (state.LoadString(INIT_CHUNK, "=xlua") != LuaStatus.OK)
             {

@@ -38,16 +38,13 @@ namespace XLua
         private int guardRef;
         private int cacheRef;
 
-        public LuaEnv luaEnv { get; private set; }
-
         /// <summary>
         /// The main state, used when C# calls a Lua function with no Lua caller on the stack.
         /// </summary>
         internal IntPtr L { get; private set; }
 
-        public ObjectTranslator(LuaEnv luaenv, IntPtr L)
+        public ObjectTranslator(IntPtr L)
         {
-            luaEnv = luaenv;
             this.L = L;
         }
 
