@@ -17,7 +17,6 @@ namespace XLua
     public static class Utils
     {
         // Stack slots after BeginObjectRegister and BeginClassRegister.
-        public const int OBJ_META_IDX = -4;
         public const int METHOD_IDX = -3;
         public const int GETTER_IDX = -2;
         public const int SETTER_IDX = -1;
@@ -130,6 +129,17 @@ namespace XLua
             {
                 translator.PushFunction(L, function);
             }
+        }
+
+        /// <summary>
+        /// Binds a type as a type without a wrapper is bound: the register function of the
+        /// wrappers the register file names but that were not generated.
+        /// </summary>
+        internal static void ReflectionRegister(Type type, IntPtr L)
+        {
+            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+            ReflectionObjectRegister(type, L, translator);
+            ReflectionClassRegister(type, L, translator);
         }
 
         /// <summary>

@@ -8,9 +8,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(Wellavia.DragModel), L, translator);
-            Utils.ReflectionClassRegister(typeof(Wellavia.DragModel), L, translator);
+            Utils.ReflectionRegister(typeof(Wellavia.DragModel), L);
         }
     }
 
@@ -18,9 +16,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(FensaVel.ResourcesGetHelper), L, translator);
-            Utils.ReflectionClassRegister(typeof(FensaVel.ResourcesGetHelper), L, translator);
+            Utils.ReflectionRegister(typeof(FensaVel.ResourcesGetHelper), L);
         }
     }
 
@@ -28,9 +24,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(FensaVel.UI.BaseSecondPage), L, translator);
-            Utils.ReflectionClassRegister(typeof(FensaVel.UI.BaseSecondPage), L, translator);
+            Utils.ReflectionRegister(typeof(FensaVel.UI.BaseSecondPage), L);
         }
     }
 
@@ -38,9 +32,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(FensaVel.UI.LuaActivitySecondPage), L, translator);
-            Utils.ReflectionClassRegister(typeof(FensaVel.UI.LuaActivitySecondPage), L, translator);
+            Utils.ReflectionRegister(typeof(FensaVel.UI.LuaActivitySecondPage), L);
         }
     }
 
@@ -48,9 +40,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(FensaVel.UI.GridLoopScrollView), L, translator);
-            Utils.ReflectionClassRegister(typeof(FensaVel.UI.GridLoopScrollView), L, translator);
+            Utils.ReflectionRegister(typeof(FensaVel.UI.GridLoopScrollView), L);
         }
     }
 
@@ -58,9 +48,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(FensaVel.UI.LoopItemData), L, translator);
-            Utils.ReflectionClassRegister(typeof(FensaVel.UI.LoopItemData), L, translator);
+            Utils.ReflectionRegister(typeof(FensaVel.UI.LoopItemData), L);
         }
     }
 
@@ -68,9 +56,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(FensaVel.UI.LoopItemObject), L, translator);
-            Utils.ReflectionClassRegister(typeof(FensaVel.UI.LoopItemObject), L, translator);
+            Utils.ReflectionRegister(typeof(FensaVel.UI.LoopItemObject), L);
         }
     }
 
@@ -78,9 +64,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(FensaVel.UI.LoopScrollView), L, translator);
-            Utils.ReflectionClassRegister(typeof(FensaVel.UI.LoopScrollView), L, translator);
+            Utils.ReflectionRegister(typeof(FensaVel.UI.LoopScrollView), L);
         }
     }
 
@@ -88,9 +72,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(FensaVel.UI.UIAdjust), L, translator);
-            Utils.ReflectionClassRegister(typeof(FensaVel.UI.UIAdjust), L, translator);
+            Utils.ReflectionRegister(typeof(FensaVel.UI.UIAdjust), L);
         }
     }
 
@@ -98,9 +80,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(FensaVel.UI.MMUIHelper), L, translator);
-            Utils.ReflectionClassRegister(typeof(FensaVel.UI.MMUIHelper), L, translator);
+            Utils.ReflectionRegister(typeof(FensaVel.UI.MMUIHelper), L);
         }
     }
 
@@ -108,9 +88,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(FensaVel.UI.MMUIManager), L, translator);
-            Utils.ReflectionClassRegister(typeof(FensaVel.UI.MMUIManager), L, translator);
+            Utils.ReflectionRegister(typeof(FensaVel.UI.MMUIManager), L);
         }
     }
 
@@ -118,9 +96,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(FensaVel.UI.MMUIWindowInfo), L, translator);
-            Utils.ReflectionClassRegister(typeof(FensaVel.UI.MMUIWindowInfo), L, translator);
+            Utils.ReflectionRegister(typeof(FensaVel.UI.MMUIWindowInfo), L);
         }
     }
 
@@ -128,9 +104,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(IxdeZo.Data.AdvEventManager), L, translator);
-            Utils.ReflectionClassRegister(typeof(IxdeZo.Data.AdvEventManager), L, translator);
+            Utils.ReflectionRegister(typeof(IxdeZo.Data.AdvEventManager), L);
         }
     }
 
@@ -138,9 +112,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(IxdeZo.Data.AdvRewardManager), L, translator);
-            Utils.ReflectionClassRegister(typeof(IxdeZo.Data.AdvRewardManager), L, translator);
+            Utils.ReflectionRegister(typeof(IxdeZo.Data.AdvRewardManager), L);
         }
     }
 
@@ -148,9 +120,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(IxdeZo.Data.AdventureManager), L, translator);
-            Utils.ReflectionClassRegister(typeof(IxdeZo.Data.AdventureManager), L, translator);
+            Utils.ReflectionRegister(typeof(IxdeZo.Data.AdventureManager), L);
         }
     }
 
@@ -158,9 +128,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(IxdeZo.Data.AdventureMap), L, translator);
-            Utils.ReflectionClassRegister(typeof(IxdeZo.Data.AdventureMap), L, translator);
+            Utils.ReflectionRegister(typeof(IxdeZo.Data.AdventureMap), L);
         }
     }
 
@@ -168,9 +136,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(IxdeZo.Data.AdventureUtil), L, translator);
-            Utils.ReflectionClassRegister(typeof(IxdeZo.Data.AdventureUtil), L, translator);
+            Utils.ReflectionRegister(typeof(IxdeZo.Data.AdventureUtil), L);
         }
     }
 
@@ -178,9 +144,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(IxdeZo.Data.TotemInfo), L, translator);
-            Utils.ReflectionClassRegister(typeof(IxdeZo.Data.TotemInfo), L, translator);
+            Utils.ReflectionRegister(typeof(IxdeZo.Data.TotemInfo), L);
         }
     }
 
@@ -188,9 +152,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(IxdeZo.Data.TotemManager), L, translator);
-            Utils.ReflectionClassRegister(typeof(IxdeZo.Data.TotemManager), L, translator);
+            Utils.ReflectionRegister(typeof(IxdeZo.Data.TotemManager), L);
         }
     }
 
@@ -198,9 +160,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(IxdeZo.Data.AnnouncementManager), L, translator);
-            Utils.ReflectionClassRegister(typeof(IxdeZo.Data.AnnouncementManager), L, translator);
+            Utils.ReflectionRegister(typeof(IxdeZo.Data.AnnouncementManager), L);
         }
     }
 
@@ -208,9 +168,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(IxdeZo.Data.ArtifactManager), L, translator);
-            Utils.ReflectionClassRegister(typeof(IxdeZo.Data.ArtifactManager), L, translator);
+            Utils.ReflectionRegister(typeof(IxdeZo.Data.ArtifactManager), L);
         }
     }
 
@@ -218,9 +176,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(IxdeZo.Data.ChatRoomDataManager), L, translator);
-            Utils.ReflectionClassRegister(typeof(IxdeZo.Data.ChatRoomDataManager), L, translator);
+            Utils.ReflectionRegister(typeof(IxdeZo.Data.ChatRoomDataManager), L);
         }
     }
 
@@ -228,9 +184,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(IxdeZo.Data.BaseActivityInfo), L, translator);
-            Utils.ReflectionClassRegister(typeof(IxdeZo.Data.BaseActivityInfo), L, translator);
+            Utils.ReflectionRegister(typeof(IxdeZo.Data.BaseActivityInfo), L);
         }
     }
 
@@ -238,9 +192,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(IxdeZo.Data.EDActivityManager), L, translator);
-            Utils.ReflectionClassRegister(typeof(IxdeZo.Data.EDActivityManager), L, translator);
+            Utils.ReflectionRegister(typeof(IxdeZo.Data.EDActivityManager), L);
         }
     }
 
@@ -248,9 +200,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(IxdeZo.Data.HappySevenDayManager), L, translator);
-            Utils.ReflectionClassRegister(typeof(IxdeZo.Data.HappySevenDayManager), L, translator);
+            Utils.ReflectionRegister(typeof(IxdeZo.Data.HappySevenDayManager), L);
         }
     }
 
@@ -258,9 +208,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(IxdeZo.Data.TimeLimitedGiftManager), L, translator);
-            Utils.ReflectionClassRegister(typeof(IxdeZo.Data.TimeLimitedGiftManager), L, translator);
+            Utils.ReflectionRegister(typeof(IxdeZo.Data.TimeLimitedGiftManager), L);
         }
     }
 
@@ -268,9 +216,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(IxdeZo.Data.TurnPlateManager), L, translator);
-            Utils.ReflectionClassRegister(typeof(IxdeZo.Data.TurnPlateManager), L, translator);
+            Utils.ReflectionRegister(typeof(IxdeZo.Data.TurnPlateManager), L);
         }
     }
 
@@ -278,9 +224,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(IxdeZo.Data.EDStageChestManager), L, translator);
-            Utils.ReflectionClassRegister(typeof(IxdeZo.Data.EDStageChestManager), L, translator);
+            Utils.ReflectionRegister(typeof(IxdeZo.Data.EDStageChestManager), L);
         }
     }
 
@@ -288,9 +232,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(IxdeZo.Data.EquipInfo), L, translator);
-            Utils.ReflectionClassRegister(typeof(IxdeZo.Data.EquipInfo), L, translator);
+            Utils.ReflectionRegister(typeof(IxdeZo.Data.EquipInfo), L);
         }
     }
 
@@ -298,9 +240,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(IxdeZo.Data.RefineInfo), L, translator);
-            Utils.ReflectionClassRegister(typeof(IxdeZo.Data.RefineInfo), L, translator);
+            Utils.ReflectionRegister(typeof(IxdeZo.Data.RefineInfo), L);
         }
     }
 
@@ -308,9 +248,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(IxdeZo.Data.FriendInfo), L, translator);
-            Utils.ReflectionClassRegister(typeof(IxdeZo.Data.FriendInfo), L, translator);
+            Utils.ReflectionRegister(typeof(IxdeZo.Data.FriendInfo), L);
         }
     }
 
@@ -318,9 +256,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(IxdeZo.Data.FriendRequestInfo), L, translator);
-            Utils.ReflectionClassRegister(typeof(IxdeZo.Data.FriendRequestInfo), L, translator);
+            Utils.ReflectionRegister(typeof(IxdeZo.Data.FriendRequestInfo), L);
         }
     }
 
@@ -328,9 +264,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(IxdeZo.Data.GeniusInfo), L, translator);
-            Utils.ReflectionClassRegister(typeof(IxdeZo.Data.GeniusInfo), L, translator);
+            Utils.ReflectionRegister(typeof(IxdeZo.Data.GeniusInfo), L);
         }
     }
 
@@ -338,9 +272,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(IxdeZo.Data.SkillInfo), L, translator);
-            Utils.ReflectionClassRegister(typeof(IxdeZo.Data.SkillInfo), L, translator);
+            Utils.ReflectionRegister(typeof(IxdeZo.Data.SkillInfo), L);
         }
     }
 
@@ -348,9 +280,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(IxdeZo.Data.SkillManager), L, translator);
-            Utils.ReflectionClassRegister(typeof(IxdeZo.Data.SkillManager), L, translator);
+            Utils.ReflectionRegister(typeof(IxdeZo.Data.SkillManager), L);
         }
     }
 
@@ -358,9 +288,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(IxdeZo.Data.InvadeDataManager), L, translator);
-            Utils.ReflectionClassRegister(typeof(IxdeZo.Data.InvadeDataManager), L, translator);
+            Utils.ReflectionRegister(typeof(IxdeZo.Data.InvadeDataManager), L);
         }
     }
 
@@ -368,9 +296,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(IxdeZo.Data.CommonJewelInfo), L, translator);
-            Utils.ReflectionClassRegister(typeof(IxdeZo.Data.CommonJewelInfo), L, translator);
+            Utils.ReflectionRegister(typeof(IxdeZo.Data.CommonJewelInfo), L);
         }
     }
 
@@ -378,9 +304,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(IxdeZo.Data.JewelType), L, translator);
-            Utils.ReflectionClassRegister(typeof(IxdeZo.Data.JewelType), L, translator);
+            Utils.ReflectionRegister(typeof(IxdeZo.Data.JewelType), L);
         }
     }
 
@@ -388,9 +312,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(IxdeZo.Data.SuperJewelInfo), L, translator);
-            Utils.ReflectionClassRegister(typeof(IxdeZo.Data.SuperJewelInfo), L, translator);
+            Utils.ReflectionRegister(typeof(IxdeZo.Data.SuperJewelInfo), L);
         }
     }
 
@@ -398,9 +320,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(IxdeZo.Data.PetDrawingManager), L, translator);
-            Utils.ReflectionClassRegister(typeof(IxdeZo.Data.PetDrawingManager), L, translator);
+            Utils.ReflectionRegister(typeof(IxdeZo.Data.PetDrawingManager), L);
         }
     }
 
@@ -408,9 +328,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(IxdeZo.Data.PetDropManager), L, translator);
-            Utils.ReflectionClassRegister(typeof(IxdeZo.Data.PetDropManager), L, translator);
+            Utils.ReflectionRegister(typeof(IxdeZo.Data.PetDropManager), L);
         }
     }
 
@@ -418,9 +336,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(IxdeZo.Data.PetInfo), L, translator);
-            Utils.ReflectionClassRegister(typeof(IxdeZo.Data.PetInfo), L, translator);
+            Utils.ReflectionRegister(typeof(IxdeZo.Data.PetInfo), L);
         }
     }
 
@@ -428,9 +344,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(IxdeZo.Data.PetManager), L, translator);
-            Utils.ReflectionClassRegister(typeof(IxdeZo.Data.PetManager), L, translator);
+            Utils.ReflectionRegister(typeof(IxdeZo.Data.PetManager), L);
         }
     }
 
@@ -438,9 +352,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(IxdeZo.Data.PetStoreManager), L, translator);
-            Utils.ReflectionClassRegister(typeof(IxdeZo.Data.PetStoreManager), L, translator);
+            Utils.ReflectionRegister(typeof(IxdeZo.Data.PetStoreManager), L);
         }
     }
 
@@ -448,9 +360,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(IxdeZo.Data.MonsterInfo), L, translator);
-            Utils.ReflectionClassRegister(typeof(IxdeZo.Data.MonsterInfo), L, translator);
+            Utils.ReflectionRegister(typeof(IxdeZo.Data.MonsterInfo), L);
         }
     }
 
@@ -458,9 +368,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(IxdeZo.Data.MonsterManager), L, translator);
-            Utils.ReflectionClassRegister(typeof(IxdeZo.Data.MonsterManager), L, translator);
+            Utils.ReflectionRegister(typeof(IxdeZo.Data.MonsterManager), L);
         }
     }
 
@@ -468,9 +376,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(IxdeZo.Data.MonsterSkillManager), L, translator);
-            Utils.ReflectionClassRegister(typeof(IxdeZo.Data.MonsterSkillManager), L, translator);
+            Utils.ReflectionRegister(typeof(IxdeZo.Data.MonsterSkillManager), L);
         }
     }
 
@@ -478,9 +384,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(IxdeZo.Data.OffLineRewardManager), L, translator);
-            Utils.ReflectionClassRegister(typeof(IxdeZo.Data.OffLineRewardManager), L, translator);
+            Utils.ReflectionRegister(typeof(IxdeZo.Data.OffLineRewardManager), L);
         }
     }
 
@@ -488,9 +392,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(IxdeZo.Data.RandomNameManager), L, translator);
-            Utils.ReflectionClassRegister(typeof(IxdeZo.Data.RandomNameManager), L, translator);
+            Utils.ReflectionRegister(typeof(IxdeZo.Data.RandomNameManager), L);
         }
     }
 
@@ -498,9 +400,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(IxdeZo.Data.PrivilegeType), L, translator);
-            Utils.ReflectionClassRegister(typeof(IxdeZo.Data.PrivilegeType), L, translator);
+            Utils.ReflectionRegister(typeof(IxdeZo.Data.PrivilegeType), L);
         }
     }
 
@@ -508,9 +408,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(IxdeZo.Data.MonthCardManager), L, translator);
-            Utils.ReflectionClassRegister(typeof(IxdeZo.Data.MonthCardManager), L, translator);
+            Utils.ReflectionRegister(typeof(IxdeZo.Data.MonthCardManager), L);
         }
     }
 
@@ -518,9 +416,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(IxdeZo.Data.PurchaseActivityManager), L, translator);
-            Utils.ReflectionClassRegister(typeof(IxdeZo.Data.PurchaseActivityManager), L, translator);
+            Utils.ReflectionRegister(typeof(IxdeZo.Data.PurchaseActivityManager), L);
         }
     }
 
@@ -528,9 +424,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(IxdeZo.Data.PurchaseGoldManager), L, translator);
-            Utils.ReflectionClassRegister(typeof(IxdeZo.Data.PurchaseGoldManager), L, translator);
+            Utils.ReflectionRegister(typeof(IxdeZo.Data.PurchaseGoldManager), L);
         }
     }
 
@@ -538,9 +432,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(IxdeZo.Data.PurchaseManager), L, translator);
-            Utils.ReflectionClassRegister(typeof(IxdeZo.Data.PurchaseManager), L, translator);
+            Utils.ReflectionRegister(typeof(IxdeZo.Data.PurchaseManager), L);
         }
     }
 
@@ -548,9 +440,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(IxdeZo.Data.SDKPayMentManager), L, translator);
-            Utils.ReflectionClassRegister(typeof(IxdeZo.Data.SDKPayMentManager), L, translator);
+            Utils.ReflectionRegister(typeof(IxdeZo.Data.SDKPayMentManager), L);
         }
     }
 
@@ -558,9 +448,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(IxdeZo.Data.PvpManager), L, translator);
-            Utils.ReflectionClassRegister(typeof(IxdeZo.Data.PvpManager), L, translator);
+            Utils.ReflectionRegister(typeof(IxdeZo.Data.PvpManager), L);
         }
     }
 
@@ -568,9 +456,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(heroInfoGeniusItem), L, translator);
-            Utils.ReflectionClassRegister(typeof(heroInfoGeniusItem), L, translator);
+            Utils.ReflectionRegister(typeof(heroInfoGeniusItem), L);
         }
     }
 
@@ -578,9 +464,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(IxdeZo.Data.EDTotalRankManager), L, translator);
-            Utils.ReflectionClassRegister(typeof(IxdeZo.Data.EDTotalRankManager), L, translator);
+            Utils.ReflectionRegister(typeof(IxdeZo.Data.EDTotalRankManager), L);
         }
     }
 
@@ -588,9 +472,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(IxdeZo.Data.DailyDataManager), L, translator);
-            Utils.ReflectionClassRegister(typeof(IxdeZo.Data.DailyDataManager), L, translator);
+            Utils.ReflectionRegister(typeof(IxdeZo.Data.DailyDataManager), L);
         }
     }
 
@@ -598,9 +480,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(IxdeZo.Data.ServerDataManager), L, translator);
-            Utils.ReflectionClassRegister(typeof(IxdeZo.Data.ServerDataManager), L, translator);
+            Utils.ReflectionRegister(typeof(IxdeZo.Data.ServerDataManager), L);
         }
     }
 
@@ -608,9 +488,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(IxdeZo.Data.SignUpManager), L, translator);
-            Utils.ReflectionClassRegister(typeof(IxdeZo.Data.SignUpManager), L, translator);
+            Utils.ReflectionRegister(typeof(IxdeZo.Data.SignUpManager), L);
         }
     }
 
@@ -618,9 +496,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(IxdeZo.Data.DungeonInfo), L, translator);
-            Utils.ReflectionClassRegister(typeof(IxdeZo.Data.DungeonInfo), L, translator);
+            Utils.ReflectionRegister(typeof(IxdeZo.Data.DungeonInfo), L);
         }
     }
 
@@ -628,9 +504,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(IxdeZo.Data.DungeonManager), L, translator);
-            Utils.ReflectionClassRegister(typeof(IxdeZo.Data.DungeonManager), L, translator);
+            Utils.ReflectionRegister(typeof(IxdeZo.Data.DungeonManager), L);
         }
     }
 
@@ -638,9 +512,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(IxdeZo.Data.StageInfo), L, translator);
-            Utils.ReflectionClassRegister(typeof(IxdeZo.Data.StageInfo), L, translator);
+            Utils.ReflectionRegister(typeof(IxdeZo.Data.StageInfo), L);
         }
     }
 
@@ -648,9 +520,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(IxdeZo.Data.StageChestInfo), L, translator);
-            Utils.ReflectionClassRegister(typeof(IxdeZo.Data.StageChestInfo), L, translator);
+            Utils.ReflectionRegister(typeof(IxdeZo.Data.StageChestInfo), L);
         }
     }
 
@@ -658,9 +528,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(IxdeZo.Data.StageManager), L, translator);
-            Utils.ReflectionClassRegister(typeof(IxdeZo.Data.StageManager), L, translator);
+            Utils.ReflectionRegister(typeof(IxdeZo.Data.StageManager), L);
         }
     }
 
@@ -668,9 +536,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(IxdeZo.Data.StageStateManager), L, translator);
-            Utils.ReflectionClassRegister(typeof(IxdeZo.Data.StageStateManager), L, translator);
+            Utils.ReflectionRegister(typeof(IxdeZo.Data.StageStateManager), L);
         }
     }
 
@@ -678,9 +544,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(IxdeZo.Data.DressStoreManager), L, translator);
-            Utils.ReflectionClassRegister(typeof(IxdeZo.Data.DressStoreManager), L, translator);
+            Utils.ReflectionRegister(typeof(IxdeZo.Data.DressStoreManager), L);
         }
     }
 
@@ -688,9 +552,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(IxdeZo.Data.GuildStoreManager), L, translator);
-            Utils.ReflectionClassRegister(typeof(IxdeZo.Data.GuildStoreManager), L, translator);
+            Utils.ReflectionRegister(typeof(IxdeZo.Data.GuildStoreManager), L);
         }
     }
 
@@ -698,9 +560,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(IxdeZo.Data.StoreManager), L, translator);
-            Utils.ReflectionClassRegister(typeof(IxdeZo.Data.StoreManager), L, translator);
+            Utils.ReflectionRegister(typeof(IxdeZo.Data.StoreManager), L);
         }
     }
 
@@ -708,9 +568,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(IxdeZo.Data.WorldStoreManager), L, translator);
-            Utils.ReflectionClassRegister(typeof(IxdeZo.Data.WorldStoreManager), L, translator);
+            Utils.ReflectionRegister(typeof(IxdeZo.Data.WorldStoreManager), L);
         }
     }
 
@@ -718,9 +576,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(IxdeZo.Data.EDDropManager), L, translator);
-            Utils.ReflectionClassRegister(typeof(IxdeZo.Data.EDDropManager), L, translator);
+            Utils.ReflectionRegister(typeof(IxdeZo.Data.EDDropManager), L);
         }
     }
 
@@ -728,9 +584,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(IxdeZo.Data.SecretStageManager), L, translator);
-            Utils.ReflectionClassRegister(typeof(IxdeZo.Data.SecretStageManager), L, translator);
+            Utils.ReflectionRegister(typeof(IxdeZo.Data.SecretStageManager), L);
         }
     }
 
@@ -738,9 +592,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(IxdeZo.Data.TeamSecretInfo), L, translator);
-            Utils.ReflectionClassRegister(typeof(IxdeZo.Data.TeamSecretInfo), L, translator);
+            Utils.ReflectionRegister(typeof(IxdeZo.Data.TeamSecretInfo), L);
         }
     }
 
@@ -748,9 +600,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(IxdeZo.Data.UpgradeManager), L, translator);
-            Utils.ReflectionClassRegister(typeof(IxdeZo.Data.UpgradeManager), L, translator);
+            Utils.ReflectionRegister(typeof(IxdeZo.Data.UpgradeManager), L);
         }
     }
 
@@ -758,9 +608,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(IxdeZo.Data.WorldBossManager), L, translator);
-            Utils.ReflectionClassRegister(typeof(IxdeZo.Data.WorldBossManager), L, translator);
+            Utils.ReflectionRegister(typeof(IxdeZo.Data.WorldBossManager), L);
         }
     }
 
@@ -768,9 +616,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(IxdeZo.DataInterface.IRoleManagerLogic), L, translator);
-            Utils.ReflectionClassRegister(typeof(IxdeZo.DataInterface.IRoleManagerLogic), L, translator);
+            Utils.ReflectionRegister(typeof(IxdeZo.DataInterface.IRoleManagerLogic), L);
         }
     }
 
@@ -778,9 +624,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(IxdeZo.Role.Hero), L, translator);
-            Utils.ReflectionClassRegister(typeof(IxdeZo.Role.Hero), L, translator);
+            Utils.ReflectionRegister(typeof(IxdeZo.Role.Hero), L);
         }
     }
 
@@ -788,9 +632,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(IxdeZo.Role.Monster), L, translator);
-            Utils.ReflectionClassRegister(typeof(IxdeZo.Role.Monster), L, translator);
+            Utils.ReflectionRegister(typeof(IxdeZo.Role.Monster), L);
         }
     }
 
@@ -798,9 +640,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(IxdeZo.Role.PetCpt), L, translator);
-            Utils.ReflectionClassRegister(typeof(IxdeZo.Role.PetCpt), L, translator);
+            Utils.ReflectionRegister(typeof(IxdeZo.Role.PetCpt), L);
         }
     }
 
@@ -808,9 +648,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(IxdeZo.Role.RoleCpt), L, translator);
-            Utils.ReflectionClassRegister(typeof(IxdeZo.Role.RoleCpt), L, translator);
+            Utils.ReflectionRegister(typeof(IxdeZo.Role.RoleCpt), L);
         }
     }
 
@@ -818,9 +656,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(IxdeZo.Role.RoleFxCpt), L, translator);
-            Utils.ReflectionClassRegister(typeof(IxdeZo.Role.RoleFxCpt), L, translator);
+            Utils.ReflectionRegister(typeof(IxdeZo.Role.RoleFxCpt), L);
         }
     }
 
@@ -828,9 +664,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(IxdeZo.Role.RoleManager), L, translator);
-            Utils.ReflectionClassRegister(typeof(IxdeZo.Role.RoleManager), L, translator);
+            Utils.ReflectionRegister(typeof(IxdeZo.Role.RoleManager), L);
         }
     }
 
@@ -838,9 +672,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(IxdeZo.Stage.StageShell), L, translator);
-            Utils.ReflectionClassRegister(typeof(IxdeZo.Stage.StageShell), L, translator);
+            Utils.ReflectionRegister(typeof(IxdeZo.Stage.StageShell), L);
         }
     }
 
@@ -848,9 +680,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(IxdeZo.Data.RoleDataManager), L, translator);
-            Utils.ReflectionClassRegister(typeof(IxdeZo.Data.RoleDataManager), L, translator);
+            Utils.ReflectionRegister(typeof(IxdeZo.Data.RoleDataManager), L);
         }
     }
 
@@ -858,9 +688,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(IxdeZo.Lua.LuaCallExtension), L, translator);
-            Utils.ReflectionClassRegister(typeof(IxdeZo.Lua.LuaCallExtension), L, translator);
+            Utils.ReflectionRegister(typeof(IxdeZo.Lua.LuaCallExtension), L);
         }
     }
 
@@ -868,9 +696,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(UnityEngine.Component), L, translator);
-            Utils.ReflectionClassRegister(typeof(UnityEngine.Component), L, translator);
+            Utils.ReflectionRegister(typeof(UnityEngine.Component), L);
         }
     }
 
@@ -878,9 +704,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(UnityEngine.GameObject), L, translator);
-            Utils.ReflectionClassRegister(typeof(UnityEngine.GameObject), L, translator);
+            Utils.ReflectionRegister(typeof(UnityEngine.GameObject), L);
         }
     }
 
@@ -888,9 +712,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(UIWidget), L, translator);
-            Utils.ReflectionClassRegister(typeof(UIWidget), L, translator);
+            Utils.ReflectionRegister(typeof(UIWidget), L);
         }
     }
 
@@ -898,9 +720,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(UIButton), L, translator);
-            Utils.ReflectionClassRegister(typeof(UIButton), L, translator);
+            Utils.ReflectionRegister(typeof(UIButton), L);
         }
     }
 
@@ -908,9 +728,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(UITexture), L, translator);
-            Utils.ReflectionClassRegister(typeof(UITexture), L, translator);
+            Utils.ReflectionRegister(typeof(UITexture), L);
         }
     }
 
@@ -918,9 +736,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(UIEventListener), L, translator);
-            Utils.ReflectionClassRegister(typeof(UIEventListener), L, translator);
+            Utils.ReflectionRegister(typeof(UIEventListener), L);
         }
     }
 
@@ -928,9 +744,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(UIPanel), L, translator);
-            Utils.ReflectionClassRegister(typeof(UIPanel), L, translator);
+            Utils.ReflectionRegister(typeof(UIPanel), L);
         }
     }
 
@@ -938,9 +752,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(UILabel), L, translator);
-            Utils.ReflectionClassRegister(typeof(UILabel), L, translator);
+            Utils.ReflectionRegister(typeof(UILabel), L);
         }
     }
 
@@ -948,9 +760,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(UISprite), L, translator);
-            Utils.ReflectionClassRegister(typeof(UISprite), L, translator);
+            Utils.ReflectionRegister(typeof(UISprite), L);
         }
     }
 
@@ -958,9 +768,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(UIScrollView), L, translator);
-            Utils.ReflectionClassRegister(typeof(UIScrollView), L, translator);
+            Utils.ReflectionRegister(typeof(UIScrollView), L);
         }
     }
 
@@ -968,9 +776,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(SpringPanel), L, translator);
-            Utils.ReflectionClassRegister(typeof(SpringPanel), L, translator);
+            Utils.ReflectionRegister(typeof(SpringPanel), L);
         }
     }
 
@@ -978,9 +784,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(TweenPosition), L, translator);
-            Utils.ReflectionClassRegister(typeof(TweenPosition), L, translator);
+            Utils.ReflectionRegister(typeof(TweenPosition), L);
         }
     }
 
@@ -988,9 +792,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(TweenScale), L, translator);
-            Utils.ReflectionClassRegister(typeof(TweenScale), L, translator);
+            Utils.ReflectionRegister(typeof(TweenScale), L);
         }
     }
 
@@ -998,9 +800,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(System.Collections.Hashtable), L, translator);
-            Utils.ReflectionClassRegister(typeof(System.Collections.Hashtable), L, translator);
+            Utils.ReflectionRegister(typeof(System.Collections.Hashtable), L);
         }
     }
 
@@ -1008,9 +808,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(IxdeZo.Lua.LuaWithMono), L, translator);
-            Utils.ReflectionClassRegister(typeof(IxdeZo.Lua.LuaWithMono), L, translator);
+            Utils.ReflectionRegister(typeof(IxdeZo.Lua.LuaWithMono), L);
         }
     }
 
@@ -1018,9 +816,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(IxdeZo.Lua.UILuaBehavior), L, translator);
-            Utils.ReflectionClassRegister(typeof(IxdeZo.Lua.UILuaBehavior), L, translator);
+            Utils.ReflectionRegister(typeof(IxdeZo.Lua.UILuaBehavior), L);
         }
     }
 
@@ -1028,9 +824,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(IxdeZo.Data.AccountManager), L, translator);
-            Utils.ReflectionClassRegister(typeof(IxdeZo.Data.AccountManager), L, translator);
+            Utils.ReflectionRegister(typeof(IxdeZo.Data.AccountManager), L);
         }
     }
 
@@ -1038,9 +832,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(IxdeZo.Data.MessageManager), L, translator);
-            Utils.ReflectionClassRegister(typeof(IxdeZo.Data.MessageManager), L, translator);
+            Utils.ReflectionRegister(typeof(IxdeZo.Data.MessageManager), L);
         }
     }
 
@@ -1048,9 +840,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(IxdeZo.Data.NewLogicManager), L, translator);
-            Utils.ReflectionClassRegister(typeof(IxdeZo.Data.NewLogicManager), L, translator);
+            Utils.ReflectionRegister(typeof(IxdeZo.Data.NewLogicManager), L);
         }
     }
 
@@ -1058,9 +848,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(IxdeZo.Data.OfflineBonusInfo), L, translator);
-            Utils.ReflectionClassRegister(typeof(IxdeZo.Data.OfflineBonusInfo), L, translator);
+            Utils.ReflectionRegister(typeof(IxdeZo.Data.OfflineBonusInfo), L);
         }
     }
 
@@ -1068,9 +856,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(IxdeZo.Data.OfflineBonusManager), L, translator);
-            Utils.ReflectionClassRegister(typeof(IxdeZo.Data.OfflineBonusManager), L, translator);
+            Utils.ReflectionRegister(typeof(IxdeZo.Data.OfflineBonusManager), L);
         }
     }
 
@@ -1078,9 +864,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(IxdeZo.Data.PopupManager), L, translator);
-            Utils.ReflectionClassRegister(typeof(IxdeZo.Data.PopupManager), L, translator);
+            Utils.ReflectionRegister(typeof(IxdeZo.Data.PopupManager), L);
         }
     }
 
@@ -1088,9 +872,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(IxdeZo.ServerManager), L, translator);
-            Utils.ReflectionClassRegister(typeof(IxdeZo.ServerManager), L, translator);
+            Utils.ReflectionRegister(typeof(IxdeZo.ServerManager), L);
         }
     }
 
@@ -1098,9 +880,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(IxdeZo.Data.AchievementTaskInfo), L, translator);
-            Utils.ReflectionClassRegister(typeof(IxdeZo.Data.AchievementTaskInfo), L, translator);
+            Utils.ReflectionRegister(typeof(IxdeZo.Data.AchievementTaskInfo), L);
         }
     }
 
@@ -1108,9 +888,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(IxdeZo.Data.BaseTaskInfo), L, translator);
-            Utils.ReflectionClassRegister(typeof(IxdeZo.Data.BaseTaskInfo), L, translator);
+            Utils.ReflectionRegister(typeof(IxdeZo.Data.BaseTaskInfo), L);
         }
     }
 
@@ -1118,9 +896,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(IxdeZo.Data.ChestTaskInfo), L, translator);
-            Utils.ReflectionClassRegister(typeof(IxdeZo.Data.ChestTaskInfo), L, translator);
+            Utils.ReflectionRegister(typeof(IxdeZo.Data.ChestTaskInfo), L);
         }
     }
 
@@ -1128,9 +904,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(ActivityPowerRankPageUI), L, translator);
-            Utils.ReflectionClassRegister(typeof(ActivityPowerRankPageUI), L, translator);
+            Utils.ReflectionRegister(typeof(ActivityPowerRankPageUI), L);
         }
     }
 
@@ -1138,9 +912,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(ActivityPvpDamageRankPageUI), L, translator);
-            Utils.ReflectionClassRegister(typeof(ActivityPvpDamageRankPageUI), L, translator);
+            Utils.ReflectionRegister(typeof(ActivityPvpDamageRankPageUI), L);
         }
     }
 
@@ -1148,9 +920,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(IxdeZo.UI.ChangeCodePageUI), L, translator);
-            Utils.ReflectionClassRegister(typeof(IxdeZo.UI.ChangeCodePageUI), L, translator);
+            Utils.ReflectionRegister(typeof(IxdeZo.UI.ChangeCodePageUI), L);
         }
     }
 
@@ -1158,9 +928,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(DevelopFundPageUI), L, translator);
-            Utils.ReflectionClassRegister(typeof(DevelopFundPageUI), L, translator);
+            Utils.ReflectionRegister(typeof(DevelopFundPageUI), L);
         }
     }
 
@@ -1168,9 +936,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(IxdeZo.UI.PetActivityPageUI), L, translator);
-            Utils.ReflectionClassRegister(typeof(IxdeZo.UI.PetActivityPageUI), L, translator);
+            Utils.ReflectionRegister(typeof(IxdeZo.UI.PetActivityPageUI), L);
         }
     }
 
@@ -1178,9 +944,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(PlatePageUI), L, translator);
-            Utils.ReflectionClassRegister(typeof(PlatePageUI), L, translator);
+            Utils.ReflectionRegister(typeof(PlatePageUI), L);
         }
     }
 
@@ -1188,9 +952,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(PrivilegeGiftPageUI), L, translator);
-            Utils.ReflectionClassRegister(typeof(PrivilegeGiftPageUI), L, translator);
+            Utils.ReflectionRegister(typeof(PrivilegeGiftPageUI), L);
         }
     }
 
@@ -1198,9 +960,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(IxdeZo.UI.RankPrizePageUI), L, translator);
-            Utils.ReflectionClassRegister(typeof(IxdeZo.UI.RankPrizePageUI), L, translator);
+            Utils.ReflectionRegister(typeof(IxdeZo.UI.RankPrizePageUI), L);
         }
     }
 
@@ -1208,9 +968,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(SevenDayPageUI), L, translator);
-            Utils.ReflectionClassRegister(typeof(SevenDayPageUI), L, translator);
+            Utils.ReflectionRegister(typeof(SevenDayPageUI), L);
         }
     }
 
@@ -1218,9 +976,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(IxdeZo.UI.SingleActivityItemUI), L, translator);
-            Utils.ReflectionClassRegister(typeof(IxdeZo.UI.SingleActivityItemUI), L, translator);
+            Utils.ReflectionRegister(typeof(IxdeZo.UI.SingleActivityItemUI), L);
         }
     }
 
@@ -1228,9 +984,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(diamondPageUI), L, translator);
-            Utils.ReflectionClassRegister(typeof(diamondPageUI), L, translator);
+            Utils.ReflectionRegister(typeof(diamondPageUI), L);
         }
     }
 
@@ -1238,9 +992,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(IxdeZo.UI.AdvBusinessPopupUI), L, translator);
-            Utils.ReflectionClassRegister(typeof(IxdeZo.UI.AdvBusinessPopupUI), L, translator);
+            Utils.ReflectionRegister(typeof(IxdeZo.UI.AdvBusinessPopupUI), L);
         }
     }
 
@@ -1248,9 +1000,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(IxdeZo.UI.AdvChangePetItemUI), L, translator);
-            Utils.ReflectionClassRegister(typeof(IxdeZo.UI.AdvChangePetItemUI), L, translator);
+            Utils.ReflectionRegister(typeof(IxdeZo.UI.AdvChangePetItemUI), L);
         }
     }
 
@@ -1258,9 +1008,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(IxdeZo.UI.AdvChangePetPopupUI), L, translator);
-            Utils.ReflectionClassRegister(typeof(IxdeZo.UI.AdvChangePetPopupUI), L, translator);
+            Utils.ReflectionRegister(typeof(IxdeZo.UI.AdvChangePetPopupUI), L);
         }
     }
 
@@ -1268,9 +1016,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(IxdeZo.UI.AdvCheckTotemPopupUI), L, translator);
-            Utils.ReflectionClassRegister(typeof(IxdeZo.UI.AdvCheckTotemPopupUI), L, translator);
+            Utils.ReflectionRegister(typeof(IxdeZo.UI.AdvCheckTotemPopupUI), L);
         }
     }
 
@@ -1278,9 +1024,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(IxdeZo.UI.AdvEventBtnUI), L, translator);
-            Utils.ReflectionClassRegister(typeof(IxdeZo.UI.AdvEventBtnUI), L, translator);
+            Utils.ReflectionRegister(typeof(IxdeZo.UI.AdvEventBtnUI), L);
         }
     }
 
@@ -1288,9 +1032,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(IxdeZo.UI.AdvFightModel), L, translator);
-            Utils.ReflectionClassRegister(typeof(IxdeZo.UI.AdvFightModel), L, translator);
+            Utils.ReflectionRegister(typeof(IxdeZo.UI.AdvFightModel), L);
         }
     }
 
@@ -1298,9 +1040,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(IxdeZo.UI.AdvFightPopupUI), L, translator);
-            Utils.ReflectionClassRegister(typeof(IxdeZo.UI.AdvFightPopupUI), L, translator);
+            Utils.ReflectionRegister(typeof(IxdeZo.UI.AdvFightPopupUI), L);
         }
     }
 
@@ -1308,9 +1048,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(IxdeZo.UI.AdvTenRewardPopupUI), L, translator);
-            Utils.ReflectionClassRegister(typeof(IxdeZo.UI.AdvTenRewardPopupUI), L, translator);
+            Utils.ReflectionRegister(typeof(IxdeZo.UI.AdvTenRewardPopupUI), L);
         }
     }
 
@@ -1318,9 +1056,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(IxdeZo.UI.AdventureWindowUI), L, translator);
-            Utils.ReflectionClassRegister(typeof(IxdeZo.UI.AdventureWindowUI), L, translator);
+            Utils.ReflectionRegister(typeof(IxdeZo.UI.AdventureWindowUI), L);
         }
     }
 
@@ -1328,9 +1064,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(IxdeZo.UI.MapMoveController), L, translator);
-            Utils.ReflectionClassRegister(typeof(IxdeZo.UI.MapMoveController), L, translator);
+            Utils.ReflectionRegister(typeof(IxdeZo.UI.MapMoveController), L);
         }
     }
 
@@ -1338,9 +1072,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(IxdeZo.UI.QuestionPopupUI), L, translator);
-            Utils.ReflectionClassRegister(typeof(IxdeZo.UI.QuestionPopupUI), L, translator);
+            Utils.ReflectionRegister(typeof(IxdeZo.UI.QuestionPopupUI), L);
         }
     }
 
@@ -1348,9 +1080,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(IxdeZo.UI.SingleDiceAni), L, translator);
-            Utils.ReflectionClassRegister(typeof(IxdeZo.UI.SingleDiceAni), L, translator);
+            Utils.ReflectionRegister(typeof(IxdeZo.UI.SingleDiceAni), L);
         }
     }
 
@@ -1358,9 +1088,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(IxdeZo.UI.SpecialDiceUI), L, translator);
-            Utils.ReflectionClassRegister(typeof(IxdeZo.UI.SpecialDiceUI), L, translator);
+            Utils.ReflectionRegister(typeof(IxdeZo.UI.SpecialDiceUI), L);
         }
     }
 
@@ -1368,9 +1096,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(IxdeZo.UI.StepGridController), L, translator);
-            Utils.ReflectionClassRegister(typeof(IxdeZo.UI.StepGridController), L, translator);
+            Utils.ReflectionRegister(typeof(IxdeZo.UI.StepGridController), L);
         }
     }
 
@@ -1378,9 +1104,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(AttributeUIUtil), L, translator);
-            Utils.ReflectionClassRegister(typeof(AttributeUIUtil), L, translator);
+            Utils.ReflectionRegister(typeof(AttributeUIUtil), L);
         }
     }
 
@@ -1388,9 +1112,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(IxdeZo.UI.CastleWindowUI), L, translator);
-            Utils.ReflectionClassRegister(typeof(IxdeZo.UI.CastleWindowUI), L, translator);
+            Utils.ReflectionRegister(typeof(IxdeZo.UI.CastleWindowUI), L);
         }
     }
 
@@ -1398,9 +1120,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(IxdeZo.UI.AllAnnouncePage), L, translator);
-            Utils.ReflectionClassRegister(typeof(IxdeZo.UI.AllAnnouncePage), L, translator);
+            Utils.ReflectionRegister(typeof(IxdeZo.UI.AllAnnouncePage), L);
         }
     }
 
@@ -1408,9 +1128,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(IxdeZo.UI.LoginWindowUI), L, translator);
-            Utils.ReflectionClassRegister(typeof(IxdeZo.UI.LoginWindowUI), L, translator);
+            Utils.ReflectionRegister(typeof(IxdeZo.UI.LoginWindowUI), L);
         }
     }
 
@@ -1418,9 +1136,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(IxdeZo.UI.GuildBossLootPopupUI), L, translator);
-            Utils.ReflectionClassRegister(typeof(IxdeZo.UI.GuildBossLootPopupUI), L, translator);
+            Utils.ReflectionRegister(typeof(IxdeZo.UI.GuildBossLootPopupUI), L);
         }
     }
 
@@ -1428,9 +1144,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(IxdeZo.UI.GuildBossRankPrizeLine), L, translator);
-            Utils.ReflectionClassRegister(typeof(IxdeZo.UI.GuildBossRankPrizeLine), L, translator);
+            Utils.ReflectionRegister(typeof(IxdeZo.UI.GuildBossRankPrizeLine), L);
         }
     }
 
@@ -1438,9 +1152,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(IxdeZo.UI.HeroUIUtil), L, translator);
-            Utils.ReflectionClassRegister(typeof(IxdeZo.UI.HeroUIUtil), L, translator);
+            Utils.ReflectionRegister(typeof(IxdeZo.UI.HeroUIUtil), L);
         }
     }
 
@@ -1448,9 +1160,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(IxdeZo.UI.ItemUIUtil), L, translator);
-            Utils.ReflectionClassRegister(typeof(IxdeZo.UI.ItemUIUtil), L, translator);
+            Utils.ReflectionRegister(typeof(IxdeZo.UI.ItemUIUtil), L);
         }
     }
 
@@ -1458,9 +1168,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(AccountPetHeadHelper), L, translator);
-            Utils.ReflectionClassRegister(typeof(AccountPetHeadHelper), L, translator);
+            Utils.ReflectionRegister(typeof(AccountPetHeadHelper), L);
         }
     }
 
@@ -1468,9 +1176,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(IxdeZo.UI.SettingPopupUI), L, translator);
-            Utils.ReflectionClassRegister(typeof(IxdeZo.UI.SettingPopupUI), L, translator);
+            Utils.ReflectionRegister(typeof(IxdeZo.UI.SettingPopupUI), L);
         }
     }
 
@@ -1478,9 +1184,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(IxdeZo.UI.AchieveTaskItem), L, translator);
-            Utils.ReflectionClassRegister(typeof(IxdeZo.UI.AchieveTaskItem), L, translator);
+            Utils.ReflectionRegister(typeof(IxdeZo.UI.AchieveTaskItem), L);
         }
     }
 
@@ -1488,9 +1192,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(IxdeZo.UI.AchieveTaskItem.TaskItemData), L, translator);
-            Utils.ReflectionClassRegister(typeof(IxdeZo.UI.AchieveTaskItem.TaskItemData), L, translator);
+            Utils.ReflectionRegister(typeof(IxdeZo.UI.AchieveTaskItem.TaskItemData), L);
         }
     }
 
@@ -1498,9 +1200,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(IxdeZo.UI.ChestItemUI), L, translator);
-            Utils.ReflectionClassRegister(typeof(IxdeZo.UI.ChestItemUI), L, translator);
+            Utils.ReflectionRegister(typeof(IxdeZo.UI.ChestItemUI), L);
         }
     }
 
@@ -1508,9 +1208,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(IxdeZo.UI.DailyTaskItem), L, translator);
-            Utils.ReflectionClassRegister(typeof(IxdeZo.UI.DailyTaskItem), L, translator);
+            Utils.ReflectionRegister(typeof(IxdeZo.UI.DailyTaskItem), L);
         }
     }
 
@@ -1518,9 +1216,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(IxdeZo.UI.DailyTaskItem.TaskItemData), L, translator);
-            Utils.ReflectionClassRegister(typeof(IxdeZo.UI.DailyTaskItem.TaskItemData), L, translator);
+            Utils.ReflectionRegister(typeof(IxdeZo.UI.DailyTaskItem.TaskItemData), L);
         }
     }
 
@@ -1528,9 +1224,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(IxdeZo.UI.DailyTaskPageUI), L, translator);
-            Utils.ReflectionClassRegister(typeof(IxdeZo.UI.DailyTaskPageUI), L, translator);
+            Utils.ReflectionRegister(typeof(IxdeZo.UI.DailyTaskPageUI), L);
         }
     }
 
@@ -1538,9 +1232,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(btnChestUI), L, translator);
-            Utils.ReflectionClassRegister(typeof(btnChestUI), L, translator);
+            Utils.ReflectionRegister(typeof(btnChestUI), L);
         }
     }
 
@@ -1548,9 +1240,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(IxdeZo.UI.WorldBossAttendRewardPopupUI), L, translator);
-            Utils.ReflectionClassRegister(typeof(IxdeZo.UI.WorldBossAttendRewardPopupUI), L, translator);
+            Utils.ReflectionRegister(typeof(IxdeZo.UI.WorldBossAttendRewardPopupUI), L);
         }
     }
 
@@ -1558,9 +1248,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(IxdeZo.UI.WorldBossDamagePopupUI), L, translator);
-            Utils.ReflectionClassRegister(typeof(IxdeZo.UI.WorldBossDamagePopupUI), L, translator);
+            Utils.ReflectionRegister(typeof(IxdeZo.UI.WorldBossDamagePopupUI), L);
         }
     }
 
@@ -1568,9 +1256,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(IxdeZo.UI.WorldBossKillRewardColumnUI), L, translator);
-            Utils.ReflectionClassRegister(typeof(IxdeZo.UI.WorldBossKillRewardColumnUI), L, translator);
+            Utils.ReflectionRegister(typeof(IxdeZo.UI.WorldBossKillRewardColumnUI), L);
         }
     }
 
@@ -1578,9 +1264,7 @@ namespace XLua.CSObjectWrap
     {
         public static void __Register(System.IntPtr L)
         {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.ReflectionObjectRegister(typeof(IxdeZo.UI.WorldBossLootPopupUI), L, translator);
-            Utils.ReflectionClassRegister(typeof(IxdeZo.UI.WorldBossLootPopupUI), L, translator);
+            Utils.ReflectionRegister(typeof(IxdeZo.UI.WorldBossLootPopupUI), L);
         }
     }
 }
