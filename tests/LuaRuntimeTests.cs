@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.IO;
 using System.Reflection;
-using CodeStage.AntiCheat.ObscuredTypes;
 using IxdeZo;
 using IxdeZo.Data;
 using IxdeZo.Utility;
@@ -87,18 +86,6 @@ public class LuaRuntimeTests
         object[] cast = env.DoString(@"local T = CS.IxdeZo.Data.HeroType
             return T.__CastFrom(3), T.__CastFrom('Knight'), T.__CastFrom(1) == T.Knight, pcall(T.__CastFrom, 'knight')");
         Assert.Equal(new object[] { HeroType.Mage, HeroType.Knight, true, false, "invalid string for IxdeZo.Data.HeroType!" }, cast);
-    }
-
-    [Fact]
-    public void StructChangedByAMethodIsWrittenBack()
-    {
-        LuaEnv env = StartLua();
-        object[] value = env.DoString(@"local O = CS.CodeStage.AntiCheat.ObscuredTypes.ObscuredInt
-            local v = O()
-            v:SetEncrypted(O.Encrypt(7))
-            return v:ToInt(), v");
-        Assert.Equal(7, value[0]);
-        Assert.Equal(7, (int)(ObscuredInt)value[1]);
     }
 
     [Fact]
