@@ -96,6 +96,12 @@ namespace CodeStage.AntiCheat.ObscuredTypes
             return value.InternalDecrypt();
         }
 
+        /// <summary>The counters the game steps with ++ (ActivityDay++) stay encrypted.</summary>
+        public static ObscuredInt operator ++(ObscuredInt input)
+        {
+            return new ObscuredInt(input.InternalDecrypt() + 1);
+        }
+
         public override bool Equals(object obj)
         {
             return obj is ObscuredInt other && Equals(other);
