@@ -33,23 +33,6 @@ public class AnticheatTests
     }
 
     [Fact]
-    public void SpeedAnomalyIsReportedWithTheHerosPower()
-    {
-        string folder = TestGame.NewSaveFolder();
-        TestGame.Start(folder);
-        User.Me.CurHero.TotalPower = 1234;
-        var manager = new AntiCheatManager();
-        HandInInterval(manager, 0.05f);
-        manager.EnableCheatDetection();
-        EngineLoop.RunUntilIdle(1f / 30f, 100);
-
-        JsonData report = Reports(folder)[0];
-        Assert.Equal("SpeedAnomaly", report["DetectionId"].ToString());
-        Assert.Equal(1234, (int)(double)report["Power"]);
-        Assert.Equal(User.Me.CurHero.HeroUUID.ToString(), report["HeroUUID"].ToString());
-    }
-
-    [Fact]
     public void DetectionRunsOnlyOnceASuspicionIsRegisteredAndEachRunStartsTheNextCountdown()
     {
         string folder = TestGame.NewSaveFolder();
@@ -67,11 +50,16 @@ public class AnticheatTests
         Assert.Equal(0, runs);
         Assert.Empty(Reports(folder));
 
+        // A too-short interval is registered and reported with the hero's power.
+        User.Me.CurHero.TotalPower = 1234;
         HandInInterval(manager, 0.05f);
         manager.DoDetection();
         EngineLoop.RunUntilIdle(1f / 30f, 100);
         Assert.Equal(0, runs);
-        Assert.Single(Reports(folder));
+        JsonData report = Assert.Single(Reports(folder));
+        Assert.Equal("SpeedAnomaly", report["DetectionId"].ToString());
+        Assert.Equal(1234, (int)(double)report["Power"]);
+        Assert.Equal(User.Me.CurHero.HeroUUID.ToString(), report["HeroUUID"].ToString());
 
         manager.DoDetection();
         EngineLoop.RunUntilIdle(1f / 30f, 100);
