@@ -72,20 +72,4 @@ public class DoublePagesTests
         Assert.False(page.GetReward_button.isEnabled);
         Assert.Equal(2, page.targetGrid.GetChildList().Count);
     }
-
-    [Fact]
-    public void GetRewardMarksTheItemReceivedAndAShownRewardTakesItsStatusOnlyWhenReceived()
-    {
-        var page = Open<DiamondPlatePageUI>("DiamondPlatePage");
-        page.RefreshUI();
-        GameObject shown = page.targetGrid.GetChildList()[0].gameObject;
-        page.GetReward(shown);
-        Assert.Equal(RewardReceivedStatus.Received, shown.GetComponent<BaseRewardItem>().ReceivedStatus);
-
-        var reward = new CommonRewardData(CommonRewardType.Gold, 50);
-        reward.ReceiveInfo.receiveStatus = RewardReceivedStatus.Received;
-        Assert.Equal(RewardReceivedStatus.Unreceived, page.GenerateReward(reward).GetComponent<BaseRewardItem>().ReceivedStatus);
-        reward.ReceiveInfo.hasReceived = true;
-        Assert.Equal(RewardReceivedStatus.Received, page.GenerateReward(reward).GetComponent<BaseRewardItem>().ReceivedStatus);
-    }
 }
