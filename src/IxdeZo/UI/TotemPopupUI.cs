@@ -9,7 +9,7 @@ using UnityEngine;
 namespace IxdeZo.UI
 {
     /// <summary>
-    /// 图腾弹窗：列出每个图腾（所需道具）及其侍宠，获得侍宠或道具时刷新
+    /// 图腾弹窗：列出每个图腾（所需道具）及其侍宠，获得侍宠时刷新侍宠
     /// </summary>
     public class TotemPopupUI : MonoBehaviour
     {
