@@ -19,13 +19,17 @@ namespace IxdeZo.UI
             }
         }
 
-        public override void LoadContent()
+        public void Awake()
         {
             GetReward_button.onClick.Add(new EventDelegate(() =>
             {
                 Singleton<WeeklyActivityManager>.Instance.ReceiveTask(Claimable);
                 RefreshActivity();
             }));
+        }
+
+        public override void LoadContent()
+        {
             RefreshActivity();
         }
 
