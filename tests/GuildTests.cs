@@ -111,6 +111,22 @@ public class GuildTests
     }
 
     [Fact]
+    public void GeniusFragmentsSentToARequestAreHadOnceOnTheGiftPage()
+    {
+        TestGame.Start(TestGame.NewSaveFolder());
+        Guild.AskToJoinGuild(1);
+        HeroInfo hero = User.Me.CurHero;
+        hero.GainGeniusFrag(1, 5);
+        Guild.SendGeniusRequest(1, 5);
+        Guild.TrySendAGeniusFrag(1, 3, Me, 0);
+        Guild.SendGeniusRequest(1, 5);
+        Assert.Equal(2, (int)hero.GeniusFragList[1]);
+        Guild.GetGuildGiftData();
+        Guild.GetGuildGiftData();
+        Assert.Equal(5, (int)hero.GeniusFragList[1]);
+    }
+
+    [Fact]
     public void TechIsLearnedWithGuildGoldWithinTheGuildLevel()
     {
         string folder = TestGame.NewSaveFolder();

@@ -259,13 +259,16 @@ namespace IxdeZo.Data
             MonoSingleton<ServerManager>.Instance.Send("guildDonate", data, "guildMain");
         }
 
-        /// <summary>Asks the guild for fragments of a genius.</summary>
+        /// <summary>
+        /// Asks the guild for fragments of a genius. The answer refreshes the guild only: what was
+        /// sent to the hero is had on the gift page, where the server counts it as given.
+        /// </summary>
         public void SendGeniusRequest(int fragTID, int fragNumber)
         {
             JsonData data = Request();
             data["FragID"] = fragTID;
             data["Number"] = fragNumber;
-            MonoSingleton<ServerManager>.Instance.Send("geniusRequest", data, "guildGift");
+            MonoSingleton<ServerManager>.Instance.Send("geniusRequest", data, "guildMain");
         }
 
         public void GetGuildGiftData()
