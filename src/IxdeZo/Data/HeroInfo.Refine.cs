@@ -7,7 +7,6 @@ namespace IxdeZo.Data
     {
         public Dictionary<EquipPos, RefineInfo> PosRefineData { get; set; }
 
-        /// <summary>A new hero's slots are all at level 0, rank 0.</summary>
         /// <summary>
         /// One refine level on the slot, paid in gold; false when the slot is at its rank's cap,
         /// at the hero's level or the gold is short.
@@ -63,6 +62,7 @@ namespace IxdeZo.Data
             return true;
         }
 
+        /// <summary>A new hero's slots are all at level 0, rank 0.</summary>
         public void InitRefineData()
         {
             PosRefineData = new Dictionary<EquipPos, RefineInfo>();
