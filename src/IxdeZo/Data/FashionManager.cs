@@ -46,16 +46,8 @@ namespace IxdeZo.Data
 		public FashionInfo GetRandomFashionInfo (FashionPos pos_val)
 		{
 			List<FashionInfo> slot = FashionInfoList.FindAll (t => t.FaPosition == pos_val);
-			int total = 0;
-			slot.ForEach (t => total += t.Weight);
-			int pick = UnityEngine.Random.Range (0, total);
-			foreach (FashionInfo fashion in slot) {
-				pick -= fashion.Weight;
-				if (pick < 0) {
-					return fashion;
-				}
-			}
-			return null;
+			List<RandomObject> picked = RandomHelper.GetRandomList (slot.ConvertAll (t => new RandomObject { Id = slot.IndexOf (t), Weight = t.Weight }), 1);
+			return picked.Count == 0 ? null : slot [picked [0].Id];
 		}
 
 		/// <summary>
