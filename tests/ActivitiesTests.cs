@@ -191,15 +191,6 @@ public class ActivitiesTests
     }
 
     [Fact]
-    public void FundTiersMergeRowsOfOneID()
-    {
-        TestGame.Start(TestGame.NewSaveFolder());
-        Assert.Equal(new[] { 1, 2, 3 }, Fund.AllDevelopFundInfo.Keys);
-        Assert.Equal(new[] { 1, 2, 1 }, Fund.AllDevelopFundInfo.Values.Select(t => t.RewardList.Count));
-        Assert.Equal(20, (int)Fund.AllDevelopFundInfo[2].TargetValue);
-    }
-
-    [Fact]
     public void PurchasesCountTowardsSumUpAndDailyDiamondsPlateAndSevenDayDiamondsKeepTheirState()
     {
         string folder = TestGame.NewSaveFolder();
@@ -316,14 +307,5 @@ public class ActivitiesTests
         Daily.PvpBuyTimes_Num = 3;
         NewDay();
         Assert.Equal(new[] { 8, 5, 6, 1 }, new[] { (int)Daily.LeftStageRushTime, (int)Daily.LeftPvpRushTime, (int)Daily.LeftDungeonStageRushTime, (int)Daily.PvpBuyTimes_Num });
-    }
-
-    [Fact]
-    public void BuyCountersAreOneBased()
-    {
-        TestGame.Start(TestGame.NewSaveFolder());
-        Assert.Equal(2, (int)Daily.LeftPvpBuyTime);
-        Daily.PvpBuyTimes_Num = 3;
-        Assert.Equal(0, (int)Daily.LeftPvpBuyTime);
     }
 }

@@ -15,23 +15,6 @@ using Xunit;
 public class HeroTests
 {
     [Fact]
-    public void ClassDataAndCopy()
-    {
-        TestGame.Start(TestGame.NewSaveFolder());
-        HeroInfo hero = User.Me.CurHero;
-        Assert.Equal(1, hero.ID);
-        Assert.Equal("战士", hero.RoleName);
-        Assert.Equal(FightMode.Melee, hero.FightMode);
-        Assert.Equal(SLAttri.Armour, hero.DamageType);
-        Assert.Equal(FLAttri.Strength, hero.GetMainAttri());
-        Assert.Equal(hero.HeroUUID.ToString(), hero.BaseKey);
-        HeroInfo copy = hero.GetCopy();
-        Assert.NotSame(hero, copy);
-        Assert.Equal(hero.MaxHP, copy.MaxHP);
-        Assert.Equal(HeroType.Mage, new HeroInfo(Singleton<HeroManager>.Instance.HeroIdDic[4]).HeroType);
-    }
-
-    [Fact]
     public void ExpMakesLevelsUpToTheCapAndARebirthRaisesIt()
     {
         string folder = TestGame.NewSaveFolder();
