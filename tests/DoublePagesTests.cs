@@ -72,4 +72,19 @@ public class DoublePagesTests
         Assert.False(page.GetReward_button.isEnabled);
         Assert.Equal(2, page.targetGrid.GetChildList().Count);
     }
+
+    [Fact]
+    public void AReceivedPlateShowsItsRewardsReceivedAndGetRewardMarksAnItem()
+    {
+        var page = Open<DiamondPlatePageUI>("DiamondPlatePage");
+        page.RefreshUI();
+        GameObject shown = page.targetGrid.GetChildList()[0].gameObject;
+        Assert.Equal(RewardReceivedStatus.Unreceived, shown.GetComponent<BaseRewardItem>().ReceivedStatus);
+        page.GetReward(shown);
+        Assert.Equal(RewardReceivedStatus.Received, shown.GetComponent<BaseRewardItem>().ReceivedStatus);
+
+        Singleton<PlayerPackage>.Instance.DoubleActivityInfo.DiamondPlatePage.ReceiveStatus = DoubleRewardReceiveStatus.Received;
+        page.RefreshUI();
+        Assert.All(page.targetGrid.GetChildList(), t => Assert.Equal(RewardReceivedStatus.Received, t.GetComponent<BaseRewardItem>().ReceivedStatus));
+    }
 }

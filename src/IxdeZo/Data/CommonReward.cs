@@ -8,6 +8,9 @@ namespace IxdeZo.Data
     public class CommonReward
     {
         public List<CommonRewardEntry> RewardList = new List<CommonRewardEntry>();
+
+        /// <summary>已领取：判定出的奖励数据带上领取状态</summary>
+        public bool HasReceived;
     }
 
     public class CommonRewardEntry

@@ -38,6 +38,7 @@ namespace IxdeZo.Data
 
         public CommonReward GetCommonReward()
         {
+            Reward.HasReceived = ReceiveStatus == DoubleRewardReceiveStatus.Received;
             return Reward;
         }
 
