@@ -159,4 +159,16 @@ public class PetsTests
         Assert.Equal(secondGift.ID, drawing.CurrentPetGiftList[0].RewardList[0].ID);
         Assert.Equal(rolled, string.Join(",", drawing.AllItemData.Values.Select(i => i.Reward.Type + "#" + i.Reward.ID + "#" + i.Weight)));
     }
+
+    [Fact]
+    public void AnEggOpensFromTheGuideOnlyOnceItsModuleStageIsPassed()
+    {
+        TestGame.Start(TestGame.NewSaveFolder());
+        PetDrawingManager drawing = Singleton<PetDrawingManager>.Instance;
+        Singleton<PetManager>.Instance.OpenEggWhenGuider();
+        Assert.Single(drawing.CurrentPetEggList);
+        User.Me.CurHero.CurMaxStage = 5;
+        Singleton<PetManager>.Instance.OpenEggWhenGuider();
+        Assert.Empty(drawing.CurrentPetEggList);
+    }
 }

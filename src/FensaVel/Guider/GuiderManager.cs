@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using IxdeZo;
 using IxdeZo.Data;
 using IxdeZo.Utils;
 
@@ -9,7 +10,19 @@ namespace FensaVel.Guider
     /// </summary>
     public class GuiderManager : Singleton<GuiderManager>
     {
-        public List<ModuleEnum> UnlockedModuleList = new List<ModuleEnum>();
+        /// <summary>The modules whose unlock stage the current hero has passed.</summary>
+        public List<ModuleEnum> UnlockedModuleList
+        {
+            get
+            {
+                var unlocked = new List<ModuleEnum>();
+                foreach (var pair in AllModuleUnlockData)
+                    if (User.Me.CurHero.CurMaxStage >= pair.Value.UnlockStage)
+                        unlocked.Add(pair.Key);
+                return unlocked;
+            }
+        }
+
         public Dictionary<ModuleEnum, ModuleUnlockData> AllModuleUnlockData = new Dictionary<ModuleEnum, ModuleUnlockData>();
 
         [SingletonData("Init")]
