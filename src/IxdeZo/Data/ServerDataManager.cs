@@ -135,12 +135,15 @@ namespace IxdeZo.Data
             Save("GeniusStoreData", data);
         }
    
-        /// <summary>The pet parts kept on the server, under "petData" (PetData, PetSlotData, ...).</summary>
-        private readonly Dictionary<string, object> petData = new Dictionary<string, object>();
+        /// <summary>
+        /// The pet parts kept on the server, under "petData" (PetData, PetSlotData, ...), each as
+        /// its JSON text, the way the managers' Load...FromServer read it.
+        /// </summary>
+        private readonly Dictionary<string, string> petData = new Dictionary<string, string>();
 
         private void SavePetPart(string part, object data)
         {
-            petData[part] = data;
+            petData[part] = JsonHelper.Serialize(data);
             Save("petData", petData);
         }
 
