@@ -3,6 +3,7 @@ using System.Linq;
 using IxdeZo;
 using IxdeZo.Data;
 using IxdeZo.Utils;
+using LitJson;
 using Xunit;
 
 public class PetsTests
@@ -170,5 +171,20 @@ public class PetsTests
         User.Me.CurHero.CurMaxStage = 5;
         Singleton<PetManager>.Instance.OpenEggWhenGuider();
         Assert.Empty(drawing.CurrentPetEggList);
+    }
+
+    [Fact]
+    public void APetPartSavedAfterARestartLeavesTheOtherPartsOnTheServer()
+    {
+        string folder = TestGame.NewSaveFolder();
+        TestGame.Start(folder);
+        TestGame.Start(folder);
+        Singleton<PetManager>.Instance.AddPetFragNum(1, 3);
+        var login = new JsonData();
+        login["UserId"] = User.Me.UserId;
+        JsonData answer = GameServer.Server.Instance.Handle("login", login);
+        Singleton<PetDrawingManager>.Instance.LoadPetDrawingDataFromServer(answer);
+        Singleton<PetManager>.Instance.LoadPetFragDataFromServer(answer);
+        Assert.Equal(3, (int)Singleton<PetManager>.Instance.GetPetFragNum(1));
     }
 }

@@ -1,3 +1,4 @@
+using System.Collections;
 using System.Collections.Generic;
 using LitJson;
 using IxdeZo.Utils;
@@ -137,9 +138,26 @@ namespace IxdeZo.Data
    
         /// <summary>
         /// The pet parts kept on the server, under "petData" (PetData, PetSlotData, ...), each as
-        /// its JSON text, the way the managers' Load...FromServer read it.
+        /// its JSON text, the way the managers' Load...FromServer read it. Each save sends them
+        /// all, so the parts the login answer brings back are kept as well.
         /// </summary>
         private readonly Dictionary<string, string> petData = new Dictionary<string, string>();
+
+        [SingletonData("InitEventListener")]
+        public override void InitEventListener()
+        {
+            Singleton<AccountManager>.Instance.ServerDataEvent += KeepPetData;
+        }
+
+        /// <summary>The parts the server kept, but for those saved since the start.</summary>
+        private void KeepPetData(JsonData answer)
+        {
+            if (!((IDictionary)answer).Contains("petData"))
+                return;
+            foreach (string part in answer["petData"].Keys)
+                if (!petData.ContainsKey(part))
+                    petData[part] = (string)answer["petData"][part];
+        }
 
         private void SavePetPart(string part, object data)
         {
