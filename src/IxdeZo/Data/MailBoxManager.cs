@@ -137,10 +137,8 @@ namespace IxdeZo.Data
                 CurrentMailDataList = JsonHelper.JsonToClasses<MailData>(data["Mails"].ToJson());
                 RefreshMailBoxDataList();
             }
-            else if (eventName == "receiveMails")
+            else if (eventName == "receiveMails" || eventName == "receiveAllMails")
                 ReceiveAllMails(data["Mails"]);
-            else if (eventName == "receiveAllMails")
-                ReceiveAllMails();
         }
     }
 }
