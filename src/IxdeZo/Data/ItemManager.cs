@@ -38,10 +38,7 @@ namespace IxdeZo.Data
 				if (string.IsNullOrEmpty (t.ChooseReward)) {
 					return;
 				}
-				ChooseRewardDic [t.ID] = new List<string> (t.ChooseReward.Split (',')).ConvertAll (reward => {
-					string[] s = reward.Split ('#');
-					return new CommonRewardData ((CommonRewardType)System.Enum.Parse (typeof(CommonRewardType), s [0]), int.Parse (s [1]), int.Parse (s [2]));
-				});
+				ChooseRewardDic [t.ID] = RewardHelper.GetCommonRewardList (t.ChooseReward);
 			});
 		}
 

@@ -19,12 +19,7 @@ namespace IxdeZo.Data
         public PetEggInfo(PetEggSaveData data)
         {
             Index = data.Index;
-            RewardList = new List<CommonRewardData>();
-            foreach (string reward in data.RewardArray.Split(','))
-            {
-                string[] args = reward.Split('#');
-                RewardList.Add(RewardHelper.GetCommonReward((CommonRewardType)System.Enum.Parse(typeof(CommonRewardType), args[0]), int.Parse(args[1]), int.Parse(args[2])));
-            }
+            RewardList = RewardHelper.GetCommonRewardList(data.RewardArray);
         }
 
         public PetEggSaveData GetSaveData()

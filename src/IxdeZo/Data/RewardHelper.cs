@@ -76,6 +76,16 @@ namespace IxdeZo.Data
             return new CommonRewardData(type, id, num);
         }
 
+        /// <summary>The rewards of a text of Type#Id#Num entries joined by commas, e.g. "Item#30#10,Gold#0#1000".</summary>
+        public static List<CommonRewardData> GetCommonRewardList(string rewards)
+        {
+            return rewards.Split(',').Select(reward =>
+            {
+                string[] s = reward.Split('#');
+                return GetCommonReward((CommonRewardType)System.Enum.Parse(typeof(CommonRewardType), s[0]), int.Parse(s[1]), int.Parse(s[2]));
+            }).ToList();
+        }
+
         /// <summary>Logs rewards given, with the reason and the kind of change.</summary>
         public static void RewardFigureOut(string reason, List<CommonRewardData> rewards, ChuJianDataLog.ChangeType changeType)
         {
