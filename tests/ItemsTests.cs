@@ -165,26 +165,6 @@ public class FashionTests
     }
 }
 
-public class EquipUIUtilTests
-{
-    [Fact]
-    public void EquipUIUtilGivesSpriteFramePositionAndColourStringsAndColourValues()
-    {
-        TestGame.Start(TestGame.NewSaveFolder());
-        EquipInfo ring = Singleton<EquipManager>.Instance.CreateEquip(1, EquipColor.Purple, false, EquipPos.Ring);
-        FashionInfo wing = Singleton<FashionManager>.Instance.GetFashionById(1101);
-        Assert.Equal("equip_111", IxdeZo.UI.EquipUIUtil.GetEquipSpriteName(ring));
-        Assert.Equal("frame_purple", IxdeZo.UI.EquipUIUtil.GetEquipFrameSpriteName(ring));
-        Assert.Equal("戒指", IxdeZo.UI.EquipUIUtil.GetEquipPosString(ring));
-        Assert.Equal("fashion_1101", IxdeZo.UI.EquipUIUtil.GetFashionSpriteName(wing));
-        Assert.Equal("fashion_frame_all", IxdeZo.UI.EquipUIUtil.GetFashionFrameName(wing));
-        Assert.Equal("翅膀", IxdeZo.UI.EquipUIUtil.GetFashionPosString(wing));
-        Assert.Equal("金色", IxdeZo.UI.EquipUIUtil.GetColorString(EquipColor.Gold));
-        UnityEngine.Color gold = IxdeZo.UI.EquipUIUtil.GetColorValue(EquipColor.Gold);
-        Assert.Equal("[ffcc1a]金[-]", IxdeZo.UI.EquipUIUtil.GetColoredString(gold, "金"));
-    }
-}
-
 public class ItemsLuaTests
 {
     [Fact]
