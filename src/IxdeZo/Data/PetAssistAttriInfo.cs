@@ -67,13 +67,8 @@ namespace IxdeZo.Data
             {
                 return null;
             }
-            PetAttributeResult result = new PetAttributeResult();
-            result.AttriID = AttriID;
-            result.OldValue = TotalValue;
             AttriLevel += 1;
-            result.NewLevel = AttriLevel;
-            result.NewValue = TotalValue;
-            return result;
+            return new PetAttributeResult();
         }
     }
 
@@ -81,9 +76,5 @@ namespace IxdeZo.Data
     public class PetAttributeResult
     {
         public int SlotID;
-        public int AttriID;
-        public int NewLevel;
-        public float OldValue;
-        public float NewValue;
     }
 }
