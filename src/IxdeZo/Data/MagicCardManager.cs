@@ -10,7 +10,6 @@ namespace IxdeZo.Data
     public class MagicCardData
     {
         public int Id;
-        public string Name;
         public string RewardType;
         public int RewardId;
         public int RewardNum;
@@ -22,13 +21,10 @@ namespace IxdeZo.Data
         public MagicCardInfo(MagicCardData data)
         {
             Id = data.Id;
-            Name = data.Name;
             Reward = new CommonRewardData((CommonRewardType)Enum.Parse(typeof(CommonRewardType), data.RewardType), data.RewardId, data.RewardNum);
         }
 
         public int Id { get; private set; }
-
-        public string Name { get; private set; }
 
         public CommonRewardData Reward { get; private set; }
     }
