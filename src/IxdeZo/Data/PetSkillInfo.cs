@@ -10,14 +10,12 @@ namespace IxdeZo.Data
     {
         public int SkillId;
         public int PetId;
-        public string SkillName;
         public int SkillStar;
 
         public PetSkillInfo(PetSkillData data)
         {
             SkillId = data.SkillId;
             PetId = data.PetId;
-            SkillName = data.SkillName;
             SkillStar = 1;
         }
 

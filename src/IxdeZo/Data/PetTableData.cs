@@ -31,7 +31,6 @@ namespace IxdeZo.Data
     {
         public int SkillId;
         public int PetId;
-        public string SkillName;
     }
 
     /// <summary>Per pet quality: the power of a skill star and the attribute refine cap.</summary>
