@@ -23,6 +23,11 @@ fund:PurchaseFund()
 fund:SetFundValue(30)
 print("fund price", fund.FundPrice:ToInt(), "bought below privilege 2", fund.IsFundPurchase, "tier 1 value while unbought", fund.AllDevelopFundInfo[1].CurrentValue)
 
+-- A Lua function where a delegate is wanted
+local bus = Data.MessageManager.Instance
+bus:AddListener(function(key, hash) print("listener heard", key) end, "Lua")
+bus:CastEvent("Lua", "hello")
+
 -- A type only the register file names
 local adventure = Data.AdventureManager()
 print("register-only type", adventure:GetType().FullName)

@@ -14,6 +14,7 @@ public class BindingsTests
         Assert.Contains("no setter for the name\tfalse\t", printed);
         Assert.Contains("bindings.lua:18: no writable member HeroName", printed);
         Assert.Contains("fund price\t1000\tbought below privilege 2\tFalse\ttier 1 value while unbought\t0", printed);
+        Assert.Contains("listener heard\thello", printed);
         Assert.Contains("register-only type\tIxdeZo.Data.AdventureManager", printed);
         Assert.Contains("wrapped method threw\tfalse\tc# exception:System.NullReferenceException", printed);
     }
