@@ -135,4 +135,49 @@ public class LuaRuntimeTests
         Assert.Contains("invalid arguments", uncaught.Message);
         Assert.Equal(new object[] { 2 }, env.DoString("return 1 + 1"));
     }
+
+    [Fact]
+    public void ARemovedLuaListenerHearsNoMoreLevelUps()
+    {
+        LuaEnv env = StartLua();
+        object[] heard = env.DoString(@"local bus, hero, heard = CS.IxdeZo.Data.MessageManager.Instance, CS.IxdeZo.User.Me.CurHero, 0
+            local f = function(key) if key == 'LevelUp' then heard = heard + 1 end end
+            bus:AddListener(f, 'Data')
+            hero:AddExp(500)
+            bus:RemoveListener(f, 'Data')
+            hero:AddExp(5000)
+            return heard");
+        Assert.Equal(1, Convert.ToInt32(heard[0]));
+        Assert.True(User.Me.CurHero.CurLevel > 6);
+    }
+
+    [Fact]
+    public void AnErrorInTheEntryChunkOrACoroutineIsLoggedWithItsStackAndTheGamePlaysOn()
+    {
+        string script = Path.Combine(TestGame.NewSaveFolder(), "s.lua");
+        File.WriteAllText(script, @"local AntiCheat = CS.IxdeZo.AntiCheat
+            local failing, later = AntiCheat.AntiCheatManager(), AntiCheat.AntiCheatManager()
+            failing.CheckCondition = function(data) data[CS.IxdeZo.Data.Helper.AntiCheat.AntiCheatDataType.IntervalTime] = 0.05 end
+            later.CheckCondition = function(data) print('later countdown ran') end
+            failing:EnableCheatDetection()
+            later:EnableCheatDetection()
+            error('entry failed')");
+        System.IO.TextWriter error = Console.Error;
+        var logged = new StringWriter();
+        Console.SetError(logged);
+        string output;
+        try
+        {
+            output = TestGame.Start(TestGame.NewSaveFolder(), script);
+        }
+        finally
+        {
+            Console.SetError(error);
+        }
+        Assert.Contains("s.lua:7: entry failed", logged.ToString());
+        Assert.Contains("InvalidCastException", logged.ToString());
+        Assert.Contains("at IxdeZo.AntiCheat.AntiCheatManager.CountdownCoroutine", logged.ToString());
+        Assert.Contains("later countdown ran", output);
+        Assert.True(UnityEngine.EngineLoop.IsIdle);
+    }
 }

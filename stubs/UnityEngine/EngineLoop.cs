@@ -1,6 +1,7 @@
 // Stand-in for the engine's player loop, which Unity runs itself. The host (and the tests) call
 // RunUntilIdle, which plays frames: pending Start messages, Update, then the coroutines that are due.
-// Time is the game's own clock and advances only through RunFrame.
+// Time is the game's own clock and advances only through RunFrame. As in the engine, an exception
+// from a message or a coroutine is logged with its stack: the coroutine stops, the rest plays on.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -119,7 +120,17 @@ namespace UnityEngine
         private static void Step(Coroutine c)
         {
             c.waitingOn = null;
-            if (!c.routine.MoveNext())
+            bool more;
+            try
+            {
+                more = c.routine.MoveNext();
+            }
+            catch (Exception e)
+            {
+                Debug.LogException(e);
+                more = false;
+            }
+            if (!more)
             {
                 c.done = true;
                 return;
@@ -148,7 +159,7 @@ namespace UnityEngine
             }
             catch (TargetInvocationException e)
             {
-                throw e.InnerException;
+                Debug.LogException(e.InnerException);
             }
         }
     }

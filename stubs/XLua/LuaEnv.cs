@@ -104,7 +104,7 @@ print = function(...)
 end
 
 return { sentinel = sentinel, guard = guard, make_obj = make_obj, make_cls = make_cls,
-    traceback = debug.traceback, cache = setmetatable({}, { __mode = 'v' }) }
+    traceback = debug.traceback, cache = setmetatable({}, { __mode = 'v' }), functionRefs = {} }
 ";
 
         private KLua state;

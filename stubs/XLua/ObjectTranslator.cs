@@ -33,10 +33,12 @@ namespace XLua
         private readonly Dictionary<Type, int> typeMetaRefs = new Dictionary<Type, int>();
         private readonly Dictionary<Type, int> classRefs = new Dictionary<Type, int>();
         private readonly Dictionary<string, Type> typesByName = new Dictionary<string, Type>();
+        private readonly Dictionary<(int, Type), Delegate> delegates = new Dictionary<(int, Type), Delegate>();
         private int helpersRef;
         private int sentinelRef;
         private int guardRef;
         private int cacheRef;
+        private int functionRefsRef;
 
         /// <summary>
         /// The main state, used when C# calls a Lua function with no Lua caller on the stack.
@@ -109,6 +111,8 @@ namespace XLua
             guardRef = l.Ref(LuaRegistry.Index);
             l.GetField(-1, "cache");
             cacheRef = l.Ref(LuaRegistry.Index);
+            l.GetField(-1, "functionRefs");
+            functionRefsRef = l.Ref(LuaRegistry.Index);
             helpersRef = l.Ref(LuaRegistry.Index);
         }
 
@@ -411,11 +415,37 @@ namespace XLua
             return GetObject(L, index, typeof(T)) as T;
         }
 
+        /// <summary>
+        /// One delegate per Lua function and delegate type, so that removing a listener finds
+        /// the one that was added.
+        /// </summary>
         private Delegate GetDelegate(IntPtr L, int index, Type type)
         {
             KLua l = KLua.FromIntPtr(L);
+            index = l.AbsIndex(index);
+            l.RawGetInteger(LuaRegistry.Index, functionRefsRef);
             l.PushCopy(index);
-            DelegateBridge bridge = new DelegateBridge(this, l.Ref(LuaRegistry.Index));
+            l.RawGet(-2);
+            int functionRef;
+            if (l.IsInteger(-1))
+            {
+                functionRef = (int)l.ToInteger(-1);
+            }
+            else
+            {
+                l.PushCopy(index);
+                functionRef = l.Ref(LuaRegistry.Index);
+                l.PushCopy(index);
+                l.PushInteger(functionRef);
+                l.RawSet(-4);
+            }
+            l.Pop(2);
+            Delegate made;
+            if (delegates.TryGetValue((functionRef, type), out made))
+            {
+                return made;
+            }
+            DelegateBridge bridge = new DelegateBridge(this, functionRef);
             MethodInfo invoke = type.GetMethod("Invoke");
             List<ParameterExpression> parameters = new List<ParameterExpression>();
             List<Expression> args = new List<Expression>();
@@ -431,7 +461,9 @@ namespace XLua
             {
                 body = Expression.Convert(body, invoke.ReturnType);
             }
-            return Expression.Lambda(type, body, parameters).Compile();
+            made = Expression.Lambda(type, body, parameters).Compile();
+            delegates[(functionRef, type)] = made;
+            return made;
         }
 
         private class DelegateBridge
