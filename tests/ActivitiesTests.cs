@@ -49,11 +49,6 @@ public class ActivitiesTests
         public bool Pay(string productId, int price) { return true; }
     }
 
-    private class DiamondProduct : PurchaseBaseInfo
-    {
-        public DiamondProduct(int price) { PurchaseType = "purchaseDiamond"; ProductID = "diamond" + price; Price = price; }
-    }
-
     [Fact]
     public void TaskIsClaimedOnceWhenReachedAndTheClaimIsKept()
     {
@@ -195,13 +190,13 @@ public class ActivitiesTests
     {
         string folder = TestGame.NewSaveFolder();
         TestGame.Start(folder);
-        Assert.False(Singleton<PurchaseManager>.Instance.Purchase(new DiamondProduct(60)));
+        Assert.False(Singleton<PurchaseManager>.Instance.Purchase(new PurchaseInfo("purchaseDiamond", "diamond60", 60)));
         Assert.Equal(0, (int)Purchases.PurchaseActivitySumValue);
         IBillingService unpaid = Store.Service;
         Store.Service = new PaidBilling();
         try
         {
-            Assert.True(Singleton<PurchaseManager>.Instance.Purchase(new DiamondProduct(60)));
+            Assert.True(Singleton<PurchaseManager>.Instance.Purchase(new PurchaseInfo("purchaseDiamond", "diamond60", 60)));
         }
         finally
         {

@@ -40,11 +40,6 @@ public class PagesTests
         public bool Pay(string productId, int price) { return true; }
     }
 
-    private class DiamondProduct : PurchaseBaseInfo
-    {
-        public DiamondProduct(int price) { PurchaseType = "purchaseDiamond"; ProductID = "diamond" + price; Price = price; }
-    }
-
     [Fact]
     public void DailyDiamondPageRefreshesOnAPurchaseAndClaimsTheFirstReachedEntryOnce()
     {
@@ -57,7 +52,7 @@ public class PagesTests
         Store.Service = new PaidBilling();
         try
         {
-            Singleton<PurchaseManager>.Instance.Purchase(new DiamondProduct(6));
+            Singleton<PurchaseManager>.Instance.Purchase(new PurchaseInfo("purchaseDiamond", "diamond6", 6));
         }
         finally
         {
