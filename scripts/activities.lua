@@ -50,7 +50,8 @@ print("genius discount", activities.GeniusDiscount, activities.GeniusDiscountEx,
 print("double dungeon", activities.IsDungeonRewardDouble, "double pvp", activities.IsPvpRewardDouble, "pet activity", Data.PetActivityManager.Instance.activityType)
 print("sum-up rewards", rewards(purchases.SumUpAcitvityList[1].RewardList), "daily", rewards(purchases.DailyDiamondList[2].RewardList))
 
--- Activity task and seven-day login: a new day completes day 1, claimed once; the first-purchase gift
+-- Activity task and seven-day login: a new day completes day 1, claimed once; the first-purchase
+-- page, which an account that has paid nothing cannot claim
 newDay()
 local day1 = activities.SevenDayLogInActivityDic[1]
 print("day", activities.ActivityDay, day1.ThisTaskCompleteType, "new", activities.HasNewActivity)
@@ -59,8 +60,10 @@ activities:GetReward(day1)
 print("day 1 claimed", day1.ThisTaskCompleteType, purse(), "item 20", items:GetItemNumById(20))
 for i = 1, 9 do newDay() end
 print("day", activities.ActivityDay, "day 7", activities.SevenDayLogInActivityDic[7].ThisTaskCompleteType)
-activities:GetFristBuyReward()
-print("first purchase", activities.IsFirstBuyGet, purse(), "item 21", items:GetItemNumById(21))
+CS.FensaVel.UI.MMUIManager.Instance:OpenWindow("FirstBuyPage")
+local firstBuy = find(CS.IxdeZo.UI.FirstBuyPageUI)
+firstBuy.GetReward_button:Click()
+print("first purchase claimable", firstBuy.GetReward_button.isEnabled, "taken", activities.IsFirstBuyGet, purse(), "item 21", items:GetItemNumById(21))
 
 -- Gift code: sent to the server, its answer shown
 activities:SendChangeCode("WELCOME2024")
@@ -68,17 +71,19 @@ print("gift code", message())
 activities:SendChangeCode("NOPE")
 print("gift code", message())
 
--- Growth fund: refused below privilege 2, bought with diamonds, tiers by level, each claimed once
+-- Privilege: diamonds bought through PurchaseManager; the billing stand-in leaves the purchase
+-- unpaid, so the server counts no money and the privilege stays as it was
+local privilege = Data.PrivilegeManager.Instance
+print("privilege", privilege.UserPrivilege, "money", privilege.CurrentMoney)
+print("buy 60 diamonds", Data.PurchaseManager.Instance:Purchase(Data.PurchaseInfo("purchaseDiamond", "diamond60", 60)), message())
+print("privilege", privilege.UserPrivilege, "money", privilege.CurrentMoney)
+
+-- Growth fund: refused below privilege 2, so its tiers, reached by level, cannot be claimed
 fund:PurchaseFund()
-print("fund at privilege 1", fund.IsFundPurchase, find(CS.IxdeZo.UI.NormalMessagePopupUI).content_label.text)
-Data.PrivilegeManager.Instance:HandlerVipData(CS.LitJson.JsonMapper.ToObject('{"VipLevel": 2, "VipMoney": 300}'))
-Data.RewardHelper.GetReward(Data.CommonRewardData(Data.CommonRewardType.Diamond, 1000), Data.RewardSourceType.Other)
-fund:PurchaseFund()
-print("fund bought", fund.IsFundPurchase, purse())
+print("fund at privilege", privilege.UserPrivilege, fund.IsFundPurchase, find(CS.IxdeZo.UI.NormalMessagePopupUI).content_label.text)
 levelTo(20)
 Data.MessageManager.Instance:CastEvent("Data", "LevelUp")
 print("fund tiers", fund.AllDevelopFundInfo[1].IsCompleted, fund.AllDevelopFundInfo[2].IsCompleted, fund.AllDevelopFundInfo[3].IsCompleted)
-fund.AllDevelopFundInfo[2]:GetReward()
 fund.AllDevelopFundInfo[2]:GetReward()
 print("tier 2 claimed", fund.AllDevelopFundInfo[2].IsReceived, purse(), "item 20", items:GetItemNumById(20))
 
@@ -102,7 +107,7 @@ print("chest opened", signUp.CurrentTotalSignUpPositionID, signUp:IsTotalPrizeAv
 -- Daily counters: extra sweeps bought with an item first, then diamonds, until used up; the reset
 print("sweeps", daily.LeftStageRushTime, "item 20", items:GetItemNumById(20), purse())
 daily:PurchaseTimes(Data.PurchaseTimesType.Stage)
-for i = 1, 7 do sayYes() end
+for i = 1, 3 do sayYes() end
 print("sweeps", daily.LeftStageRushTime, "item 20", items:GetItemNumById(20), "bought", daily.StageRushBuyTime_Num, "left to buy", daily.LeftStageRushBuyTime, message(), purse())
 print("black store refresh", daily:IsRefreshTimeAvailable(Data.PurchaseTimesType.BlackStore), purse())
 daily.LeftPvpRushTime = 2

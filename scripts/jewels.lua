@@ -73,7 +73,7 @@ print('silver once and ten: gold', hero.Gold, 'silver draws today', store.Silver
 CS.GameServer.Server.Instance:Push('dailyRefresh', CS.LitJson.JsonData())
 print('refreshed: free today', store.IsTodayFree, 'gold draws left', store.GoldLeftTimes)
 
--- Privilege: the server sets the level; a level's reward is received once.
+-- Privilege: the server sets the level by the money paid, none here, so a level's reward is refused.
 local privilege = Data.PrivilegeManager.Instance
 print('privilege', privilege.UserPrivilege, 'money', privilege.CurrentMoney, 'next level at', privilege.CurrentVipValue)
 local diamonds = int(hero.Diamond)

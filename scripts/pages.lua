@@ -58,7 +58,7 @@ for _, a in ipairs(activities) do
     show(a[1] .. " claimed", page)
 end
 
--- First purchase: the account has paid (privilege data), the gift is claimed once
+-- First purchase: an account that has paid nothing (privilege data) cannot claim the gift
 local firstBuy = open("FirstBuyPage", "IxdeZo.UI.FirstBuyPageUI")
 firstBuy:Register("Data")
 show("FirstBuyPage", firstBuy)

@@ -203,17 +203,18 @@ public class ActivitiesTests
             Store.Service = unpaid;
         }
         Assert.Equal(new[] { 60, 60 }, new[] { (int)Purchases.PurchaseActivitySumValue, (int)Purchases.DailyPurchaseSumValue });
+        Assert.Equal(new[] { 60, 1 }, new[] { (int)Singleton<PrivilegeManager>.Instance.CurrentMoney, (int)Singleton<PrivilegeManager>.Instance.UserPrivilege });
         Assert.True(Purchases.HasNewSumUp && Purchases.HasNewDailyDiamond);
         Assert.False(Purchases.SumUpAcitvityList[2].IsCompleted);
         Activities.GetReward(Purchases.SumUpAcitvityList[1]);
         Assert.Equal(120, (int)Hero.Diamond);
         Assert.False(Purchases.HasNewSumUp);
 
-        Assert.Equal(new[] { 5, 20, 0 }, new[] { (int)Purchases.LeftTime, (int)Purchases.CurrentCost, (int)Purchases.NextAvailablePrivilege });
+        Assert.Equal(new[] { 3, 20, 0 }, new[] { (int)Purchases.LeftTime, (int)Purchases.CurrentCost, (int)Purchases.NextAvailablePrivilege });
         Assert.Equal(new[] { 40, 1000 }, Purchases.CurrentRewardInfoList.Select(r => r.Reward.Num));
         Assert.True(Purchases.HasNewPrivilegePlate);
-        Purchases.CurrentPlateTime = 5;
-        Assert.Equal(new[] { 0, 150, 3 }, new[] { (int)Purchases.LeftTime, (int)Purchases.CurrentCost, (int)Purchases.NextAvailablePrivilege });
+        Purchases.CurrentPlateTime = 3;
+        Assert.Equal(new[] { 0, 80, 2 }, new[] { (int)Purchases.LeftTime, (int)Purchases.CurrentCost, (int)Purchases.NextAvailablePrivilege });
         Assert.False(Purchases.HasNewPrivilegePlate);
         Purchases.CurrentPlateTime = 9;
         Assert.Equal(300, (int)Purchases.CurrentCost);
@@ -275,21 +276,20 @@ public class ActivitiesTests
         Question().yes_button.Click();
         Assert.Equal(new[] { 6, 1, 0, 100 }, new[] { (int)Daily.LeftStageRushTime, (int)Daily.StageRushBuyTime_Num, Singleton<ItemManager>.Instance.GetItemNumById(20), (int)Hero.Diamond });
         Question().yes_button.Click();
-        Question().yes_button.Click();
-        Assert.Equal(new[] { 8, 3, 0, 70 }, new[] { (int)Daily.LeftStageRushTime, (int)Daily.StageRushBuyTime_Num, (int)Daily.LeftStageRushBuyTime, (int)Hero.Diamond });
+        Assert.Equal(new[] { 7, 2, 0, 90 }, new[] { (int)Daily.LeftStageRushTime, (int)Daily.StageRushBuyTime_Num, (int)Daily.LeftStageRushBuyTime, (int)Hero.Diamond });
         Question().yes_button.Click();
         Assert.Equal("今日购买次数已用完", ShortMessage());
-        Assert.Equal(8, (int)Daily.LeftStageRushTime);
+        Assert.Equal(7, (int)Daily.LeftStageRushTime);
 
         Assert.True(Daily.IsRefreshTimeAvailable(PurchaseTimesType.BlackStore));
-        Assert.Equal(50, (int)Hero.Diamond);
+        Assert.Equal(70, (int)Hero.Diamond);
         Daily.BlackStoreTimes_Num = 3;
         Assert.False(Daily.IsRefreshTimeAvailable(PurchaseTimesType.BlackStore));
         Assert.False(Daily.IsRefreshTimeAvailable(PurchaseTimesType.Dungeon));
-        Assert.Equal(50, (int)Hero.Diamond);
+        Assert.Equal(70, (int)Hero.Diamond);
 
         TestGame.Start(folder);
-        Assert.Equal(new[] { 8, 3, 3 }, new[] { (int)Daily.LeftStageRushTime, (int)Daily.StageRushBuyTime_Num, (int)Daily.BlackStoreTimes_Num });
+        Assert.Equal(new[] { 7, 2, 3 }, new[] { (int)Daily.LeftStageRushTime, (int)Daily.StageRushBuyTime_Num, (int)Daily.BlackStoreTimes_Num });
     }
 
     [Fact]

@@ -130,7 +130,7 @@ public class JewelsTests
         Assert.Contains("automatic level up: ruby\t0\tfine ruby\t2\tgold\t19800", output);
         Assert.Contains("gold ten\t10\tdiamonds\t1000\tgold draws left\t3", output);
         Assert.Contains("refreshed: free today\tTrue\tgold draws left\t5", output);
-        Assert.Contains("privilege reward\t50", output);
+        Assert.Contains("privilege reward\t0", output);
         Assert.Contains("account fair\ttrue", output);
     }
 }

@@ -105,13 +105,18 @@ public class PagesTests
         var page = Open<FirstBuyPageUI>("FirstBuyPage");
         page.Register("Data");
         Assert.Equal(new[] { "100", "2", "5000" }, Rewards(page));
-        Assert.True(page.GetReward_button.isEnabled);
-        Singleton<PrivilegeManager>.Instance.currentMoney = 0;
-        page.RefreshUI();
         Assert.False(page.GetReward_button.isEnabled);
 
-        Singleton<PrivilegeManager>.Instance.currentMoney = 6;
-        page.RefreshUI();
+        IBillingService unpaid = Store.Service;
+        Store.Service = new PaidBilling();
+        try
+        {
+            Singleton<PurchaseManager>.Instance.Purchase(new PurchaseInfo("purchaseDiamond", "diamond6", 6));
+        }
+        finally
+        {
+            Store.Service = unpaid;
+        }
         page.GetReward_button.Click();
         Assert.Equal(new[] { "100+", "2+", "5000+" }, Rewards(page));
         Assert.False(page.GetReward_button.isEnabled);

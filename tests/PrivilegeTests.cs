@@ -1,27 +1,37 @@
+using Billing;
 using IxdeZo;
 using IxdeZo.Data;
 using IxdeZo.Utils;
-using LitJson;
 using Xunit;
 
 public class PrivilegeTests
 {
+    private class PaidBilling : IBillingService
+    {
+        public bool Pay(string productId, int price) { return true; }
+    }
+
     [Fact]
-    public void ServerSetsTheLevelAndEachRewardIsReceivedOnce()
+    public void PaidMoneySetsTheLevelAndEachRewardIsReceivedOnce()
     {
         string folder = TestGame.NewSaveFolder();
         TestGame.Start(folder);
         PrivilegeManager privilege = Singleton<PrivilegeManager>.Instance;
-        Assert.Equal(1, (int)privilege.UserPrivilege);
-        Assert.Equal(3, privilege.Privilege.DiamondPlateTime);
-        Assert.Equal(300, (int)privilege.CurrentVipValue);
+        Assert.Equal(new[] { 0, 0, 60 }, new[] { (int)privilege.UserPrivilege, (int)privilege.CurrentMoney, (int)privilege.CurrentVipValue });
 
-        var vip = new JsonData();
-        vip["VipLevel"] = 2;
-        vip["VipMoney"] = 360;
-        GameServer.Server.Instance.Push("vipData", vip);
+        IBillingService unpaid = Store.Service;
+        Store.Service = new PaidBilling();
+        try
+        {
+            Singleton<PurchaseManager>.Instance.Purchase(new PurchaseInfo("purchaseMonthCard", "monthCard", 360));
+        }
+        finally
+        {
+            Store.Service = unpaid;
+        }
         Assert.Equal(2, (int)privilege.UserPrivilege);
         Assert.Equal(360, (int)privilege.CurrentMoney);
+        Assert.Equal(5, privilege.Privilege.DiamondPlateTime);
 
         privilege.ReceiveReward(3);
         privilege.ReceiveReward(2);
@@ -29,6 +39,7 @@ public class PrivilegeTests
         Assert.Equal(100, (int)User.Me.CurHero.Diamond);
 
         TestGame.Start(folder);
+        Assert.Equal(360, (int)Singleton<PrivilegeManager>.Instance.CurrentMoney);
         Singleton<PrivilegeManager>.Instance.ReceiveReward(1);
         Singleton<PrivilegeManager>.Instance.ReceiveReward(2);
         Assert.Equal(150, (int)User.Me.CurHero.Diamond);

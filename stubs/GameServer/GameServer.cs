@@ -5,7 +5,11 @@
 //
 // Requests it knows:
 //  - "login" {UserId}: makes the account when the id is new; answers the data file's "login"
-//    fields, the account's UserId and HeroBaseList, and what was saved for its first hero.
+//    fields, the account's UserId, HeroBaseList and "vipData", and what was saved for its first
+//    hero.
+//  - "vipData" {UserId, Price}: follows a paid purchase; the account's paid money (0 for a new
+//    account) grows by the price. Answers {VipLevel, VipMoney}: the money and the highest level of
+//    the game's privilege table (PrivilegeDataList) whose NeedMoney it reaches.
 //  - "createHero" {UserId, Hero}: adds the hero to the account.
 //  - "save" {HeroUUID, Key, Value}: keeps Value under Key for the hero; login answers it back.
 //  - "userBehavior" {UserId, Category, Record}: keeps the record in the account's log.
@@ -95,6 +99,11 @@ namespace GameServer
                 case "save":
                     HeroStore(request["HeroUUID"].ToString())[request["Key"].ToString()] = request["Value"];
                     return Keep();
+                case "vipData":
+                    JsonData paid = Account(request["UserId"].ToString());
+                    paid["Money"] = (int)paid["Money"] + (int)request["Price"];
+                    Keep();
+                    return VipData(paid);
                 case "userBehavior":
                 case "userInfoValidate":
                 case "cheatData":
@@ -135,12 +144,30 @@ namespace GameServer
             JsonData answer = Wire(dataFile["login"]);
             answer["UserId"] = userId;
             answer["HeroBaseList"] = account["HeroBaseList"];
+            answer["vipData"] = VipData(account);
             if (account["HeroBaseList"].Count > 0)
             {
                 JsonData saved = HeroStore(account["HeroBaseList"][0]["HeroUUID"].ToString());
                 foreach (string key in saved.Keys)
                     answer[key] = saved[key];
             }
+            return answer;
+        }
+
+        /// <summary>The account's privilege: its paid money and the level that money reaches.</summary>
+        private static JsonData VipData(JsonData account)
+        {
+            int money = (int)account["Money"];
+            int level = 0;
+            JsonData table = JsonMapper.ToObject(Resources.Load<TextAsset>("Tables/PrivilegeDataList").text);
+            for (int i = 0; i < table.Count; i++)
+            {
+                if ((int)table[i]["NeedMoney"] <= money && (int)table[i]["ID"] > level)
+                    level = (int)table[i]["ID"];
+            }
+            var answer = new JsonData();
+            answer["VipLevel"] = level;
+            answer["VipMoney"] = money;
             return answer;
         }
 
@@ -167,6 +194,7 @@ namespace GameServer
                 accounts[userId]["HeroBaseList"].SetJsonType(JsonType.Array);
                 accounts[userId]["Log"] = new JsonData();
                 accounts[userId]["Log"].SetJsonType(JsonType.Array);
+                accounts[userId]["Money"] = 0;
             }
             return accounts[userId];
         }

@@ -91,13 +91,17 @@ namespace IxdeZo.Data
             Singleton<MessageManager>.Instance.AddListener(EventHandler, name);
         }
 
-        /// <summary>After a purchase the server is asked for the privilege it now gives.</summary>
+        /// <summary>
+        /// After a paid purchase the server is told its price and asked for the privilege it now
+        /// gives.
+        /// </summary>
         public void EventHandler(string eventName, Hashtable args)
         {
             if (eventName == "purchaseDiamond" || eventName == "purchaseMonthCard" || eventName == "purchaseUltraCard")
             {
                 var data = new JsonData();
                 data["UserId"] = User.Me.UserId;
+                data["Price"] = (int)((PurchaseBaseInfo)args["newValue"]).Price;
                 MonoSingleton<ServerManager>.Instance.Send("vipData", data, "vipData");
             }
         }
