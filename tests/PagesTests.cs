@@ -40,11 +40,6 @@ public class PagesTests
         public bool Pay(string productId, int price) { return true; }
     }
 
-    private class DiamondProduct : PurchaseBaseInfo
-    {
-        public DiamondProduct(int price) { PurchaseType = "purchaseDiamond"; ProductID = "diamond" + price; Price = price; }
-    }
-
     [Fact]
     public void DailyDiamondPageRefreshesOnAPurchaseAndClaimsTheFirstReachedEntryOnce()
     {
@@ -57,7 +52,7 @@ public class PagesTests
         Store.Service = new PaidBilling();
         try
         {
-            Singleton<PurchaseManager>.Instance.Purchase(new DiamondProduct(6));
+            Singleton<PurchaseManager>.Instance.Purchase(new PurchaseInfo("purchaseDiamond", "diamond6", 6));
         }
         finally
         {
@@ -110,13 +105,18 @@ public class PagesTests
         var page = Open<FirstBuyPageUI>("FirstBuyPage");
         page.Register("Data");
         Assert.Equal(new[] { "100", "2", "5000" }, Rewards(page));
-        Assert.True(page.GetReward_button.isEnabled);
-        Singleton<PrivilegeManager>.Instance.currentMoney = 0;
-        page.RefreshUI();
         Assert.False(page.GetReward_button.isEnabled);
 
-        Singleton<PrivilegeManager>.Instance.currentMoney = 6;
-        page.RefreshUI();
+        IBillingService unpaid = Store.Service;
+        Store.Service = new PaidBilling();
+        try
+        {
+            Singleton<PurchaseManager>.Instance.Purchase(new PurchaseInfo("purchaseDiamond", "diamond6", 6));
+        }
+        finally
+        {
+            Store.Service = unpaid;
+        }
         page.GetReward_button.Click();
         Assert.Equal(new[] { "100+", "2+", "5000+" }, Rewards(page));
         Assert.False(page.GetReward_button.isEnabled);
