@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using IxdeZo.Utils;
 using LitJson;
 using UnityEngine;
@@ -25,6 +26,25 @@ namespace IxdeZo.Data
         public override void InitEventListener()
         {
             MonoSingleton<ServerManager>.Instance.OnServerMessageEvent += OnServerMessage;
+        }
+
+        /// <summary>
+        /// Joins a loader of the server's copy to the login answer: it is handed the answer when
+        /// the answer holds the part it reads (a name, then the name of a part inside that one).
+        /// </summary>
+        public void AddServerDataLoader(Action<JsonData> loader, params string[] part)
+        {
+            ServerDataEvent += data =>
+            {
+                JsonData found = data;
+                foreach (string name in part)
+                {
+                    if (!((IDictionary)found).Contains(name))
+                        return;
+                    found = found[name];
+                }
+                loader(data);
+            };
         }
 
         /// <summary>Sends the login of the account this machine remembers (a new one at first).</summary>

@@ -466,8 +466,9 @@ namespace IxdeZo.Data
         [SingletonData("InitEventListener", new string[] { })]
         public override void InitEventListener()
         {
-            // Both subscriptions use +=, so calling this twice would run each handler twice per
+            // The subscriptions use +=, so calling this twice would run each handler twice per
             // event.
+            Singleton<AccountManager>.Instance.AddServerDataLoader(LoadServerData, "dailyResetData");
             Singleton<AccountManager>.Instance.ResetEvent += LoadResetData;
             MonoSingleton<ServerManager>.Instance.DailyCommonRefreshServer += ResetDailyData;
         }

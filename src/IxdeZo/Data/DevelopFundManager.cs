@@ -145,6 +145,7 @@ namespace IxdeZo.Data
 		public override void InitEventListener()
 		{
 			Register("Data");
+			Singleton<AccountManager>.Instance.AddServerDataLoader(LoadFromServer, "developFund");
 		}
 
 		private void AddDataToDic(EDActivityData data, Dictionary<int, DevelopFundInfo> theDic)

@@ -218,12 +218,15 @@ namespace IxdeZo.Data
 			activityDay = 0;
 		}
 
-		[SingletonData ("InitEventListener")]
+		// The server's copy of what the keys may reset is loaded before the keys are read, as the
+		// local save is.
+		[SingletonData ("InitEventListener", "IxdeZo.Data.PurchaseActivityManager.InitEventListener", "IxdeZo.Data.TimeLimitedGiftManager.InitEventListener")]
 		public override void InitEventListener ()
 		{
 			Register ("Data");
 			MonoSingleton<ServerManager>.Instance.OnServerMessageEvent += OnServerMessage;
 			MonoSingleton<ServerManager>.Instance.DailySignUpRefreshServer += GoRefreshActivityDaily;
+			Singleton<AccountManager>.Instance.AddServerDataLoader (LoadServerData, "activityData");
 			Singleton<AccountManager>.Instance.ServerDataEvent += GetKeyFromServer;
 			Singleton<AccountManager>.Instance.ResetEvent += HandleLoginOrRefreshEvent;
 		}

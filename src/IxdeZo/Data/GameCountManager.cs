@@ -50,6 +50,12 @@ namespace IxdeZo.Data
             JewelUseList = new Dictionary<int, ObscuredInt>();
         }
 
+        [SingletonData("InitEventListener")]
+        public override void InitEventListener()
+        {
+            Singleton<AccountManager>.Instance.ServerDataEvent += LoadFromServer;
+        }
+
         /// <summary>A new hero starts its counts with the diamonds it has and a clean account.</summary>
         [SingletonData("NewHeroData")]
         public override void InitNewHeroData()

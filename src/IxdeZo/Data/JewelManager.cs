@@ -84,6 +84,12 @@ namespace IxdeZo.Data
             AutoLevel = tables.JewelLevelUpDataList.Where(t => t.Auto).Select(t => t.Level + 1).DefaultIfEmpty(0).Max();
         }
 
+        [SingletonData("InitEventListener")]
+        public override void InitEventListener()
+        {
+            Singleton<AccountManager>.Instance.ServerDataEvent += LoadEquipFromServer;
+        }
+
         [SingletonData("NewHeroData")]
         public override void InitNewHeroData()
         {

@@ -39,6 +39,12 @@ namespace IxdeZo.Data
             CurrentMagicCardList = new List<MagicCardInfo>();
         }
 
+        [SingletonData("InitEventListener")]
+        public override void InitEventListener()
+        {
+            Singleton<AccountManager>.Instance.ServerDataEvent += LoadFromServer;
+        }
+
         [SingletonData("NewHeroData")]
         public override void InitNewHeroData()
         {

@@ -141,6 +141,14 @@ namespace IxdeZo.Data
             }
         }
 
+        [SingletonData("InitEventListener")]
+        public override void InitEventListener()
+        {
+            Singleton<AccountManager>.Instance.AddServerDataLoader(LoadPetDrawingDataFromServer, "petData", "PetDrawingData");
+            Singleton<AccountManager>.Instance.AddServerDataLoader(LoadPetEggDataFromServer, "petData", "PetEggData");
+            Singleton<AccountManager>.Instance.AddServerDataLoader(LoadPetGiftDataFromServer, "petData", "PetGiftData");
+        }
+
         // 单抽一次
         public PetDrawingItemInfo PurchaseOnce()
         {

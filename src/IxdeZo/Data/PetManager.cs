@@ -254,6 +254,9 @@ namespace IxdeZo.Data
         public override void InitEventListener()
         {
             Register("Data");
+            Singleton<AccountManager>.Instance.AddServerDataLoader(LoadPetFragDataFromServer, "petData", "PetFragData");
+            Singleton<AccountManager>.Instance.AddServerDataLoader(LoadPetDataFromServer, "petData", "PetData");
+            Singleton<AccountManager>.Instance.AddServerDataLoader(LoadPetSlotDataFromServer, "petData", "PetSlotData");
         }
 
         /// <summary>

@@ -187,6 +187,8 @@ namespace IxdeZo.Data
         public override void InitEventListener()
         {
             this.Register("Data");
+            Singleton<AccountManager>.Instance.AddServerDataLoader(this.LoadServerData, "purchaseActivityData");
+            Singleton<AccountManager>.Instance.AddServerDataLoader(this.LoadSevenDayData, "purchaseSevenDaily");
         }
 
         public ObscuredInt MaxTimes =>

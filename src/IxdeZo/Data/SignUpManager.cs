@@ -154,6 +154,8 @@ namespace IxdeZo.Data
                 OnServerMessage;
             MonoSingleton<ServerManager>.Instance.DailySignUpRefreshServer +=
                 ChangeToANewDay;
+            Singleton<AccountManager>.Instance.AddServerDataLoader(
+                LoadServerSignUpManagerData, "signUpSaveData");
             Singleton<AccountManager>.Instance.ResetEvent +=
                 HandleLoginOrRefreshEvent;
         }

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using IxdeZo.Utils;
+using LitJson;
 
 namespace IxdeZo.Data
 {
@@ -55,10 +56,26 @@ namespace IxdeZo.Data
             Singleton<ServerDataManager>.Instance.SaveTimeLimitedGiftData(data);
         }
 
+        [SingletonData("InitEventListener")]
+        public override void InitEventListener()
+        {
+            Singleton<AccountManager>.Instance.AddServerDataLoader(LoadFromServer, "TimeLimitedGiftData");
+        }
+
         [SingletonData("LoadData")]
         public void Load()
         {
-            var data = LocalSaveDataManager.Instance.LoadHeroData<TimeLimitedGiftSaveData>("TimeLimitedGiftData");
+            Apply(LocalSaveDataManager.Instance.LoadHeroData<TimeLimitedGiftSaveData>("TimeLimitedGiftData"));
+        }
+
+        /// <summary>Takes what the server kept (the login answer's "TimeLimitedGiftData").</summary>
+        public void LoadFromServer(JsonData data)
+        {
+            Apply(JsonHelper.Deserialize<TimeLimitedGiftSaveData>(data["TimeLimitedGiftData"].ToJson()));
+        }
+
+        private void Apply(TimeLimitedGiftSaveData data)
+        {
             if (data == null)
                 return;
             SevenDayLoginVersion = data.SevenDayLoginVersion;
