@@ -1,9 +1,12 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.IO;
+using Billing;
 using IxdeZo;
 using IxdeZo.Data;
 using IxdeZo.Utils;
+using LitJson;
 using Xunit;
 
 public class StartTests
@@ -76,5 +79,65 @@ public class StartTests
         bus.CastEvent("Data", 1, 2, "GoldChanged");
         bus.CastEvent("Data", "Plain");
         Assert.Equal(new[] { "GoldChanged:2", "Plain:" }, heard);
+    }
+
+    private class PaidBilling : IBillingService
+    {
+        public bool Pay(string productId, int price) { return true; }
+    }
+
+    private class DiamondProduct : PurchaseBaseInfo
+    {
+        public DiamondProduct(int price) { PurchaseType = "purchaseDiamond"; ProductID = "diamond" + price; Price = price; }
+    }
+
+    /// <summary>Pets, eggs, gifts, the single-draw counter, the seven-day login, the sign-up, the fund and the purchase totals.</summary>
+    private static string HeroData()
+    {
+        PetManager pets = Singleton<PetManager>.Instance;
+        PetDrawingManager drawing = Singleton<PetDrawingManager>.Instance;
+        EDActivityManager activities = Singleton<EDActivityManager>.Instance;
+        PurchaseActivityManager purchases = Singleton<PurchaseActivityManager>.Instance;
+        return string.Join(" ", pets.CurrentPetList.Count, (int)pets.AllPetList[1].CurrentStar, pets.CurrentPetSlot[1].PetName, (int)pets.GetPetFragNum(1),
+            drawing.CurrentPetEggList.Count, drawing.CurrentPetGiftList.Count, (int)Singleton<DailyDataManager>.Instance.PetDrawingOnceTimes,
+            (int)activities.ActivityDay, activities.SevenDayLogInActivityDic[1].IsReceived, Singleton<SignUpManager>.Instance.TotalSignUpCount,
+            (bool)Singleton<DevelopFundManager>.Instance.IsFundPurchase, (int)purchases.PurchaseActivitySumValue, (int)purchases.DailyPurchaseSumValue);
+    }
+
+    [Fact]
+    public void ASecondDeviceGetsTheHerosDataBackFromTheServersCopy()
+    {
+        string folder = TestGame.NewSaveFolder();
+        TestGame.Start(folder);
+        PetManager pets = Singleton<PetManager>.Instance;
+        pets.AddPetFragNum(1, 40);
+        pets.GeneratePet(pets.AllPetList[1]);
+        pets.UpPet(pets.AllPetList[1]);
+        Singleton<PetDrawingManager>.Instance.AddPetEgg(2);
+        Singleton<PetDrawingManager>.Instance.AddPetGift(1);
+        GameServer.Server.Instance.Push("dailyRefresh", JsonMapper.ToObject("{}"));
+        Singleton<PetDrawingManager>.Instance.PurchaseOnce();
+        Singleton<EDActivityManager>.Instance.GetReward(Singleton<EDActivityManager>.Instance.SevenDayLogInActivityDic[1]);
+        Singleton<SignUpManager>.Instance.GetASignUpPrize();
+        IBillingService unpaid = Store.Service;
+        Store.Service = new PaidBilling();
+        try
+        {
+            Singleton<PurchaseManager>.Instance.Purchase(new DiamondProduct(300));
+        }
+        finally
+        {
+            Store.Service = unpaid;
+        }
+        RewardHelper.GetReward(new CommonRewardData(CommonRewardType.Diamond, 1000), RewardSourceType.Other);
+        Singleton<DevelopFundManager>.Instance.PurchaseFund();
+        string kept = HeroData();
+        Assert.EndsWith(" 2 1 2 1 True 1 True 300 300", kept);
+        Directory.Delete(Path.Combine(folder, "client", User.Me.CurHero.HeroUUID.ToString()), true);
+
+        TestGame.Start(folder);
+        Assert.Equal(kept, HeroData());
+        TestGame.Start(folder);
+        Assert.Equal(kept, HeroData());
     }
 }

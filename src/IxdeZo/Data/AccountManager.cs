@@ -81,7 +81,12 @@ namespace IxdeZo.Data
                 HeroBaseData hero = User.Me.HeroBaseList[0];
                 User.Me.SelectHero(hero.HeroType, hero.HeroName, hero.HeroIconKey);
                 Debug.Log("Saved hero " + User.Me.CurHero.HeroName + " (" + User.Me.CurHero.HeroType + ", " + User.Me.CurHero.HeroUUID + ")");
+                // The local save's load sends nothing to the server: what it saves again, or makes
+                // anew where this device has no save, must not overwrite the server's copy, which
+                // the loaders of ServerDataEvent take from this answer next.
+                Singleton<ServerDataManager>.Instance.Quiet = true;
                 dataManager.LoadAllData();
+                Singleton<ServerDataManager>.Instance.Quiet = false;
             }
             if (ServerDataEvent != null)
                 ServerDataEvent(data);

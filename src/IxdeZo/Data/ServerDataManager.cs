@@ -11,8 +11,13 @@ namespace IxdeZo.Data
     /// </summary>
     public class ServerDataManager : Singleton<ServerDataManager>
     {
+        /// <summary>While set (as the hero loads from the local save), nothing is sent.</summary>
+        public bool Quiet;
+
         private void Save(string key, object data)
         {
+            if (Quiet)
+                return;
             var request = new JsonData();
             request["HeroUUID"] = User.Me.CurHero.HeroUUID;
             request["Key"] = key;
@@ -161,6 +166,8 @@ namespace IxdeZo.Data
 
         private void SavePetPart(string part, object data)
         {
+            if (Quiet)
+                return;
             petData[part] = JsonHelper.Serialize(data);
             Save("petData", petData);
         }
