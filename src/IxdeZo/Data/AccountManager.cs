@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using IxdeZo.Utils;
 using LitJson;
 using UnityEngine;
@@ -25,6 +26,25 @@ namespace IxdeZo.Data
         public override void InitEventListener()
         {
             MonoSingleton<ServerManager>.Instance.OnServerMessageEvent += OnServerMessage;
+        }
+
+        /// <summary>
+        /// Joins a loader of the server's copy to the login answer: it is handed the answer when
+        /// the answer holds the part it reads (a name, then the name of a part inside that one).
+        /// </summary>
+        public void AddServerDataLoader(Action<JsonData> loader, params string[] part)
+        {
+            ServerDataEvent += data =>
+            {
+                JsonData found = data;
+                foreach (string name in part)
+                {
+                    if (!((IDictionary)found).Contains(name))
+                        return;
+                    found = found[name];
+                }
+                loader(data);
+            };
         }
 
         /// <summary>Sends the login of the account this machine remembers (a new one at first).</summary>
@@ -61,7 +81,12 @@ namespace IxdeZo.Data
                 HeroBaseData hero = User.Me.HeroBaseList[0];
                 User.Me.SelectHero(hero.HeroType, hero.HeroName, hero.HeroIconKey);
                 Debug.Log("Saved hero " + User.Me.CurHero.HeroName + " (" + User.Me.CurHero.HeroType + ", " + User.Me.CurHero.HeroUUID + ")");
+                // The local save's load sends nothing to the server: what it saves again, or makes
+                // anew where this device has no save, must not overwrite the server's copy, which
+                // the loaders of ServerDataEvent take from this answer next.
+                Singleton<ServerDataManager>.Instance.Quiet = true;
                 dataManager.LoadAllData();
+                Singleton<ServerDataManager>.Instance.Quiet = false;
             }
             if (ServerDataEvent != null)
                 ServerDataEvent(data);
