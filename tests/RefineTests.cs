@@ -61,4 +61,19 @@ public class RefineTests
         Assert.Equal(6f, weapon.GetRankUpAttri(1, EquipPos.Weapon, HeroType.Knight).Attack);
         Assert.Equal(0f, weapon.GetFinalRefineAttri(0, 2, EquipPos.Weapon, HeroType.Warrior).Attack);
     }
+
+    [Fact]
+    public void EverySlotOfEveryClassHasItsGrowthUpToTheTopLevelAndRank()
+    {
+        TestGame.Start(TestGame.NewSaveFolder());
+        HeroInfo hero = User.Me.CurHero;
+        float maxHP = hero.MaxHP;
+        hero.Gold = 100;
+        Assert.True(hero.RefineLevelUp(EquipPos.Armour));
+        Assert.Equal(maxHP + 40f, hero.MaxHP, 3);
+        int top = Singleton<CommonData>.Instance.MaxLevel;
+        foreach (HeroType type in System.Enum.GetValues(typeof(HeroType)))
+            foreach (EquipPos pos in System.Enum.GetValues(typeof(EquipPos)))
+                Assert.True(EquipManager.Instance.GetPoint(hero.PosRefineData[pos].GetFinalRefineAttri(top, top / 10, pos, type)) > 0);
+    }
 }
