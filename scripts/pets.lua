@@ -91,8 +91,11 @@ items:AddItemByID(23, 1)
 pets:WashAttriButes(first, fox)
 print("washed to", fox.AssistAttriInfoSlot[0].AttriName, "level", fox.AssistAttriInfoSlot[0].AttriLevel)
 print("pets' fight power", pets:GetAllPetsFightPower())
+-- The hero reborn at its level cap (upgrade level 1) opens a second pet slot at the pets' reborn.
+hero:AddExp(1000000)
+hero:RebornHero()
 pets:RebornPet()
-print("reborn: level", tostring(fox.CurrentLevel), "slot 1", pets.CurrentPetSlot[1])
+print("reborn: level", tostring(fox.CurrentLevel), "slot 1", pets.CurrentPetSlot[1], "hero upgrade", hero.UpgradeLevel, "pet slots", pets.CurrentPetSlot.Count)
 
 -- Pet drawing: one and ten draws, eggs and gifts opened oldest first
 local drawing = Data.PetDrawingManager.Instance

@@ -32,6 +32,8 @@ public class HeroTests
         int points = hero.LeftAttribute;
         hero.RebornHero();
         Assert.Equal(new[] { 1, 1, points + 20 }, new[] { hero.UpgradeLevel, (int)hero.CurLevel, hero.LeftAttribute });
+        Singleton<PetManager>.Instance.RebornPet();
+        Assert.Equal(2, Singleton<PetManager>.Instance.CurrentPetSlot.Count);
         TestGame.Start(folder);
         hero = User.Me.CurHero;
         Assert.Equal(new[] { 1, 1, points + 20 }, new[] { hero.UpgradeLevel, (int)hero.CurLevel, hero.LeftAttribute });

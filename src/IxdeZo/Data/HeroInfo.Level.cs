@@ -12,7 +12,12 @@ namespace IxdeZo.Data
     {
         public ObscuredInt CurExp { get; private set; }
 
-        public int UpgradeLevel { get; private set; }
+        /// <summary>The hero's upgrade level, kept by UpgradeManager, which the pet slots read.</summary>
+        public int UpgradeLevel
+        {
+            get { return Singleton<UpgradeManager>.Instance.UpgradeLevel; }
+            private set { Singleton<UpgradeManager>.Instance.UpgradeLevel = value; }
+        }
 
         /// <summary>The exp the current level takes (the level table's row for it).</summary>
         public int LvlUpNeedExp
