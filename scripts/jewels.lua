@@ -20,6 +20,9 @@ end
 
 print('saved: ruby', bag(101), 'fine ruby', bag(102), 'magic cards', Data.MagicCardManager.Instance.CurrentMagicCardList.Count,
     'geniuses', hero.GeniusList.Count, 'gold draws left', Data.GeniusStoreManager.Instance.GoldLeftTimes)
+local power = Data.FightPowerAccountManager.Instance
+print('saved power: total', hero.TotalPower, 'attributes', power.PowerFromAttri, 'jewels', power.PowerFromJewel,
+    'geniuses', power.PowerFromGenius, 'highest', Data.GameStatisticsData.Instance.MaxFight)
 Data.RewardHelper.GetReward(Data.CommonRewardData(Data.CommonRewardType.Gold, 20000), Data.RewardSourceType.Other)
 Data.RewardHelper.GetReward(Data.CommonRewardData(Data.CommonRewardType.Diamond, 1000), Data.RewardSourceType.Other)
 
@@ -82,7 +85,6 @@ privilege:ReceiveReward(1)
 print('privilege reward', int(hero.Diamond) - diamonds)
 
 -- Fight power refreshed when a trigger fires.
-local power = Data.FightPowerAccountManager.Instance
 power:TriggerRefreshPower(Data.PowerChangeTriggerEnum.Jewel)
 print('power: jewels', power.PowerFromJewel, 'geniuses', power.PowerFromGenius, 'total', hero.TotalPower)
 

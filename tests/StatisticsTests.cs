@@ -57,18 +57,40 @@ public class FightPowerTests
 
         IxdeZo.User.Me.CurHero.EquipGenius(0, Singleton<GeniusManager>.Instance.GetRandomGenius(HeroType.Warrior, 2));
         Assert.Equal(120, (int)power.PowerFromGenius);
-        Assert.Equal(140, (int)IxdeZo.User.Me.CurHero.TotalPower);
-        Assert.Equal(140, (int)Singleton<GameStatisticsData>.Instance.MaxFight);
+        Assert.Equal(power.PowerFromAttri + 140, (int)IxdeZo.User.Me.CurHero.TotalPower);
+        Assert.Equal(power.PowerFromAttri + 140, (int)Singleton<GameStatisticsData>.Instance.MaxFight);
 
         PetManager pets = Singleton<PetManager>.Instance;
         pets.AddPetFragNum(1, 30);
         pets.GeneratePet(pets.AllPetList[1]);
         pets.UpPet(pets.AllPetList[1]);
         Assert.Equal(pets.GetAllPetsFightPower(), (int)power.PowerFromPet);
-        Assert.Equal(140 + pets.GetAllPetsFightPower(), (int)IxdeZo.User.Me.CurHero.TotalPower);
+        Assert.Equal(power.PowerFromAttri + 140 + pets.GetAllPetsFightPower(), (int)IxdeZo.User.Me.CurHero.TotalPower);
 
         power.Obsolete();
         jewels.UnloadAllJewel();
         Assert.Equal(20, (int)power.PowerFromJewel);
+    }
+
+    [Fact]
+    public void EverySourceIsCountedWhenTheHeroIsMadeAndWhenItIsLoaded()
+    {
+        string folder = TestGame.NewSaveFolder();
+        TestGame.Start(folder);
+        FightPowerAccountManager power = Singleton<FightPowerAccountManager>.Instance;
+        int attri = EquipManager.Instance.GetPoint(IxdeZo.User.Me.CurHero.FinalAttribute);
+        Assert.Equal(attri, (int)IxdeZo.User.Me.CurHero.TotalPower);
+        IxdeZo.User.Me.CurHero.EquipGenius(0, Singleton<GeniusManager>.Instance.GetRandomGenius(HeroType.Warrior, 2));
+
+        TestGame.Start(folder);
+        JewelManager jewels = Singleton<JewelManager>.Instance;
+        jewels.GainNewJewel(jewels.AllJewelList[101]);
+        jewels.EquipJewel(EquipPos.Ring, jewels.AllJewelList[101], 0);
+
+        TestGame.Start(folder);
+        power = Singleton<FightPowerAccountManager>.Instance;
+        Assert.Equal(new[] { 120, 20 }, new[] { (int)power.PowerFromGenius, (int)power.PowerFromJewel });
+        Assert.Equal(power.PowerFromAttri + 140, (int)IxdeZo.User.Me.CurHero.TotalPower);
+        Assert.Equal((int)IxdeZo.User.Me.CurHero.TotalPower, (int)Singleton<GameStatisticsData>.Instance.MaxFight);
     }
 }

@@ -28,6 +28,27 @@ namespace IxdeZo.Data
             Register("TotalPower");
         }
 
+        /// <summary>A new hero's power is counted from every source once its data is made.</summary>
+        [SingletonData("NewHeroData", new string[] { "IxdeZo.Data.GameStatisticsData.InitNewHeroData", "IxdeZo.Data.JewelManager.InitNewHeroData", "IxdeZo.Data.PetManager.InitNewHeroData" })]
+        public override void InitNewHeroData()
+        {
+            RefreshAllPower();
+        }
+
+        /// <summary>A saved hero's power is counted from every source once its data is loaded.</summary>
+        [SingletonData("LoadData", new string[] { "IxdeZo.Data.GameStatisticsData.Load", "IxdeZo.Data.JewelManager.LoadEquipedList", "IxdeZo.Data.PetManager.LoadPetSaveData", "IxdeZo.Data.PetManager.LoadPetSlotSaveData" })]
+        public void LoadPower()
+        {
+            RefreshAllPower();
+        }
+
+        /// <summary>Counts every source anew.</summary>
+        public void RefreshAllPower()
+        {
+            foreach (PowerChangeTriggerEnum source in Enum.GetValues(typeof(PowerChangeTriggerEnum)))
+                TriggerRefreshPower(source);
+        }
+
         public void Register(string self)
         {
             Singleton<MessageManager>.Instance.AddListener(EventHandler, self);

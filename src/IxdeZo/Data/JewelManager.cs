@@ -406,6 +406,8 @@ namespace IxdeZo.Data
             List<EquipJewelSaveData> saveDatas;
             SaveEquipedList(out saveDatas);
             Singleton<MessageManager>.Instance.CastEvent("TotalPower", PowerChangeTriggerEnum.Jewel.ToString());
+            // The common jewels' points count in the hero's attributes too.
+            Singleton<MessageManager>.Instance.CastEvent("TotalPower", PowerChangeTriggerEnum.Attri.ToString());
         }
 
         /// <summary>Melts LevelUpNeedNum jewels of the kind into one of the next level, if there is one and the gold allows.</summary>
