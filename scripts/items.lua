@@ -12,6 +12,8 @@ items:AddItemByID(30, 5)
 items:UseItem(30, 2)
 items:UseItem(feed, 1)
 print('item', feed.ID, feed.Name, 'exp', feed.UsedValue, 'count', before, '->', items:GetItemNumById(30))
+local counts = Data.GameCountManager.Instance
+print('game counts: got', counts.ItemGetList:get_Item(30), 'used', counts.ItemUseList:get_Item(30), 'account fair', counts:SaveWhenReborn().AccountEnable)
 local box = items.ChooseRewardDic[40]
 print('choice item 40 offers', box.Count, 'rewards, the first', box[0].Type, box[0].ID, box[0].Num)
 

@@ -22,10 +22,16 @@ public class ItemsTests
         items.UseItem(items.GetItemInfoByID(30), 1);
         Assert.Equal(2, items.GetItemNumById(30));
         Assert.Equal(0, items.GetItemNumById(31));
+        GameCountManager counts = Singleton<GameCountManager>.Instance;
+        Assert.Equal(new[] { 5, 3 }, new[] { (int)counts.ItemGetList[30], (int)counts.ItemUseList[30] });
 
         TestGame.Start(folder);
         Assert.Equal(2, Singleton<ItemManager>.Instance.GetItemNumById(30));
         Assert.Equal(2, (int)User.Me.CurHero.ItemInfoList[Singleton<ItemManager>.Instance.AllItemDic[30]]);
+        // More used than was ever got finds the account out.
+        Assert.True(Singleton<GameCountManager>.Instance.AccountEnable);
+        Singleton<ItemManager>.Instance.UseItem(30, 3);
+        Assert.False(Singleton<GameCountManager>.Instance.AccountEnable);
     }
 }
 

@@ -58,6 +58,7 @@ namespace IxdeZo.Data
 		public void AddItemByID (int itemId, int count)
 		{
 			User.Me.CurHero.AddNewItem (GetItemInfoByID (itemId), count);
+			Singleton<GameCountManager>.Instance.AddItem (itemId, count);
 		}
 
 		public void UseItem (int itemId, int count)
@@ -66,10 +67,13 @@ namespace IxdeZo.Data
 		}
 
 		/// <summary>
-		/// Callers check the count first (GetItemNumById); nothing here stops it going below 0.
+		/// Callers check the count first (GetItemNumById); nothing here stops it going below 0, but
+		/// the game counts find the account out when more is used than was ever got.
 		/// </summary>
 		public void UseItem (ItemInfo item, int needCount)
 		{
+			Singleton<GameCountManager>.Instance.CostItem (item.ID, needCount);
+			Singleton<GameCountManager>.Instance.CheckItem (item.ID);
 			User.Me.CurHero.RemoveItem (item, needCount);
 		}
 	}
