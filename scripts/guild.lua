@@ -50,8 +50,9 @@ tasks:FinishTask(tasks.CurrentGuildTaskDic[3])
 print("task finished", tasks.FinishedGuildTaskList.Count, guild.MyGuildGoldNumber)
 tasks:RefreshAllTask()
 print("tasks", tasks.CurrentGuildTaskDic.Count, purse())
+local attack = hero.Attack
 guild:LearnNewGuildTech(101, "GuildTechResult")
-print("tech", guild.LearningTech.Name, guild.MyGuildGoldNumber)
+print("tech", guild.LearningTech.Name, guild.MyGuildGoldNumber, "attack", attack, "->", hero.Attack)
 
 -- Guild boss: the fight's damage is tallied from the stage and uploaded, the rank prize once
 guild:StartGuildBossFight(1)

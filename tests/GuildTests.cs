@@ -131,22 +131,25 @@ public class GuildTests
     {
         string folder = TestGame.NewSaveFolder();
         TestGame.Start(folder);
+        float attack = User.Me.CurHero.Attack;
         Guild.AskToJoinGuild(1);
         Guild.MyGuildGoldNumber = 60;
         Guild.LearnNewGuildTech(101, "GuildTechResult");
+        Assert.Equal(attack + 10, User.Me.CurHero.Attack, 3);
         Guild.LearnNewGuildTech(102, "GuildTechResult");
         Assert.Equal(101, Guild.LearningTech.TemplateID);
         Assert.Equal(40, (int)Guild.MyGuildGoldNumber);
 
         TestGame.Start(folder);
         Assert.Equal(40, (int)Guild.MyGuildGoldNumber);
+        Assert.Equal(attack + 10, User.Me.CurHero.Attack, 3);
         Guild.MyGuildGoldNumber = 100;
         Guild.MyCurrentGuildStatus.Level = 1;
         Guild.LearnNewGuildTech(102, "GuildTechResult");
         Assert.Equal(100, (int)Guild.MyGuildGoldNumber);
         Guild.LearnNewGuildTech(201, "GuildTechResult");
         var bonus = LocalSaveDataManager.Instance.LoadHeroData<Dictionary<string, int>>("GuildTechBonus");
-        Assert.Equal(new[] { 10, 100 }, new[] { bonus["Attack"], bonus["Hp"] });
+        Assert.Equal(new[] { 10, 100 }, new[] { bonus["Attack"], bonus["MaxHP"] });
     }
 
     [Fact]

@@ -415,8 +415,10 @@ namespace IxdeZo.Data
                 GuildTechItemData tech = allTechDic[id];
                 bonus[tech.Attri] = (bonus.ContainsKey(tech.Attri) ? bonus[tech.Attri] : 0) + tech.Value;
             }
+            User.Me.CurHero.GuildTechBonus = bonus;
             LocalSaveDataManager.Instance.SaveHeroData("GuildTechBonus", bonus);
             ServerDataManager.Instance.SaveGuildTechBonus(bonus);
+            User.Me.CurHero.UpdateFinalAttribute();
         }
 
         /// <summary>Reads the guild tables.</summary>

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using IxdeZo.Utils;
 
@@ -9,7 +10,7 @@ namespace IxdeZo.Data
     /// free points it has put in, the colour points of its worn equipment and the points of the
     /// jewels set in it. Free points go first into UnSavedAttribute and count once confirmed. The
     /// second-level values are the class's, what the points give by the class's conversion, the
-    /// worn equipment's and the refines', raised by the worn fashions' bonuses.
+    /// worn equipment's, the refines' and the guild techs', raised by the worn fashions' bonuses.
     /// </summary>
     public partial class HeroInfo
     {
@@ -42,6 +43,9 @@ namespace IxdeZo.Data
 
         /// <summary>The free points left to put in.</summary>
         public int LeftAttribute { get; set; }
+
+        /// <summary>What the learned guild techs add, by attribute name (saved as "GuildTechBonus").</summary>
+        public Dictionary<string, int> GuildTechBonus { get; set; }
 
         public int UnSavedAttriNum
         {
@@ -77,6 +81,8 @@ namespace IxdeZo.Data
                     attribute += equip.Attribute;
                 foreach (RefineInfo refine in PosRefineData.Values)
                     attribute += refine.GetCurFinalRefineAttri(HeroType);
+                foreach (var bonus in GuildTechBonus)
+                    attribute[(SLAttri)Enum.Parse(typeof(SLAttri), bonus.Key)] += bonus.Value;
                 foreach (SLAttri attri in Enum.GetValues(typeof(SLAttri)))
                     attribute[attri] *= 1f + GetFashionBonus(attri);
                 return attribute;
@@ -169,6 +175,7 @@ namespace IxdeZo.Data
             UserBaseFLAttribute = new FLAttribute();
             UnSavedAttribute = new FLAttribute();
             LeftAttribute = 0;
+            GuildTechBonus = new Dictionary<string, int>();
         }
 
         /// <summary>Unconfirmed points are saved as free points.</summary>
@@ -182,6 +189,7 @@ namespace IxdeZo.Data
         public void LoadAttriData()
         {
             InitAttriData();
+            GuildTechBonus = LocalSaveDataManager.Instance.LoadHeroData<Dictionary<string, int>>("GuildTechBonus") ?? GuildTechBonus;
             var data = LocalSaveDataManager.Instance.LoadHeroData<HeroAttriSaveData>("AttriData");
             if (data == null)
                 return;
