@@ -41,6 +41,10 @@ jewels:AutoJewelLevelUp()
 print('automatic level up: ruby', bag(101), 'fine ruby', bag(102), 'gold', hero.Gold)
 jewels:UnEquipJewel(Data.EquipPos.Weapon, 1)
 print('blood stone taken off', bag(201), 'jewel power', jewels:GetFightPower())
+-- A weapon worn and taken off: the jewels set in the weapon position go back to the bag.
+hero:AddNewEquipToBag(Data.EquipManager.Instance:CreateEquip(20, Data.EquipColor.Gold, true, Data.EquipPos.Weapon), true)
+hero:GetOffEquip(Data.EquipPos.Weapon)
+print('weapon taken off: ruby', bag(101), 'jewel power', jewels:GetFightPower())
 
 -- A jewel box of group 1 opens into a weighted drop.
 local drop = Data.JewelDropManager.Instance:UseJewelBox(1)[0]

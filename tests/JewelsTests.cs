@@ -44,7 +44,9 @@ public class JewelsTests
         Assert.Equal("Bleed", User.Me.CurHero.MyJewelSkillList.Single().SkillName);
         Assert.Equal(1, Bag(101));
 
-        Jewels.TakeOffEquip(EquipPos.Weapon);
+        // Taking the worn weapon off takes its jewels back to the bag.
+        User.Me.CurHero.AddNewEquipToBag(EquipManager.Instance.CreateEquip(20, EquipColor.Gold, true, EquipPos.Weapon), true);
+        User.Me.CurHero.GetOffEquip(EquipPos.Weapon);
         Assert.Equal(0, Jewels.GetFightPower());
         Assert.Equal(2, Bag(101));
         Assert.Equal(1, Bag(201));
@@ -128,6 +130,7 @@ public class JewelsTests
         string output = TestGame.Start(TestGame.NewSaveFolder(), script).Replace("\r\n", "\n");
         Assert.Contains("weapon strength\t10\tjewel power\t120\tskill\tBleed", output);
         Assert.Contains("automatic level up: ruby\t0\tfine ruby\t2\tgold\t19800", output);
+        Assert.Contains("weapon taken off: ruby\t1\tjewel power\t0", output);
         Assert.Contains("gold ten\t10\tdiamonds\t1000\tgold draws left\t3", output);
         Assert.Contains("refreshed: free today\tTrue\tgold draws left\t5", output);
         Assert.Contains("privilege reward\t50", output);

@@ -31,22 +31,30 @@ namespace IxdeZo.Data
             get { return BagEquipList.Count >= BagCapacity; }
         }
 
-        /// <summary>Wears the piece from the bag; what was worn in its slot goes to the bag.</summary>
+        /// <summary>
+        /// Wears the piece from the bag; what was worn in its slot goes to the bag, and its jewels
+        /// go as JewelManager.ChangeEquip says.
+        /// </summary>
         public void WearEquip(EquipInfo equipInfo)
         {
             EquipInfo worn;
             if (EquipedList.TryGetValue(equipInfo.Position, out worn))
+            {
                 BagEquipList.Add(worn);
+                Singleton<JewelManager>.Instance.ChangeEquip(worn, equipInfo);
+            }
             BagEquipList.Remove(equipInfo);
             EquipedList[equipInfo.Position] = equipInfo;
             SaveEquipData();
         }
 
+        /// <summary>The piece goes to the bag; the jewels set at its position go back to theirs.</summary>
         public void GetOffEquip(EquipPos pos)
         {
             BagEquipList.Add(EquipedList[pos]);
             EquipedList.Remove(pos);
             SaveEquipData();
+            Singleton<JewelManager>.Instance.TakeOffEquip(pos);
         }
 
         public void AddNewEquipToBag(EquipInfo scrollInfo)
