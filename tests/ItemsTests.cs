@@ -169,6 +169,16 @@ public class FashionTests
         Assert.Equal(1102, worn.FasionId);
         Assert.Equal(2, User.Me.CurHero.BagFashionList.Count);
     }
+
+    [Fact]
+    public void AFashionWornWithoutBeingInTheBagIsWornAgainAfterARestart()
+    {
+        string folder = TestGame.NewSaveFolder();
+        TestGame.Start(folder);
+        User.Me.CurHero.WearFashion(Singleton<FashionManager>.Instance.GetFashionCopy(1002));
+        TestGame.Start(folder);
+        Assert.Equal(1002, Assert.Single(User.Me.CurHero.BodyFashionList.Values).FasionId);
+    }
 }
 
 public class ItemsLuaTests

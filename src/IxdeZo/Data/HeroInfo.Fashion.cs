@@ -65,7 +65,9 @@ namespace IxdeZo.Data
             BagFashionList = data.BagFashionList.ConvertAll(t => Singleton<FashionManager>.Instance.GetFashionCopy(t.FashionId));
             data.BodyFashionList.ForEach(t =>
             {
-                FashionInfo fashion = BagFashionList.Find(f => f.FasionId == t.FashionId && !f.IsEquiped);
+                // A fashion worn without being in the bag is worn again as a copy of its own.
+                FashionInfo fashion = BagFashionList.Find(f => f.FasionId == t.FashionId && !f.IsEquiped)
+                    ?? Singleton<FashionManager>.Instance.GetFashionCopy(t.FashionId);
                 BodyFashionList[fashion.FaPosition] = fashion;
                 fashion.OnEquiped();
             });
