@@ -31,7 +31,8 @@ for i = 0, hero.MakeEquipList.Count - 1 do
     print('make list', i, hero.MakeEquipList[i].Name, hero.MakeEquipList[i].Color, 'melt cost', hero.MakeEquipMeltCost[i])
 end
 
--- Melting: the pieces leave the bag and their melt value is added.
+-- Melting: the pieces leave the bag and their melt value is added; a worn ring in the list is
+-- not in the bag, so it stays worn and adds nothing.
 local meltList = equips:GetBaseEquipList(hero.HeroType) -- a new List<EquipInfo>, emptied for the pieces
 meltList:Clear()
 meltList:Add(equips:CreateEquip(1, Data.EquipColor.White))
@@ -39,8 +40,11 @@ meltList:Add(equips:CreateEquip(1, Data.EquipColor.Purple))
 for i = 0, meltList.Count - 1 do hero:AddNewEquipToBag(meltList[i]) end
 local meltBefore = hero.MeltValue
 print('melt value of the list', equips:GetTotalMeltValue(meltList))
+local ring = equips:CreateEquip(1, Data.EquipColor.Gold, false, Data.EquipPos.Ring)
+hero:AddNewEquipToBag(ring, true)
+meltList:Add(ring)
 local left = equips:MeltSomeEquip(meltList)
-print('melted: bag', left.Count, 'melt value', meltBefore, '->', hero.MeltValue)
+print('melted: bag', left.Count, 'melt value', meltBefore, '->', hero.MeltValue, 'ring worn', hero.EquipedList:ContainsKey(Data.EquipPos.Ring))
 
 -- Fashions: by ID and by reward, copied, at random and by hero level.
 local fashions = Data.FashionManager.Instance

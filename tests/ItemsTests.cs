@@ -81,7 +81,8 @@ public class EquipTests
         hero.WearEquip(helmet);
 
         Assert.Equal(55, equips.GetTotalMeltValue(melt));
-        Assert.Equal(new[] { kept }, equips.MeltSomeEquip(melt));
+        // The worn helmet is not in the bag: it is neither melted nor counted.
+        Assert.Equal(new[] { kept }, equips.MeltSomeEquip(new List<EquipInfo>(melt) { helmet }));
         Assert.Equal(55, (int)hero.MeltValue);
 
         TestGame.Start(folder);
@@ -190,7 +191,8 @@ public class ItemsLuaTests
         Assert.Contains("item\t30\t侍宠口粮\texp\t10\tcount\t0\t->\t2", printed);
         Assert.Contains("choice item 40 offers\t3\trewards, the first\tItem\t32\t5", printed);
         Assert.Contains("weapon\t钢剑\t20\tGold\ttrue", printed);
-        Assert.Contains("melted: bag\t0\tmelt value\t0\t->\t55", printed);
+        Assert.Contains("game counts: got\t5\tused\t3\taccount fair\ttrue", printed);
+        Assert.Contains("melted: bag\t0\tmelt value\t0\t->\t55\tring worn\ttrue", printed);
         Assert.Contains("warrior helmet at 1 and 30\t铁卫头盔\t战魂头盔", printed);
         Assert.Contains("colour\t金色\tRGBA(1, 0.8, 0.1, 1)\t[ffcc1a]钢剑[-]", printed);
     }

@@ -160,14 +160,14 @@ namespace IxdeZo.Data
 		}
 
 		/// <summary>
-		/// Takes the pieces out of the hero's bag and adds their melt value to the hero's; returns
-		/// what is left in the bag.
+		/// Takes the pieces out of the hero's bag and adds the melt value of those it held to the
+		/// hero's; returns what is left in the bag.
 		/// </summary>
 		public List<EquipInfo> MeltSomeEquip (List<EquipInfo> meltList)
 		{
 			HeroInfo hero = User.Me.CurHero;
-			meltList.ForEach (t => hero.BagEquipList.Remove (t));
-			hero.MeltValue += GetTotalMeltValue (meltList);
+			List<EquipInfo> melted = meltList.FindAll (t => hero.BagEquipList.Remove (t));
+			hero.MeltValue += GetTotalMeltValue (melted);
 			hero.SaveEquipData ();
 			return hero.BagEquipList;
 		}
