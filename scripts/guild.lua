@@ -68,11 +68,24 @@ guild:TryGetGuildBossRankReward()
 guild:TryGetGuildBossRankReward()
 print("boss", guild.FightDamageCount, guild.MyCurrentGuildStatus.Bosses[0].Killed, purse())
 
--- Friends: coins, search, ask, accept, ignore, remove
-local snow = friends.FriendsList[0]
-friends:ReceiveFriendCoin(snow)
-friends:SendFriendCoin(friends.FriendsList[0])
-print("friend coins", hero.FriendCoin, friends.FriendsList[0].CoinSent)
+-- Friends: coins (each of the six friends has one to give; five a day are received and sent),
+-- search, ask, accept, ignore, remove
+local daily = Data.DailyDataManager.Instance
+local function each(act)
+    local list = friends.FriendsList:ToArray()
+    for i = 0, list.Length - 1 do act(friends, list[i]) end
+end
+local function friendsWhere(test)
+    local out = {}
+    for i = 0, friends.FriendsList.Count - 1 do
+        if test(friends.FriendsList[i]) then out[#out + 1] = friends.FriendsList[i].ID end
+    end
+    return table.concat(out, ",")
+end
+each(friends.ReceiveFriendCoin)
+each(friends.SendFriendCoin)
+print("friend coins", hero.FriendCoin, "left to send", daily.LeftFriCoinSendTime, "to receive", daily.LeftFriCoinReceiveTime,
+    "not sent", friendsWhere(function(f) return not f.CoinSent end), "still to receive", friendsWhere(function(f) return f.HasCoin end))
 friends:SearchFriend("萧炎")
 friends:SendFriendRequest(friends.SearchedFriend)
 friends:SendRefreshRecFriend()

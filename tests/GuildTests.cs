@@ -206,9 +206,24 @@ public class GuildTests
         Friends.IgnoreFriendRequest(Friends.FriendRequestList[0]);
         Friends.DeleteFriend(new List<FriendInfo> { Friends.FriendsList[0] });
         TestGame.Start(folder);
-        Assert.Equal(new[] { "9006" }, Friends.FriendsList.ConvertAll(f => f.ID));
+        Assert.Equal(new[] { "9011", "9012", "9013", "9014", "9015", "9006" }, Friends.FriendsList.ConvertAll(f => f.ID));
         Assert.Empty(Friends.FriendRequestList);
         Assert.Equal(10, (int)User.Me.CurHero.FriendCoin);
+    }
+
+    [Fact]
+    public void NoSixthFriendCoinIsSentOrReceivedInADay()
+    {
+        TestGame.Start(TestGame.NewSaveFolder());
+        foreach (FriendInfo friend in Friends.FriendsList.ToArray())
+            Friends.ReceiveFriendCoin(friend);
+        foreach (FriendInfo friend in Friends.FriendsList.ToArray())
+            Friends.SendFriendCoin(friend);
+        Assert.Equal(50, (int)User.Me.CurHero.FriendCoin);
+        Assert.Single(Friends.FriendsList, f => f.HasCoin);
+        Assert.Single(Friends.FriendsList, f => !f.CoinSent);
+        DailyDataManager daily = Singleton<DailyDataManager>.Instance;
+        Assert.Equal(new[] { 0, 0 }, new[] { (int)daily.LeftFriCoinSendTime, (int)daily.LeftFriCoinReceiveTime });
     }
 
     [Fact]
@@ -238,6 +253,7 @@ public class GuildTests
         string output = TestGame.Start(TestGame.NewSaveFolder(), script);
         Assert.Contains("mails received\t\tfalse\tgold 1500, diamonds 60", output);
         Assert.Contains("boss\t60000\ttrue\tgold 3000, diamonds 260", output);
-        Assert.Contains("friends\t9006\t0", output);
+        Assert.Contains("friend coins\t50\tleft to send\t0\tto receive\t0\tnot sent\t9015\tstill to receive\t9015", output);
+        Assert.Contains("friends\t9011,9012,9013,9014,9015,9006\t0", output);
     }
 }

@@ -2,6 +2,7 @@
  * The hero's friends. The server keeps them, with the friend requests the hero got: every change
  * is sent to it and its answer ({Friends, Requests}) replaces both lists. A friend coin sent goes
  * once to each friend; one a friend sent is received for the friend coins the server answers.
+ * The day's sends and receipts are limited by the counts the login gives (DailyDataManager).
  */
 using System.Collections.Generic;
 using FensaVel.UI;
@@ -54,16 +55,24 @@ namespace IxdeZo.Data
             Singleton<AccountManager>.Instance.ServerDataEvent += data => Send("friendList", Request());
         }
 
+        /// <summary>Sends the friend a coin, once, while the day's sends (DailyDataManager) last.</summary>
         public void SendFriendCoin(FriendInfo friend)
         {
-            if (!friend.CoinSent)
-                Send("sendFriendCoin", Request(friend.ID));
+            DailyDataManager daily = Singleton<DailyDataManager>.Instance;
+            if (friend.CoinSent || daily.LeftFriCoinSendTime <= 0)
+                return;
+            daily.LeftFriCoinSendTime -= 1;
+            Send("sendFriendCoin", Request(friend.ID));
         }
 
+        /// <summary>Receives the friend's coin while the day's receipts (DailyDataManager) last.</summary>
         public void ReceiveFriendCoin(FriendInfo friend)
         {
-            if (friend.HasCoin)
-                Send("receiveFriendCoin", Request(friend.ID));
+            DailyDataManager daily = Singleton<DailyDataManager>.Instance;
+            if (!friend.HasCoin || daily.LeftFriCoinReceiveTime <= 0)
+                return;
+            daily.LeftFriCoinReceiveTime -= 1;
+            Send("receiveFriendCoin", Request(friend.ID));
         }
 
         public void SearchFriend(string name)
