@@ -1,5 +1,5 @@
 -- The current hero through the HeroInfo bindings: level, gold and diamonds, items, equipment,
--- fashions, skills, genius fragments, refine and attributes. Run it twice: the second run starts
+-- fashions, skills, genius fragments, refine (weapon and armour) and attributes. Run it twice: the second run starts
 -- from what the first one saved.
 --   dotnet run --project host -- scripts/hero.lua
 local Data = CS.IxdeZo.Data
@@ -28,6 +28,8 @@ print('saved:', hero.HeroName, hero.RoleName, 'level', tostring(hero.CurLevel), 
     'weapon', worn(Weapon), 'wing', wornFashion(Data.FashionPos.Wing),
     'skill', slot0(), 'fragments', frags(1), 'refine', hero.PosRefineData:get_Item(Weapon).CurLevel,
     'strength', hero.UserBaseFLAttribute.Strength)
+print('also saved: helmet fashion', wornFashion(Data.FashionPos.Helmet), 'armour refine', hero.PosRefineData:get_Item(Data.EquipPos.Armour).CurLevel,
+    'max hp', hero.MaxHP)
 
 -- Level: exp makes levels, each with free attribute points.
 hero:AddExp(250)
@@ -60,6 +62,9 @@ hero:AddNewFashionToBag(wing)
 hero:WearFashion(wing)
 print('wing', wornFashion(Data.FashionPos.Wing), 'fashions', hero.BagFashionList.Count,
     'bonus', wing.BonusDamageType, hero:GetFashionBonus(wing.BonusDamageType))
+-- A helmet fashion worn straight from the table, never put in the bag.
+hero:WearFashion(Data.FashionManager.Instance:GetFashionCopy(1002))
+print('helmet fashion', wornFashion(Data.FashionPos.Helmet), 'fashions', hero.BagFashionList.Count)
 
 -- Skills: gained once, equipped in slot 0.
 local whirl = Data.SkillInfo(Data.LocalData.Instance.SkillDataList[0])
@@ -77,6 +82,10 @@ print('genius 1 fragments', frags(1))
 local gold = tostring(hero.Gold)
 hero:RefineLevelUp(Weapon)
 print('refine', hero.PosRefineData:get_Item(Weapon).CurLevel, 'gold', gold, '->', tostring(hero.Gold))
+-- Every slot refines: the armour one level up adds to the max hp.
+local maxHP = hero.MaxHP
+hero:RefineLevelUp(Data.EquipPos.Armour)
+print('armour refine', hero.PosRefineData:get_Item(Data.EquipPos.Armour).CurLevel, 'max hp', maxHP, '->', hero.MaxHP)
 
 -- Attributes: free points put into strength and confirmed.
 hero:AddAttri(Data.FLAttri.Strength, 2)

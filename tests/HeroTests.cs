@@ -190,7 +190,8 @@ public class HeroTests
         Assert.Contains("taken off\tnone\tbag\t1", first);
         Assert.Contains("skills\t1\tslot 0\t旋风斩\thas it\ttrue", first);
         Assert.Contains("refine\t1\tgold\t5000\t->\t4900", first);
-        Assert.Contains("saved:\tHero\t战士\tlevel\t3\texp\t50\tgold\t4900\tdiamonds\t300\tfeed\t3\tweapon\t钢剑\twing\t天使之翼\tskill\t旋风斩\tfragments\t3\trefine\t1\tstrength\t2", second);
+        Assert.Contains("also saved: helmet fashion\t战魂头盔\tarmour refine\t1", second);
+        Assert.Contains("saved:\tHero\t战士\tlevel\t3\texp\t50\tgold\t4800\tdiamonds\t300\tfeed\t3\tweapon\t钢剑\twing\t天使之翼\tskill\t旋风斩\tfragments\t3\trefine\t1\tstrength\t2", second);
         Assert.Contains("ranks: pvp\t128\tpower\t230\tstage\t154", second);
     }
 
