@@ -20,6 +20,9 @@ end
 
 print('saved: ruby', bag(101), 'fine ruby', bag(102), 'magic cards', Data.MagicCardManager.Instance.CurrentMagicCardList.Count,
     'geniuses', hero.GeniusList.Count, 'gold draws left', Data.GeniusStoreManager.Instance.GoldLeftTimes)
+local power = Data.FightPowerAccountManager.Instance
+print('saved power: total', hero.TotalPower, 'attributes', power.PowerFromAttri, 'jewels', power.PowerFromJewel,
+    'geniuses', power.PowerFromGenius, 'highest', Data.GameStatisticsData.Instance.MaxFight)
 Data.RewardHelper.GetReward(Data.CommonRewardData(Data.CommonRewardType.Gold, 20000), Data.RewardSourceType.Other)
 Data.RewardHelper.GetReward(Data.CommonRewardData(Data.CommonRewardType.Diamond, 1000), Data.RewardSourceType.Other)
 
@@ -38,6 +41,10 @@ jewels:AutoJewelLevelUp()
 print('automatic level up: ruby', bag(101), 'fine ruby', bag(102), 'gold', hero.Gold)
 jewels:UnEquipJewel(Data.EquipPos.Weapon, 1)
 print('blood stone taken off', bag(201), 'jewel power', jewels:GetFightPower())
+-- A weapon worn and taken off: the jewels set in the weapon position go back to the bag.
+hero:AddNewEquipToBag(Data.EquipManager.Instance:CreateEquip(20, Data.EquipColor.Gold, true, Data.EquipPos.Weapon), true)
+hero:GetOffEquip(Data.EquipPos.Weapon)
+print('weapon taken off: ruby', bag(101), 'jewel power', jewels:GetFightPower())
 
 -- A jewel box of group 1 opens into a weighted drop.
 local drop = Data.JewelDropManager.Instance:UseJewelBox(1)[0]
@@ -82,7 +89,6 @@ privilege:ReceiveReward(1)
 print('privilege reward', int(hero.Diamond) - diamonds)
 
 -- Fight power refreshed when a trigger fires.
-local power = Data.FightPowerAccountManager.Instance
 power:TriggerRefreshPower(Data.PowerChangeTriggerEnum.Jewel)
 print('power: jewels', power.PowerFromJewel, 'geniuses', power.PowerFromGenius, 'total', hero.TotalPower)
 

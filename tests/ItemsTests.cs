@@ -22,10 +22,16 @@ public class ItemsTests
         items.UseItem(items.GetItemInfoByID(30), 1);
         Assert.Equal(2, items.GetItemNumById(30));
         Assert.Equal(0, items.GetItemNumById(31));
+        GameCountManager counts = Singleton<GameCountManager>.Instance;
+        Assert.Equal(new[] { 5, 3 }, new[] { (int)counts.ItemGetList[30], (int)counts.ItemUseList[30] });
 
         TestGame.Start(folder);
         Assert.Equal(2, Singleton<ItemManager>.Instance.GetItemNumById(30));
         Assert.Equal(2, (int)User.Me.CurHero.ItemInfoList[Singleton<ItemManager>.Instance.AllItemDic[30]]);
+        // More used than was ever got finds the account out.
+        Assert.True(Singleton<GameCountManager>.Instance.AccountEnable);
+        Singleton<ItemManager>.Instance.UseItem(30, 3);
+        Assert.False(Singleton<GameCountManager>.Instance.AccountEnable);
     }
 }
 
@@ -75,7 +81,8 @@ public class EquipTests
         hero.WearEquip(helmet);
 
         Assert.Equal(55, equips.GetTotalMeltValue(melt));
-        Assert.Equal(new[] { kept }, equips.MeltSomeEquip(melt));
+        // The worn helmet is not in the bag: it is neither melted nor counted.
+        Assert.Equal(new[] { kept }, equips.MeltSomeEquip(new List<EquipInfo>(melt) { helmet }));
         Assert.Equal(55, (int)hero.MeltValue);
 
         TestGame.Start(folder);
@@ -163,6 +170,16 @@ public class FashionTests
         Assert.Equal(1102, worn.FasionId);
         Assert.Equal(2, User.Me.CurHero.BagFashionList.Count);
     }
+
+    [Fact]
+    public void AFashionWornWithoutBeingInTheBagIsWornAgainAfterARestart()
+    {
+        string folder = TestGame.NewSaveFolder();
+        TestGame.Start(folder);
+        User.Me.CurHero.WearFashion(Singleton<FashionManager>.Instance.GetFashionCopy(1002));
+        TestGame.Start(folder);
+        Assert.Equal(1002, Assert.Single(User.Me.CurHero.BodyFashionList.Values).FasionId);
+    }
 }
 
 public class ItemsLuaTests
@@ -174,7 +191,8 @@ public class ItemsLuaTests
         Assert.Contains("item\t30\t侍宠口粮\texp\t10\tcount\t0\t->\t2", printed);
         Assert.Contains("choice item 40 offers\t3\trewards, the first\tItem\t32\t5", printed);
         Assert.Contains("weapon\t钢剑\t20\tGold\ttrue", printed);
-        Assert.Contains("melted: bag\t0\tmelt value\t0\t->\t55", printed);
+        Assert.Contains("game counts: got\t5\tused\t3\taccount fair\ttrue", printed);
+        Assert.Contains("melted: bag\t0\tmelt value\t0\t->\t55\tring worn\ttrue", printed);
         Assert.Contains("warrior helmet at 1 and 30\t铁卫头盔\t战魂头盔", printed);
         Assert.Contains("colour\t金色\tRGBA(1, 0.8, 0.1, 1)\t[ffcc1a]钢剑[-]", printed);
     }
