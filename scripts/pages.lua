@@ -58,16 +58,16 @@ for _, a in ipairs(activities) do
     show(a[1] .. " claimed", page)
 end
 
--- First purchase: the account has paid (privilege data), the gift is claimed once
+-- First purchase: an account that has paid (the server's privilege data) claims the gift once
 local firstBuy = open("FirstBuyPage", "IxdeZo.UI.FirstBuyPageUI")
-firstBuy:Register("Data")
 show("FirstBuyPage", firstBuy)
 firstBuy.GetReward_button:Click()
+firstBuy.GetReward_button:Click()
 show("FirstBuyPage claimed", firstBuy)
+print("gold", CS.IxdeZo.User.Me.CurHero.Gold)
 
 -- Weekly activity: the tasks' rewards; the data a task counts refreshes the page
 local weekly = open("WeeklyActivityPage", "IxdeZo.UI.WeeklyActivityPageUI")
-weekly:Register("Data")
 show("WeeklyActivityPage", weekly)
 for i = 1, 5 do bus:CastEvent("Data", "UpPet") end
 show("WeeklyActivityPage after 5 pet level-ups", weekly)

@@ -45,6 +45,20 @@ public class PagesTests
         public DiamondProduct(int price) { PurchaseType = "purchaseDiamond"; ProductID = "diamond" + price; Price = price; }
     }
 
+    private static void PaidPurchase(int price)
+    {
+        IBillingService unpaid = Store.Service;
+        Store.Service = new PaidBilling();
+        try
+        {
+            Assert.True(Singleton<PurchaseManager>.Instance.Purchase(new DiamondProduct(price)));
+        }
+        finally
+        {
+            Store.Service = unpaid;
+        }
+    }
+
     [Fact]
     public void DailyDiamondPageRefreshesOnAPurchaseAndClaimsTheFirstReachedEntryOnce()
     {
@@ -102,24 +116,22 @@ public class PagesTests
     }
 
     [Fact]
-    public void FirstBuyPageIsClaimedOnceByAnAccountThatHasPaid()
+    public void FirstBuyPageOpensForAPaidPurchaseAndPaysOnce()
     {
-        string folder = TestGame.NewSaveFolder();
-        TestGame.Start(folder);
-        TestGame.Start(folder);
-        var page = Open<FirstBuyPageUI>("FirstBuyPage");
-        page.Register("Data");
-        Assert.Equal(new[] { "100", "2", "5000" }, Rewards(page));
-        Assert.True(page.GetReward_button.isEnabled);
+        TestGame.Start(TestGame.NewSaveFolder());
         Singleton<PrivilegeManager>.Instance.currentMoney = 0;
-        page.RefreshUI();
+        var page = Open<FirstBuyPageUI>("FirstBuyPage");
+        page.LoadContent();
+        Assert.Equal(new[] { "100", "2", "5000" }, Rewards(page));
         Assert.False(page.GetReward_button.isEnabled);
 
-        Singleton<PrivilegeManager>.Instance.currentMoney = 6;
-        page.RefreshUI();
+        PaidPurchase(6);
+        Assert.True(page.GetReward_button.isEnabled);
+        page.GetReward_button.Click();
         page.GetReward_button.Click();
         Assert.Equal(new[] { "100+", "2+", "5000+" }, Rewards(page));
         Assert.False(page.GetReward_button.isEnabled);
+        Assert.Equal(5000, (int)User.Me.CurHero.Gold);
     }
 
     [Fact]
@@ -127,7 +139,6 @@ public class PagesTests
     {
         TestGame.Start(TestGame.NewSaveFolder());
         var page = Open<WeeklyActivityPageUI>("WeeklyActivityPage");
-        page.Register("Data");
         Assert.Equal(new[] { "3000", "5000", "2" }, Rewards(page));
         for (int i = 0; i < 5; i++)
             Singleton<MessageManager>.Instance.CastEvent("Data", "UpPet");

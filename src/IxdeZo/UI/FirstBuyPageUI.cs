@@ -18,9 +18,19 @@ namespace IxdeZo.UI
             }
         }
 
+        public void Awake()
+        {
+            Register("Data");
+            GetReward_button.onClick.Add(new EventDelegate(() => Singleton<EDActivityManager>.Instance.GetFristBuyReward()));
+        }
+
+        public void OnDestroy()
+        {
+            Obsolete();
+        }
+
         public override void LoadContent()
         {
-            GetReward_button.onClick.Add(new EventDelegate(() => Singleton<EDActivityManager>.Instance.GetFristBuyReward()));
             RefreshUI();
         }
 

@@ -21,11 +21,17 @@ namespace IxdeZo.UI
 
         public void Awake()
         {
+            Register("Data");
             GetReward_button.onClick.Add(new EventDelegate(() =>
             {
                 Singleton<WeeklyActivityManager>.Instance.ReceiveTask(Claimable);
                 RefreshActivity();
             }));
+        }
+
+        public void OnDestroy()
+        {
+            Obsolete();
         }
 
         public override void LoadContent()
