@@ -34,8 +34,8 @@ print("0.05s interval", suspected)
 print("hero power", CS.IxdeZo.User.Me.CurHero.TotalPower)
 manager:SendSuspection(tostring(suspected))
 
--- Double-event page: one tab per page type with its name, the current one selected; a click
--- selects its page and rebuilds the tabs.
+-- Double-event page, opened as a window: one tab per page type with its name, the current one
+-- selected; a click selects its page and rebuilds the tabs.
 local UI = CS.FensaVel.UI.MMUIManager.Instance
 local Find = CS.UnityEngine.Object.FindObjectOfType
 local TypeOf = CS.System.Type.GetType
@@ -53,13 +53,13 @@ local function tabs()
     end
     return table.concat(out, " ")
 end
-doublePage:SetActivityInfo(Data.ActivityInfo())
 print("tabs", tabs(), doublePage.CurrentType)
 tabGrid:GetChildList()[1].gameObject:GetComponent(Button):Click()
 print("clicked the second tab", tabs(), doublePage.CurrentType)
 
--- Diamond-plate page: the plate's rewards in the grid, once per refresh; the claim button only
--- while the event runs and the reward is unreceived; the data event refreshes it.
+-- Diamond-plate page, opened as a window: the plate's rewards in the grid, once per refresh; the
+-- claim button only while the event runs and the reward is unreceived; the data event refreshes it
+-- while the window is open.
 UI:OpenWindow("DiamondPlatePage")
 local platePage = Find(TypeOf("DiamondPlatePageUI, Game"))
 local Item = TypeOf("IxdeZo.UI.Prefabs.BaseRewardItem, Game")
@@ -72,8 +72,6 @@ local function rewards()
     end
     return table.concat(out, ", ")
 end
-platePage:Register("Data")
-platePage:RefreshUI()
 platePage:RefreshUI()
 print("plate rewards", rewards(), "claimable", platePage.GetReward_button.isEnabled)
 local plate = Data.PlayerPackage.Instance.DoubleActivityInfo.DiamondPlatePage
@@ -82,3 +80,7 @@ Data.MessageManager.Instance:CastEvent("Data", Data.EventConstDefine.ActivityDou
 print("plate reward received", "claimable", platePage.GetReward_button.isEnabled)
 platePage:GetReward(platePage.targetGrid:GetChildList()[0].gameObject)
 print("after GetReward", rewards())
+UI:CloseWindow("DiamondPlatePage")
+plate.ReceiveStatus = Data.DoubleRewardReceiveStatus.Unreceived
+Data.MessageManager.Instance:CastEvent("Data", Data.EventConstDefine.ActivityDoubleActivityUIData)
+print("plate window closed", "claimable", platePage.GetReward_button.isEnabled)

@@ -10,7 +10,7 @@ using UnityEngine;
 /// Reward page for the diamond plate part of the double event. The claim button is enabled only
 /// while the event runs and the reward is still unreceived.
 /// </summary>
-public class DiamondPlatePageUI : BaseContentUI
+public partial class DiamondPlatePageUI : BaseContentUI
 {
     public override void Register(string id)
     {

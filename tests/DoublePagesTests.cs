@@ -25,7 +25,6 @@ public class DoublePagesTests
     public void TabsAreOnePerPageTypeAndAClickSelectsIt()
     {
         var page = Open<DoublePageUI>("DoublePage");
-        page.SetActivityInfo(new ActivityInfo());
         List<CtrDoublePageBtn> tabs = Tabs(page);
         Assert.Equal(new[] { "双倍经验", "钻石转盘" }, tabs.ConvertAll(t => t.NameLabel.text));
         Assert.Equal(new[] { true, false }, tabs.ConvertAll(t => t.Select.activeSelf));
@@ -43,11 +42,9 @@ public class DoublePagesTests
     }
 
     [Fact]
-    public void PlateRewardsAreListedOncePerRefreshAndClaimableOnlyInTimeAndUnreceived()
+    public void PlateRewardsAreListedOncePerRefreshAndClaimableOnlyInTimeAndUnreceivedWhileTheWindowIsOpen()
     {
         var page = Open<DiamondPlatePageUI>("DiamondPlatePage");
-        page.Register("Data");
-        page.RefreshUI();
         page.RefreshUI();
         List<BaseRewardItem> items = page.targetGrid.GetChildList().ConvertAll(t => t.GetComponent<BaseRewardItem>());
         Assert.Equal(2, items.Count);
@@ -71,6 +68,11 @@ public class DoublePagesTests
         Singleton<MessageManager>.Instance.CastEvent("Data", EventConstDefine.ActivityDoubleActivityUIData);
         Assert.False(page.GetReward_button.isEnabled);
         Assert.Equal(2, page.targetGrid.GetChildList().Count);
+
+        Singleton<MMUIManager>.Instance.CloseWindow("DiamondPlatePage");
+        info.EndTime = "2099-12-31 23:59:59";
+        Singleton<MessageManager>.Instance.CastEvent("Data", EventConstDefine.ActivityDoubleActivityUIData);
+        Assert.False(page.GetReward_button.isEnabled);
     }
 
     [Fact]
