@@ -49,6 +49,7 @@ print("keys", table.concat(keys, ","))
 print("genius discount", activities.GeniusDiscount, activities.GeniusDiscountEx, activities.LimitCount, "melt", activities.IsMakeEquipActivity, activities.MakeDiscount)
 print("double dungeon", activities.IsDungeonRewardDouble, "double pvp", activities.IsPvpRewardDouble, "pet activity", Data.PetActivityManager.Instance.activityType)
 print("sum-up rewards", rewards(purchases.SumUpAcitvityList[1].RewardList), "daily", rewards(purchases.DailyDiamondList[2].RewardList))
+print("privilege gift rewards", rewards(Data.TimeLimitedGiftManager.Instance.AllTimeLimitedGiftDic[1].RewardList))
 
 -- Activity task and seven-day login: a new day completes day 1, claimed once; the first-purchase gift
 newDay()

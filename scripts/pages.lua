@@ -40,23 +40,38 @@ local function show(name, page)
     print(name, table.concat(out, ", "), "claimable", page.GetReward_button.isEnabled)
 end
 
--- Activity pages: each lists its entries' rewards; an entry reached can be claimed, and the claim's
--- data event (GetActivityReward) refreshes the page
-local activities = {
-    { "DailyDiamondPage", "DailyDiamondPageUI", Data.PurchaseActivityManager.Instance.DailyDiamondList },
-    { "TotalLoginPage", "TotalLoginPageUI", Data.TimeLimitedGiftManager.Instance.AllLoginInfo },
-    { "TotalPurchasePage", "TotalPurchasePageUI", Data.TimeLimitedGiftManager.Instance.AllPurchaseInfo },
-    { "TotalCostPage", "IxdeZo.UI.TotalCostPageUI", Data.TimeLimitedGiftManager.Instance.AllConsumeInfo },
-}
-for _, a in ipairs(activities) do
-    local page = open(a[1], a[2])
-    show(a[1], page)
-    a[3][1].CurrentValue = a[3][1].TargetValue
+-- Activity pages: each lists its entries' rewards; an entry reached can be claimed once, and the
+-- claim's data event (GetActivityReward) refreshes the page. The totals count what play brings:
+-- days logged in and diamonds spent. Only a paid purchase reaches the daily-diamond and
+-- total-purchase pages, and the billing stand-in leaves every purchase unpaid.
+local gifts = Data.TimeLimitedGiftManager.Instance
+local hero = CS.IxdeZo.User.Me.CurHero
+local function claim(name, page)
     page:RefreshUI()
-    show(a[1] .. " reached", page)
-    page.GetReward_button:Click()
-    show(a[1] .. " claimed", page)
+    show(name .. " reached", page)
+    for i = 1, 3 do page.GetReward_button:Click() end
+    show(name .. " claimed", page)
 end
+show("DailyDiamondPage", open("DailyDiamondPage", "DailyDiamondPageUI"))
+show("TotalPurchasePage", open("TotalPurchasePage", "TotalPurchasePageUI"))
+
+local login = open("TotalLoginPage", "TotalLoginPageUI")
+show("TotalLoginPage", login)
+for i = 1, 3 do CS.GameServer.Server.Instance:Push("dailyRefresh", CS.LitJson.JsonMapper.ToObject("{}")) end
+print("days logged in", gifts.AllLoginInfo[1].CurrentValue)
+claim("TotalLoginPage", login)
+
+-- Diamonds from the seven-day login's second and third days, then two gold genius draws (the
+-- day's first is free, the second costs 100 diamonds)
+local cost = open("TotalCostPage", "IxdeZo.UI.TotalCostPageUI")
+show("TotalCostPage", cost)
+local sevenDay = Data.EDActivityManager.Instance
+sevenDay:GetReward(sevenDay.SevenDayLogInActivityDic[2])
+sevenDay:GetReward(sevenDay.SevenDayLogInActivityDic[3])
+Data.GeniusStoreManager.Instance:GoldOnce()
+Data.GeniusStoreManager.Instance:GoldOnce()
+print("diamonds", hero.Diamond, "spent", gifts.AllConsumeInfo[1].CurrentValue)
+claim("TotalCostPage", cost)
 
 -- First purchase: an account that has paid (the server's privilege data) claims the gift once
 local firstBuy = open("FirstBuyPage", "IxdeZo.UI.FirstBuyPageUI")
@@ -64,7 +79,7 @@ show("FirstBuyPage", firstBuy)
 firstBuy.GetReward_button:Click()
 firstBuy.GetReward_button:Click()
 show("FirstBuyPage claimed", firstBuy)
-print("gold", CS.IxdeZo.User.Me.CurHero.Gold)
+print("gold", hero.Gold)
 
 -- Weekly activity: the tasks' rewards; the data a task counts refreshes the page
 local weekly = open("WeeklyActivityPage", "IxdeZo.UI.WeeklyActivityPageUI")

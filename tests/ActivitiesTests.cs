@@ -124,6 +124,7 @@ public class ActivitiesTests
         List<CommonRewardData> sumUp = Purchases.SumUpAcitvityList[1].RewardList;
         Assert.Equal(new[] { "Diamond:0:120", "Item:21:2" }, sumUp.Select(r => r.Type + ":" + r.ID + ":" + r.Num));
         Assert.Equal(CommonRewardType.Honour, Purchases.DailyDiamondList[2].RewardList.Single().Type);
+        Assert.Equal(80, Singleton<TimeLimitedGiftManager>.Instance.AllTimeLimitedGiftDic[1].RewardList.Single().Num);
         Assert.Equal(800, Singleton<EDTotalRankManager>.Instance.PvpDamageRewardInfo.Find(t => t.ID == 1).theReward.Num);
 
         Purchases.PurchaseActivitySumValue = 300;

@@ -84,35 +84,35 @@ public class PagesTests
         Assert.Equal(2000, (int)User.Me.CurHero.Gold);
     }
 
-    /// <summary>The page lists its entries' rewards; its second entry, once reached, is claimed.</summary>
-    private static void ClaimSecondEntry<T>(string window, Dictionary<int, BaseActivityInfo> entries, string[] claimed) where T : BaseContentUI
+    /// <summary>The page lists its entries' rewards; each entry reached is claimed once.</summary>
+    private static void ClaimReached<T>(string window, string[] claimed) where T : BaseContentUI
     {
         var page = Open<T>(window);
-        Assert.Equal(claimed.Length, Rewards(page).Count);
-        Assert.False(page.GetReward_button.isEnabled);
-        entries[2].CurrentValue = entries[2].TargetValue;
-        page.RefreshUI();
         Assert.True(page.GetReward_button.isEnabled);
-        page.GetReward_button.Click();
+        for (int i = 0; i < 3; i++)
+            page.GetReward_button.Click();
         Assert.Equal(claimed, Rewards(page));
         Assert.False(page.GetReward_button.isEnabled);
     }
 
     [Fact]
-    public void TimeLimitedGiftPagesListTheirEntriesAndTheClaimIsKept()
+    public void TimeLimitedGiftsCountDaysPaidMoneyAndDiamondsSpentAndTheCountsAndClaimsAreKept()
     {
         string folder = TestGame.NewSaveFolder();
         TestGame.Start(folder);
-        TimeLimitedGiftManager gifts = Singleton<TimeLimitedGiftManager>.Instance;
-        ClaimSecondEntry<TotalLoginPageUI>("TotalLoginPage", gifts.AllLoginInfo, new[] { "1000", "50+", "2+" });
-        ClaimSecondEntry<TotalPurchasePageUI>("TotalPurchasePage", gifts.AllPurchaseInfo, new[] { "60", "3+" });
-        ClaimSecondEntry<TotalCostPageUI>("TotalCostPage", gifts.AllConsumeInfo, new[] { "3000", "100+" });
-        Assert.Equal(150, (int)User.Me.CurHero.Diamond);
+        for (int i = 0; i < 3; i++)
+            GameServer.Server.Instance.Push("dailyRefresh", JsonMapper.ToObject("{}"));
+        PaidPurchase(60);
+        RewardHelper.GetReward(new CommonRewardData(CommonRewardType.Diamond, 100), RewardSourceType.Other);
+        Assert.True(RewardHelper.IsCostAvailable(UsedItemType.Diamond, 100, "test", ChuJianDataLog.ConsumeChangeType.PurchaseDevelopFund));
+        ClaimReached<TotalLoginPageUI>("TotalLoginPage", new[] { "1000+", "50+", "2+" });
+        ClaimReached<TotalPurchasePageUI>("TotalPurchasePage", new[] { "60+", "3" });
+        ClaimReached<TotalCostPageUI>("TotalCostPage", new[] { "3000+", "100" });
 
         TestGame.Start(folder);
-        gifts = Singleton<TimeLimitedGiftManager>.Instance;
-        Assert.True(!gifts.AllLoginInfo[1].IsReceived && gifts.AllLoginInfo[2].IsReceived);
-        Assert.True(gifts.AllPurchaseInfo[2].IsReceived && gifts.AllConsumeInfo[2].IsReceived);
+        TimeLimitedGiftManager gifts = Singleton<TimeLimitedGiftManager>.Instance;
+        Assert.Equal(new[] { 3, 60, 100 }, new[] { (int)gifts.AllLoginInfo[2].CurrentValue, (int)gifts.AllPurchaseInfo[2].CurrentValue, (int)gifts.AllConsumeInfo[2].CurrentValue });
+        Assert.True(gifts.AllLoginInfo[2].IsReceived && gifts.AllPurchaseInfo[1].IsReceived && !gifts.AllConsumeInfo[2].IsReceived);
     }
 
     [Fact]

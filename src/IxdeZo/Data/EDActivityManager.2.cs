@@ -290,6 +290,7 @@ namespace IxdeZo.Data
 			if ((int)ActivityDay < 8) {
 				ActivityDay++;
 			}
+			Singleton<TimeLimitedGiftManager>.Instance.AddValue (Singleton<TimeLimitedGiftManager>.Instance.AllLoginInfo, 1);
 		
 			Singleton<PurchaseActivityManager>.Instance.ResetDailyData ();
 			Save ();

@@ -86,6 +86,7 @@ namespace IxdeZo.Data
         {
             UseDiamond += num;
             Save();
+            Singleton<TimeLimitedGiftManager>.Instance.AddValue(Singleton<TimeLimitedGiftManager>.Instance.AllConsumeInfo, num);
         }
 
         public void AddItem(int itemId, int num)

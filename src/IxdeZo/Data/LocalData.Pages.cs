@@ -8,6 +8,7 @@ namespace IxdeZo.Data
         public List<EDActivityData> TotalConsumeDataList;
         public List<EDActivityData> TotalLoginDataList;
         public List<EDActivityData> TotalPurchaseDataList;
+        public List<EDActivityData> PrivilegeGiftDataList;
         public List<WorldBossData> WorldBossDataList;
         public List<WorldBossRankRewardData> WorldBossRankRewardList;
         public List<TotemInfo> TotemDataList;

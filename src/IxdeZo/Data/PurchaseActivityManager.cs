@@ -95,6 +95,7 @@ namespace IxdeZo.Data
                     this.PurchaseActivitySumValue = (int) this.PurchaseActivitySumValue + (int) info.Price;
                     this.DailyPurchaseSumValue = (int) this.DailyPurchaseSumValue + (int) info.Price;
                 }
+                Singleton<TimeLimitedGiftManager>.Instance.AddValue(Singleton<TimeLimitedGiftManager>.Instance.AllPurchaseInfo, (int) info.Price);
                 Singleton<EDActivityManager>.Instance.Save();
             }
             if (((key == "purchaseDiamond") || (key == "purchaseMonthCard")) || (key == "purchaseUltraCard"))

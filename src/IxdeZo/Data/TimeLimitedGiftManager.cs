@@ -7,7 +7,9 @@ namespace IxdeZo.Data
 {
     /// <summary>
     /// The time-limited gifts (total consume, total login, total purchase, privilege gifts), whose
-    /// rewards the server sets through the activity key, and the seven-day login's version.
+    /// rewards the server sets through the activity key, and the seven-day login's version. The
+    /// entries of a total share one count (diamonds spent, days logged in, money paid), kept with
+    /// the gifts' save.
     /// </summary>
     public class TimeLimitedGiftManager : Singleton<TimeLimitedGiftManager>
     {
@@ -18,8 +20,8 @@ namespace IxdeZo.Data
         public Dictionary<int, BaseActivityInfo> AllTimeLimitedGiftDic = new Dictionary<int, BaseActivityInfo>();
 
         /// <summary>
-        /// The consume, login and purchase gifts from their tables: the first row of an ID makes
-        /// its entry, later rows add their reward to it.
+        /// The consume, login, purchase and privilege gifts from their tables: the first row of an
+        /// ID makes its entry, later rows add their reward to it.
         /// </summary>
         [SingletonData("Init")]
         public override void InitLocalData()
@@ -27,6 +29,7 @@ namespace IxdeZo.Data
             Fill(AllConsumeInfo, MonoSingleton<LocalData>.Instance.TotalConsumeDataList);
             Fill(AllLoginInfo, MonoSingleton<LocalData>.Instance.TotalLoginDataList);
             Fill(AllPurchaseInfo, MonoSingleton<LocalData>.Instance.TotalPurchaseDataList);
+            Fill(AllTimeLimitedGiftDic, MonoSingleton<LocalData>.Instance.PrivilegeGiftDataList);
         }
 
         private static void Fill(Dictionary<int, BaseActivityInfo> dic, List<EDActivityData> rows)
@@ -41,11 +44,24 @@ namespace IxdeZo.Data
             });
         }
 
+        /// <summary>
+        /// Adds to the count that the entries of a total share, and saves it: a day logged in, the
+        /// price of a paid purchase, the diamonds of a cost.
+        /// </summary>
+        public void AddValue(Dictionary<int, BaseActivityInfo> dic, int value)
+        {
+            SetValue(dic, Value(dic) + value);
+            Save();
+        }
+
         public void Save()
         {
             var data = new TimeLimitedGiftSaveData
             {
                 SevenDayLoginVersion = SevenDayLoginVersion,
+                ConsumeValue = Value(AllConsumeInfo),
+                LoginValue = Value(AllLoginInfo),
+                PurchaseValue = Value(AllPurchaseInfo),
                 ConsumeList = AllConsumeInfo.Values.Select(t => t.GetSaveData()).ToList(),
                 LoginList = AllLoginInfo.Values.Select(t => t.GetSaveData()).ToList(),
                 PurchaseList = AllPurchaseInfo.Values.Select(t => t.GetSaveData()).ToList(),
@@ -66,6 +82,20 @@ namespace IxdeZo.Data
             Refresh(AllLoginInfo, data.LoginList);
             Refresh(AllPurchaseInfo, data.PurchaseList);
             Refresh(AllTimeLimitedGiftDic, data.GiftList);
+            SetValue(AllConsumeInfo, data.ConsumeValue);
+            SetValue(AllLoginInfo, data.LoginValue);
+            SetValue(AllPurchaseInfo, data.PurchaseValue);
+        }
+
+        private static int Value(Dictionary<int, BaseActivityInfo> dic)
+        {
+            return dic.Values.Select(t => (int)t.CurrentValue).FirstOrDefault();
+        }
+
+        private static void SetValue(Dictionary<int, BaseActivityInfo> dic, int value)
+        {
+            foreach (BaseActivityInfo gift in dic.Values)
+                gift.CurrentValue = value;
         }
 
         private static void Refresh(Dictionary<int, BaseActivityInfo> dic, List<EDActivitySaveData> list)
@@ -81,6 +111,9 @@ namespace IxdeZo.Data
     public class TimeLimitedGiftSaveData
     {
         public int SevenDayLoginVersion;
+        public int ConsumeValue;
+        public int LoginValue;
+        public int PurchaseValue;
         public List<EDActivitySaveData> ConsumeList = new List<EDActivitySaveData>();
         public List<EDActivitySaveData> LoginList = new List<EDActivitySaveData>();
         public List<EDActivitySaveData> PurchaseList = new List<EDActivitySaveData>();
