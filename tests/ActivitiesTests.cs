@@ -188,6 +188,7 @@ public class ActivitiesTests
 
         TestGame.Start(folder);
         Assert.True(Fund.IsFundPurchase);
+        Assert.True(Fund.IsFundAvailable);
         Assert.Equal(new[] { false, true, false }, Fund.AllDevelopFundInfo.Values.Select(t => (bool)t.IsReceived));
     }
 

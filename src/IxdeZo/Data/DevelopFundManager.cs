@@ -211,6 +211,8 @@ namespace IxdeZo.Data
 					// built from table data.
 					AllDevelopFundInfo[t.ID].RefreshActivity(t);
 				});
+			// A loaded hero's level reaches the tiers here, as a level-up's would.
+			SetFundValue((int)User.Me.CurHero.CurLevel);
 		}
 
 		public void LoadFromServer(JsonData json)
