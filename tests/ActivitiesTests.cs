@@ -152,6 +152,20 @@ public class ActivitiesTests
     }
 
     [Fact]
+    public void AnActivityVersionSeenBeforeARestartDoesNotResetItAgain()
+    {
+        string folder = TestGame.NewSaveFolder();
+        TestGame.Start(folder);
+        PushKeys(2);
+        Purchases.PurchaseActivitySumValue = 300;
+        Activities.Save();
+
+        TestGame.Start(folder);
+        PushKeys(2);
+        Assert.Equal(300, (int)Purchases.PurchaseActivitySumValue);
+    }
+
+    [Fact]
     public void GiftCodeGoesToTheServerAndItsAnswerIsShown()
     {
         TestGame.Start(TestGame.NewSaveFolder());

@@ -578,6 +578,13 @@ namespace IxdeZo.Data
 					SevenDayLogInActivityDic [t.ID].RefreshActivity (t);
 				});
 			}
+			// The versions the hero has seen go back on their entries, so the same version from the
+			// server does not reset them again.
+			foreach (var version in User.Me.CurHero.LotteryVersion) {
+				if (AllActivityDic.ContainsKey (version.Key)) {
+					AllActivityDic [version.Key].ActivityVersion = version.Value;
+				}
+			}
 		}
 
 		public void LoadServerData (JsonData data)
