@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Linq;
-using Billing;
 using FensaVel.UI;
 using IxdeZo;
 using IxdeZo.Data;
@@ -42,11 +41,6 @@ public class ActivitiesTests
     private static NormalMessagePopupUI Question()
     {
         return (NormalMessagePopupUI)UnityEngine.Object.FindObjectOfType(typeof(NormalMessagePopupUI));
-    }
-
-    private class PaidBilling : IBillingService
-    {
-        public bool Pay(string productId, int price) { return true; }
     }
 
     [Fact]
@@ -119,6 +113,7 @@ public class ActivitiesTests
         List<CommonRewardData> sumUp = Purchases.SumUpAcitvityList[1].RewardList;
         Assert.Equal(new[] { "Diamond:0:120", "Item:21:2" }, sumUp.Select(r => r.Type + ":" + r.ID + ":" + r.Num));
         Assert.Equal(CommonRewardType.Honour, Purchases.DailyDiamondList[2].RewardList.Single().Type);
+        Assert.Equal(80, Singleton<TimeLimitedGiftManager>.Instance.AllTimeLimitedGiftDic[1].RewardList.Single().Num);
         Assert.Equal(800, Singleton<EDTotalRankManager>.Instance.PvpDamageRewardInfo.Find(t => t.ID == 1).theReward.Num);
 
         Purchases.PurchaseActivitySumValue = 300;
@@ -143,6 +138,20 @@ public class ActivitiesTests
         var data = new JsonData();
         data["activityKey"] = key;
         GameServer.Server.Instance.Push("needRefreshCommonData", data);
+    }
+
+    [Fact]
+    public void AnActivityVersionSeenBeforeARestartDoesNotResetItAgain()
+    {
+        string folder = TestGame.NewSaveFolder();
+        TestGame.Start(folder);
+        PushKeys(2);
+        Purchases.PurchaseActivitySumValue = 300;
+        Activities.Save();
+
+        TestGame.Start(folder);
+        PushKeys(2);
+        Assert.Equal(300, (int)Purchases.PurchaseActivitySumValue);
     }
 
     [Fact]
@@ -182,6 +191,7 @@ public class ActivitiesTests
 
         TestGame.Start(folder);
         Assert.True(Fund.IsFundPurchase);
+        Assert.True(Fund.IsFundAvailable);
         Assert.Equal(new[] { false, true, false }, Fund.AllDevelopFundInfo.Values.Select(t => (bool)t.IsReceived));
     }
 
@@ -192,16 +202,7 @@ public class ActivitiesTests
         TestGame.Start(folder);
         Assert.False(Singleton<PurchaseManager>.Instance.Purchase(new PurchaseInfo("purchaseDiamond", "diamond60", 60)));
         Assert.Equal(0, (int)Purchases.PurchaseActivitySumValue);
-        IBillingService unpaid = Store.Service;
-        Store.Service = new PaidBilling();
-        try
-        {
-            Assert.True(Singleton<PurchaseManager>.Instance.Purchase(new PurchaseInfo("purchaseDiamond", "diamond60", 60)));
-        }
-        finally
-        {
-            Store.Service = unpaid;
-        }
+        Assert.True(TestGame.PaidPurchase(60));
         Assert.Equal(new[] { 60, 60 }, new[] { (int)Purchases.PurchaseActivitySumValue, (int)Purchases.DailyPurchaseSumValue });
         Assert.Equal(new[] { 60, 1 }, new[] { (int)Singleton<PrivilegeManager>.Instance.CurrentMoney, (int)Singleton<PrivilegeManager>.Instance.UserPrivilege });
         Assert.True(Purchases.HasNewSumUp && Purchases.HasNewDailyDiamond);

@@ -1,4 +1,3 @@
-using Billing;
 using IxdeZo;
 using IxdeZo.Data;
 using IxdeZo.Utils;
@@ -6,11 +5,6 @@ using Xunit;
 
 public class PrivilegeTests
 {
-    private class PaidBilling : IBillingService
-    {
-        public bool Pay(string productId, int price) { return true; }
-    }
-
     [Fact]
     public void PaidMoneySetsTheLevelAndEachRewardIsReceivedOnce()
     {
@@ -19,16 +13,7 @@ public class PrivilegeTests
         PrivilegeManager privilege = Singleton<PrivilegeManager>.Instance;
         Assert.Equal(new[] { 0, 0, 60 }, new[] { (int)privilege.UserPrivilege, (int)privilege.CurrentMoney, (int)privilege.CurrentVipValue });
 
-        IBillingService unpaid = Store.Service;
-        Store.Service = new PaidBilling();
-        try
-        {
-            Singleton<PurchaseManager>.Instance.Purchase(new PurchaseInfo("purchaseMonthCard", "monthCard", 360));
-        }
-        finally
-        {
-            Store.Service = unpaid;
-        }
+        TestGame.PaidPurchase(360, "purchaseMonthCard");
         Assert.Equal(2, (int)privilege.UserPrivilege);
         Assert.Equal(360, (int)privilege.CurrentMoney);
         Assert.Equal(5, privilege.Privilege.DiamondPlateTime);

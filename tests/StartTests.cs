@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.IO;
-using Billing;
 using IxdeZo;
 using IxdeZo.Data;
 using IxdeZo.Utils;
@@ -81,16 +80,6 @@ public class StartTests
         Assert.Equal(new[] { "GoldChanged:2", "Plain:" }, heard);
     }
 
-    private class PaidBilling : IBillingService
-    {
-        public bool Pay(string productId, int price) { return true; }
-    }
-
-    private class DiamondProduct : PurchaseBaseInfo
-    {
-        public DiamondProduct(int price) { PurchaseType = "purchaseDiamond"; ProductID = "diamond" + price; Price = price; }
-    }
-
     /// <summary>Pets, eggs, gifts, the single-draw counter, the seven-day login, the sign-up, the fund and the purchase totals.</summary>
     private static string HeroData()
     {
@@ -119,16 +108,7 @@ public class StartTests
         Singleton<PetDrawingManager>.Instance.PurchaseOnce();
         Singleton<EDActivityManager>.Instance.GetReward(Singleton<EDActivityManager>.Instance.SevenDayLogInActivityDic[1]);
         Singleton<SignUpManager>.Instance.GetASignUpPrize();
-        IBillingService unpaid = Store.Service;
-        Store.Service = new PaidBilling();
-        try
-        {
-            Singleton<PurchaseManager>.Instance.Purchase(new DiamondProduct(300));
-        }
-        finally
-        {
-            Store.Service = unpaid;
-        }
+        TestGame.PaidPurchase(300);
         RewardHelper.GetReward(new CommonRewardData(CommonRewardType.Diamond, 1000), RewardSourceType.Other);
         Singleton<DevelopFundManager>.Instance.PurchaseFund();
         string kept = HeroData();

@@ -1,6 +1,8 @@
 using System;
 using System.IO;
+using Billing;
 using IxdeZo;
+using IxdeZo.Data;
 using IxdeZo.Utility;
 using IxdeZo.Utils;
 using UnityEngine;
@@ -49,5 +51,28 @@ public static class TestGame
             Console.SetOut(console);
         }
         return output.ToString();
+    }
+
+    /// <summary>
+    /// Buys a product of the given price with paid billing put in, as only the tests may; the
+    /// game's own billing stays unpaid.
+    /// </summary>
+    public static bool PaidPurchase(int price, string purchaseType = "purchaseDiamond")
+    {
+        IBillingService unpaid = Store.Service;
+        Store.Service = new PaidBilling();
+        try
+        {
+            return Singleton<PurchaseManager>.Instance.Purchase(new PurchaseInfo(purchaseType, purchaseType + price, price));
+        }
+        finally
+        {
+            Store.Service = unpaid;
+        }
+    }
+
+    private class PaidBilling : IBillingService
+    {
+        public bool Pay(string productId, int price) { return true; }
     }
 }

@@ -293,6 +293,7 @@ namespace IxdeZo.Data
 			if ((int)ActivityDay < 8) {
 				ActivityDay++;
 			}
+			Singleton<TimeLimitedGiftManager>.Instance.AddValue (Singleton<TimeLimitedGiftManager>.Instance.AllLoginInfo, 1);
 		
 			Singleton<PurchaseActivityManager>.Instance.ResetDailyData ();
 			Save ();
@@ -579,6 +580,13 @@ namespace IxdeZo.Data
 					// indexer throws on an unknown one.
 					SevenDayLogInActivityDic [t.ID].RefreshActivity (t);
 				});
+			}
+			// The versions the hero has seen go back on their entries, so the same version from the
+			// server does not reset them again.
+			foreach (var version in User.Me.CurHero.LotteryVersion) {
+				if (AllActivityDic.ContainsKey (version.Key)) {
+					AllActivityDic [version.Key].ActivityVersion = version.Value;
+				}
 			}
 		}
 
