@@ -80,7 +80,7 @@ public class StartTests
         Assert.Equal(new[] { "GoldChanged:2", "Plain:" }, heard);
     }
 
-    /// <summary>Pets, eggs, gifts, the single-draw counter, the seven-day login, the sign-up, the fund and the purchase totals.</summary>
+    /// <summary>Pets, eggs, gifts, the single-draw counter, the seven-day login, the sign-up, the fund, the purchase totals and the power they give.</summary>
     private static string HeroData()
     {
         PetManager pets = Singleton<PetManager>.Instance;
@@ -90,7 +90,7 @@ public class StartTests
         return string.Join(" ", pets.CurrentPetList.Count, (int)pets.AllPetList[1].CurrentStar, pets.CurrentPetSlot[1].PetName, (int)pets.GetPetFragNum(1),
             drawing.CurrentPetEggList.Count, drawing.CurrentPetGiftList.Count, (int)Singleton<DailyDataManager>.Instance.PetDrawingOnceTimes,
             (int)activities.ActivityDay, activities.SevenDayLogInActivityDic[1].IsReceived, Singleton<SignUpManager>.Instance.TotalSignUpCount,
-            (bool)Singleton<DevelopFundManager>.Instance.IsFundPurchase, (int)purchases.PurchaseActivitySumValue, (int)purchases.DailyPurchaseSumValue);
+            (bool)Singleton<DevelopFundManager>.Instance.IsFundPurchase, (int)purchases.PurchaseActivitySumValue, (int)purchases.DailyPurchaseSumValue, (int)User.Me.CurHero.TotalPower);
     }
 
     [Fact]
@@ -112,7 +112,7 @@ public class StartTests
         RewardHelper.GetReward(new CommonRewardData(CommonRewardType.Diamond, 1000), RewardSourceType.Other);
         Singleton<DevelopFundManager>.Instance.PurchaseFund();
         string kept = HeroData();
-        Assert.EndsWith(" 2 1 2 1 True 1 True 300 300", kept);
+        Assert.Contains(" 2 1 2 1 True 1 True 300 300 ", kept);
         Directory.Delete(Path.Combine(folder, "client", User.Me.CurHero.HeroUUID.ToString()), true);
 
         TestGame.Start(folder);

@@ -3,6 +3,7 @@ using System.Collections;
 using System.Linq;
 using CodeStage.AntiCheat.ObscuredTypes;
 using IxdeZo.Utils;
+using LitJson;
 
 namespace IxdeZo.Data
 {
@@ -26,6 +27,7 @@ namespace IxdeZo.Data
         public override void InitEventListener()
         {
             Register("TotalPower");
+            Singleton<AccountManager>.Instance.ResetEvent += LoadPower;
         }
 
         /// <summary>A new hero's power is counted from every source once its data is made.</summary>
@@ -35,9 +37,11 @@ namespace IxdeZo.Data
             RefreshAllPower();
         }
 
-        /// <summary>A saved hero's power is counted from every source once its data is loaded.</summary>
-        [SingletonData("LoadData", new string[] { "IxdeZo.Data.GameStatisticsData.Load", "IxdeZo.Data.JewelManager.LoadEquipedList", "IxdeZo.Data.PetManager.LoadPetSaveData", "IxdeZo.Data.PetManager.LoadPetSlotSaveData" })]
-        public void LoadPower()
+        /// <summary>
+        /// A saved hero's power is counted from every source once the login has brought its data
+        /// in, from the local save and from the server's copy.
+        /// </summary>
+        public void LoadPower(JsonData data)
         {
             RefreshAllPower();
         }
