@@ -51,9 +51,8 @@ print("double dungeon", activities.IsDungeonRewardDouble, "double pvp", activiti
 print("sum-up rewards", rewards(purchases.SumUpAcitvityList[1].RewardList), "daily", rewards(purchases.DailyDiamondList[2].RewardList))
 print("privilege gift rewards", rewards(Data.TimeLimitedGiftManager.Instance.AllTimeLimitedGiftDic[1].RewardList))
 -- What the last run left (nothing yet on a new account): the plate's uses, which the server's same
--- version does not reset again, and the fund's tiers, reached by the saved hero's level
-print("kept: plate uses", purchases.CurrentPlateTime, "version", activities:GetActivityInfo("btn_privilegePlate").ActivityVersion,
-    "fund tiers reached", fund.AllDevelopFundInfo[1].IsCompleted, fund.AllDevelopFundInfo[2].IsCompleted, fund.AllDevelopFundInfo[3].IsCompleted)
+-- version does not reset again
+print("kept: plate uses", purchases.CurrentPlateTime, "version", activities:GetActivityInfo("btn_privilegePlate").ActivityVersion)
 
 -- Activity task and seven-day login: a new day completes day 1, claimed once; the first-purchase
 -- page, which an account that has paid nothing cannot claim

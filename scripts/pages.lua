@@ -78,7 +78,7 @@ local firstBuy = open("FirstBuyPage", "IxdeZo.UI.FirstBuyPageUI")
 show("FirstBuyPage", firstBuy)
 firstBuy.GetReward_button:Click()
 firstBuy.GetReward_button:Click()
-show("FirstBuyPage claimed", firstBuy)
+show("FirstBuyPage after two clicks", firstBuy)
 print("gold", hero.Gold)
 
 -- Weekly activity: the tasks' rewards; the data a task counts refreshes the page
