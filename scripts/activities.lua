@@ -76,11 +76,13 @@ activities:SendChangeCode("NOPE")
 print("gift code", message())
 
 -- Privilege: diamonds bought through PurchaseManager; the billing stand-in leaves the purchase
--- unpaid, so the server counts no money and the privilege stays as it was
+-- unpaid, so it gives no diamonds, the server counts no money and the privilege stays as it was
 local privilege = Data.PrivilegeManager.Instance
-print("privilege", privilege.UserPrivilege, "money", privilege.CurrentMoney)
-print("buy 60 diamonds", Data.PurchaseManager.Instance:Purchase(Data.PurchaseInfo("purchaseDiamond", "diamond60", 60)), message())
-print("privilege", privilege.UserPrivilege, "money", privilege.CurrentMoney)
+print("privilege", privilege.UserPrivilege, "money", privilege.CurrentMoney, purse())
+local product = Data.PurchaseInfo("purchaseDiamond", "diamond60", 60)
+product.RewardDiamond = 600
+print("buy", tostring(product.RewardDiamond), "diamonds", Data.PurchaseManager.Instance:Purchase(product), message())
+print("privilege", privilege.UserPrivilege, "money", privilege.CurrentMoney, purse())
 
 -- Growth fund: refused below privilege 2, so its tiers, reached by level, cannot be claimed
 fund:PurchaseFund()

@@ -1,6 +1,7 @@
 -- The current hero through the HeroInfo bindings: level, gold and diamonds, items, equipment,
 -- fashions, skills, genius fragments, refine (weapon and armour) and attributes. Run it twice: the second run starts
--- from what the first one saved.
+-- from what the first one saved. The fight power follows each change; the next run's first
+-- line shows the power its start counts, as the last line of this run left it.
 --   dotnet run --project host -- scripts/hero.lua
 local Data = CS.IxdeZo.Data
 local hero = CS.IxdeZo.User.Me.CurHero
@@ -27,14 +28,14 @@ print('saved:', hero.HeroName, hero.RoleName, 'level', tostring(hero.CurLevel), 
     'gold', tostring(hero.Gold), 'diamonds', tostring(hero.Diamond), 'feed', tostring(hero.ItemInfoList:get_Item(feed)),
     'weapon', worn(Weapon), 'wing', wornFashion(Data.FashionPos.Wing),
     'skill', slot0(), 'fragments', frags(1), 'refine', hero.PosRefineData:get_Item(Weapon).CurLevel,
-    'strength', hero.UserBaseFLAttribute.Strength)
+    'strength', hero.UserBaseFLAttribute.Strength, 'power', tostring(hero.TotalPower))
 print('also saved: helmet fashion', wornFashion(Data.FashionPos.Helmet), 'armour refine', hero.PosRefineData:get_Item(Data.EquipPos.Armour).CurLevel,
     'max hp', hero.MaxHP)
 
 -- Level: exp makes levels, each with free attribute points.
 hero:AddExp(250)
 print('level', tostring(hero.CurLevel), 'exp', tostring(hero.CurExp), 'next', hero.LvlUpNeedExp, 'free points', hero.LeftAttribute,
-    'skill slots', hero.UnlockedSkillSlotNum, 'at the cap', hero.ReachCurMaxLevel)
+    'skill slots', hero.UnlockedSkillSlotNum, 'at the cap', hero.ReachCurMaxLevel, 'power', tostring(hero.TotalPower))
 
 -- Gold and diamonds.
 Data.RewardHelper.GetReward(Data.CommonRewardData(Data.CommonRewardType.Gold, 5000), Data.RewardSourceType.Other)
@@ -51,9 +52,9 @@ local equips = Data.EquipManager.Instance
 local blade = equips:CreateEquip(20, Data.EquipColor.Gold, true, Weapon)
 hero:AddNewEquipToBag(blade)
 hero:WearEquip(blade)
-print('worn', worn(Weapon), 'bag', hero.BagEquipList.Count)
+print('worn', worn(Weapon), 'bag', hero.BagEquipList.Count, 'power', tostring(hero.TotalPower))
 hero:GetOffEquip(Weapon)
-print('taken off', worn(Weapon), 'bag', hero.BagEquipList.Count)
+print('taken off', worn(Weapon), 'bag', hero.BagEquipList.Count, 'power', tostring(hero.TotalPower))
 hero:WearEquip(blade)
 
 -- Fashions: a wing into the bag and worn; its bonus raises an attribute.
@@ -61,7 +62,7 @@ local wing = Data.FashionManager.Instance:GetFashionCopy(1101)
 hero:AddNewFashionToBag(wing)
 hero:WearFashion(wing)
 print('wing', wornFashion(Data.FashionPos.Wing), 'fashions', hero.BagFashionList.Count,
-    'bonus', wing.BonusDamageType, hero:GetFashionBonus(wing.BonusDamageType))
+    'bonus', wing.BonusDamageType, hero:GetFashionBonus(wing.BonusDamageType), 'power', tostring(hero.TotalPower))
 -- A helmet fashion worn straight from the table, never put in the bag.
 hero:WearFashion(Data.FashionManager.Instance:GetFashionCopy(1002))
 print('helmet fashion', wornFashion(Data.FashionPos.Helmet), 'fashions', hero.BagFashionList.Count)
@@ -81,7 +82,7 @@ print('genius 1 fragments', frags(1))
 -- Refine: the weapon slot one level up, paid in gold.
 local gold = tostring(hero.Gold)
 hero:RefineLevelUp(Weapon)
-print('refine', hero.PosRefineData:get_Item(Weapon).CurLevel, 'gold', gold, '->', tostring(hero.Gold))
+print('refine', hero.PosRefineData:get_Item(Weapon).CurLevel, 'gold', gold, '->', tostring(hero.Gold), 'power', tostring(hero.TotalPower))
 -- Every slot refines: the armour one level up adds to the max hp.
 local maxHP = hero.MaxHP
 hero:RefineLevelUp(Data.EquipPos.Armour)

@@ -65,8 +65,21 @@ hit(700)
 print("guild boss damage", tostring(Data.GuildDataManager.Instance.FightDamageCount),
     "world boss damage", tostring(Data.WorldBossManager.Instance.LastFightDamageCount))
 
--- Pets: generate from fragments, slots, feed, star, skill, refine and wash, power, reborn
+-- Pets: generate from fragments, slots, feed, star, skill, refine and wash, power, reborn.
+-- "kept" shows what the last run left: the reborn hero's slots, the fox up in the first; the
+-- second pet, made last run, goes up beside it.
 local pets = Data.PetManager.Instance
+local function slots()
+    local names = {}
+    for i = 1, pets.CurrentPetSlot.Count do
+        local pet = pets.CurrentPetSlot[i]
+        names[i] = pet and pet.PetName or "empty"
+    end
+    return pets.CurrentPetSlot.Count .. " [" .. table.concat(names, ", ") .. "]"
+end
+local kept = slots()
+pets:UpPet(pets.AllPetList[2])
+print("kept: pet slots", kept, "after the second pet goes up", slots())
 local fox = pets.AllPetList[1]
 pets:AddPetFragNum(1, 30)
 print("generated", pets:GeneratePet(fox), "fragments left", tostring(pets:GetPetFragNum(1)))
@@ -96,6 +109,10 @@ hero:AddExp(1000000)
 hero:RebornHero()
 pets:RebornPet()
 print("reborn: level", tostring(fox.CurrentLevel), "slot 1", pets.CurrentPetSlot[1], "hero upgrade", hero.UpgradeLevel, "pet slots", pets.CurrentPetSlot.Count)
+pets:AddPetFragNum(2, 30)
+pets:GeneratePet(pets.AllPetList[2])
+pets:UpPet(fox)
+print("fox up again: pet slots", slots())
 
 -- Pet drawing: one and ten draws, eggs and gifts opened oldest first
 local drawing = Data.PetDrawingManager.Instance

@@ -37,6 +37,7 @@ public class HeroTests
         TestGame.Start(folder);
         hero = User.Me.CurHero;
         Assert.Equal(new[] { 1, 1, points + 20 }, new[] { hero.UpgradeLevel, (int)hero.CurLevel, hero.LeftAttribute });
+        Assert.Equal(2, Singleton<PetManager>.Instance.CurrentPetSlot.Count);
     }
 
     [Fact]
@@ -74,6 +75,34 @@ public class HeroTests
         maxHP = hero.MaxHP;
         hero.WearFashion(FashionManager.Instance.GetFashionCopy(1101));
         Assert.Equal(maxHP * 1.05f, hero.MaxHP, 2);
+    }
+
+    [Fact]
+    public void FightPowerFollowsEachChangeOfTheFinalValuesAsTheNextStartCountsIt()
+    {
+        string folder = TestGame.NewSaveFolder();
+        TestGame.Start(folder);
+        HeroInfo hero = User.Me.CurHero;
+        int power = hero.TotalPower;
+        Action[] changes =
+        {
+            () => hero.AddExp(1000),
+            () => hero.AddNewEquipToBag(EquipManager.Instance.CreateEquip(10, EquipColor.Purple, true, EquipPos.Helmet), true),
+            () => hero.GetOffEquip(EquipPos.Helmet),
+            () => hero.WearEquip(hero.BagEquipList.Last()),
+            () => { hero.Gold = 100000; hero.RefineLevelUp(EquipPos.Helmet); },
+            () => hero.WearFashion(FashionManager.Instance.GetFashionCopy(1101)),
+            () => hero.GetOffFashion(FashionManager.Instance.GetFashionCopy(1101).FaPosition),
+            () => { hero.AddExp(10000000); hero.RebornHero(); },
+        };
+        foreach (Action change in changes)
+        {
+            change();
+            Assert.NotEqual(power, (int)hero.TotalPower);
+            power = hero.TotalPower;
+        }
+        TestGame.Start(folder);
+        Assert.Equal(power, (int)User.Me.CurHero.TotalPower);
     }
 
     [Fact]

@@ -29,4 +29,16 @@ public class PrivilegeTests
         Singleton<PrivilegeManager>.Instance.ReceiveReward(2);
         Assert.Equal(150, (int)User.Me.CurHero.Diamond);
     }
+
+    [Fact]
+    public void APaidProductGivesItsDiamondsAndAnUnpaidOneNothing()
+    {
+        TestGame.Start(TestGame.NewSaveFolder());
+        var product = new PurchaseInfo("purchaseDiamond", "diamond300", 30) { RewardDiamond = 300 };
+        Assert.False(Singleton<PurchaseManager>.Instance.Purchase(product));
+        Assert.Equal(0, (int)User.Me.CurHero.Diamond);
+        Assert.True(TestGame.PaidPurchase(product));
+        Assert.Equal(300, (int)User.Me.CurHero.Diamond);
+        Assert.Equal(300, (int)Singleton<GameCountManager>.Instance.GetDiamond);
+    }
 }

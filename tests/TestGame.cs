@@ -59,11 +59,16 @@ public static class TestGame
     /// </summary>
     public static bool PaidPurchase(int price, string purchaseType = "purchaseDiamond")
     {
+        return PaidPurchase(new PurchaseInfo(purchaseType, purchaseType + price, price));
+    }
+
+    public static bool PaidPurchase(PurchaseInfo product)
+    {
         IBillingService unpaid = Store.Service;
         Store.Service = new PaidBilling();
         try
         {
-            return Singleton<PurchaseManager>.Instance.Purchase(new PurchaseInfo(purchaseType, purchaseType + price, price));
+            return Singleton<PurchaseManager>.Instance.Purchase(product);
         }
         finally
         {

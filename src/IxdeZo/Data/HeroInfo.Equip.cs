@@ -46,6 +46,7 @@ namespace IxdeZo.Data
             BagEquipList.Remove(equipInfo);
             EquipedList[equipInfo.Position] = equipInfo;
             SaveEquipData();
+            UpdateFinalAttribute();
         }
 
         /// <summary>The piece goes to the bag; the jewels set at its position go back to theirs.</summary>
@@ -55,6 +56,7 @@ namespace IxdeZo.Data
             EquipedList.Remove(pos);
             SaveEquipData();
             Singleton<JewelManager>.Instance.TakeOffEquip(pos);
+            UpdateFinalAttribute();
         }
 
         public void AddNewEquipToBag(EquipInfo scrollInfo)

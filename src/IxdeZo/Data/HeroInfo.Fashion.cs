@@ -21,6 +21,7 @@ namespace IxdeZo.Data
             BodyFashionList[fashionInfo.FaPosition] = fashionInfo;
             fashionInfo.OnEquiped();
             SaveFashionData();
+            UpdateFinalAttribute();
         }
 
         public void GetOffFashion(FashionPos pos)
@@ -28,6 +29,7 @@ namespace IxdeZo.Data
             BodyFashionList[pos].OnGetOff();
             BodyFashionList.Remove(pos);
             SaveFashionData();
+            UpdateFinalAttribute();
         }
 
         public void AddNewFashionToBag(FashionInfo fashionInfo)

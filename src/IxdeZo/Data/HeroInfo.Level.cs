@@ -59,6 +59,7 @@ namespace IxdeZo.Data
             if (oldLevel == CurLevel)
                 return;
             SaveAttriData();
+            UpdateFinalAttribute();
             Singleton<MessageManager>.Instance.CastEvent("Data", oldLevel, (int)CurLevel, "LevelUp");
         }
 
@@ -75,6 +76,7 @@ namespace IxdeZo.Data
             CurExp = 0;
             SaveCommonData();
             GetBonusAttriWhenUpgrade(UpgradeLevel);
+            UpdateFinalAttribute();
         }
 
         /// <summary>Gives the free attribute points of reaching that upgrade level.</summary>

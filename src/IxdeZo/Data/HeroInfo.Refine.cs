@@ -19,6 +19,7 @@ namespace IxdeZo.Data
             info.LevelUp();
             SaveCommonData();
             SaveRefineData();
+            UpdateFinalAttribute();
             return true;
         }
 
@@ -59,6 +60,7 @@ namespace IxdeZo.Data
             info.RankUp();
             SaveCommonData();
             SaveRefineData();
+            UpdateFinalAttribute();
             return true;
         }
 

@@ -1088,6 +1088,8 @@ namespace IxdeZo.Data
         public void LoadPetSlotSaveData()
         {
             List<PetSaveData> Res = LocalSaveDataManager.Instance.LoadHeroDataList<PetSaveData>("_PetSlotSaveData");
+            // The hero's upgrade level, loaded before this phase, gives the slots; empty ones are not saved.
+            RefreshPetSlot();
 
             // Every deployed pet goes back to Available before the saved slots are applied, so no
             // pet stays marked Assist without holding a slot. This happens even when the saved

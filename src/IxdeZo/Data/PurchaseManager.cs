@@ -4,8 +4,8 @@ using IxdeZo.Utils;
 namespace IxdeZo.Data
 {
     /// <summary>
-    /// Buys products through the store's billing. A paid product runs its success callback and
-    /// casts its purchase event (PurchaseType: purchaseDiamond, purchaseMonthCard,
+    /// Buys products through the store's billing. A paid product gives its RewardDiamond, runs its
+    /// success callback and casts its purchase event (PurchaseType: purchaseDiamond, purchaseMonthCard,
     /// purchaseUltraCard) on "Data", the product as newValue.
     /// </summary>
     public class PurchaseManager : Singleton<PurchaseManager>
@@ -20,6 +20,8 @@ namespace IxdeZo.Data
                 return false;
             }
             info.PurchaseSuccess();
+            if (info.RewardDiamond > 0)
+                RewardHelper.GetReward(new CommonRewardData(CommonRewardType.Diamond, info.RewardDiamond), RewardSourceType.Other);
             Singleton<MessageManager>.Instance.CastEvent("Data", null, info, info.PurchaseType);
             return true;
         }
