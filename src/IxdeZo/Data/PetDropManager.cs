@@ -31,9 +31,9 @@ namespace IxdeZo.Data
         /// <returns></returns>
         public PetDropInfo GetRandomDrop(int ssId)
         {
-            // Find returns null when no event has this ssId, and GetGroupID then throws. The -1
-            // check only covers an event whose list is empty.
-            int group = AllDropEvent.Find(t => t.SSId == ssId).GetGroupID();
+            // Find returns null when no event has this ssId; that case is treated as -1, the
+            // same as an event whose list is empty.
+            int group = AllDropEvent.Find(t => t.SSId == ssId)?.GetGroupID() ?? -1;
             if (group == -1)
             {
                 Debug.LogError("没有指定的随机列表: 关卡" + ssId);
