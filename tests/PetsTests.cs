@@ -186,5 +186,19 @@ public class PetsTests
         Singleton<PetDrawingManager>.Instance.LoadPetDrawingDataFromServer(answer);
         Singleton<PetManager>.Instance.LoadPetFragDataFromServer(answer);
         Assert.Equal(3, (int)Singleton<PetManager>.Instance.GetPetFragNum(1));
+
+        // A server copy with fewer deployed pets empties the slots past its list.
+        PetManager pets = Singleton<PetManager>.Instance;
+        pets.AddPetFragNum(1, 40);
+        pets.AddPetFragNum(2, 40);
+        pets.GeneratePet(pets.AllPetList[1]);
+        pets.GeneratePet(pets.AllPetList[2]);
+        pets.UpPet(pets.AllPetList[1]);
+        answer = GameServer.Server.Instance.Handle("login", login);
+        pets.UnLockSlot(2);
+        pets.UpPet(pets.AllPetList[2]);
+        pets.LoadPetSlotDataFromServer(answer);
+        Assert.Same(pets.AllPetList[1], pets.CurrentPetSlot[1]);
+        Assert.Null(pets.CurrentPetSlot[2]);
     }
 }

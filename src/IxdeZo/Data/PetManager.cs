@@ -1141,6 +1141,11 @@ namespace IxdeZo.Data
                     tem.CurrentPetState = PetState.Assist;
                     CurrentPetSlot[i] = tem;
                 }
+
+                for (int i = Res.Count + 1; i <= CurrentPetSlot.Count; i++)
+                {
+                    CurrentPetSlot[i] = null;
+                }
             }
 
         }
