@@ -228,7 +228,7 @@ namespace IxdeZo.Data
 			//查询成长属性获取的等级在哪段强化表中
 			foreach (var data in refineTable.Keys) {
 				level -= data.CorresLevel - pivot;  //等级减去遍历段强化表 对应的等级数，直到等级小于等于0
-				pivot += data.CorresLevel; //等级遍历轴向上移一个强化表对应的所有等级数
+				pivot = data.CorresLevel; //等级遍历轴向上移一个强化表对应的所有等级数
 				if (level <= 0) {
 					key = data.CorresLevel;
 					break;
