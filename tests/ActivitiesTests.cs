@@ -255,13 +255,24 @@ public class ActivitiesTests
         Assert.Equal(10, (int)Hero.Diamond);
         Assert.True(SignUp.IsTotalPrizeAvailable());
         SignUp.GetATotalSignUpPrize();
-        Assert.True(Hero.Diamond > 10);
+        Assert.Equal(60, (int)Hero.Diamond);
         Assert.Equal(1, SignUp.CurrentTotalSignUpPositionID);
         Assert.False(SignUp.IsTotalPrizeAvailable());
 
         TestGame.Start(folder);
         Assert.Equal(new[] { 2, 2, 1 }, new[] { SignUp.CurrentSignUpPositionID, SignUp.TotalSignUpCount, SignUp.CurrentTotalSignUpPositionID });
         Assert.False(SignUp.isSignUpAvailable);
+
+        // The 30th claim draws another series; its prizes show at once and after a restart.
+        UnityEngine.Random.InitState(5);
+        NewDay();
+        SignUp.CurrentSignUpPositionID = 29;
+        SignUp.GetASignUpPrize();
+        int series = SignUp.CurrentPrizeListID;
+        Assert.NotEqual(0, series);
+        Assert.Equal(500 * (series + 1), SignUp.SignUpPrizeList[0].prizeValue);
+        TestGame.Start(folder);
+        Assert.Equal(500 * (series + 1), SignUp.SignUpPrizeList[0].prizeValue);
     }
 
     [Fact]

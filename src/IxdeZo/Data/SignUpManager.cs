@@ -218,6 +218,8 @@ namespace IxdeZo.Data
                 CurrentTotalSignUpPositionID = thisData.CurrentTotalSignUpPositionID;
                 TotalSignUpCount = thisData.TotalSignUpCount;
                 isSignUpAvailable = thisData.isSignUpAvailable;
+                SignUpPrizeList.Clear();
+                InitClassData();
             }
 
             Debug.LogError("Load SignUp data in frame:" + Time.frameCount);
@@ -235,6 +237,8 @@ namespace IxdeZo.Data
                 CurrentTotalSignUpPositionID = thisData.CurrentTotalSignUpPositionID;
                 TotalSignUpCount = thisData.TotalSignUpCount;
                 isSignUpAvailable = thisData.isSignUpAvailable;
+                SignUpPrizeList.Clear();
+                InitClassData();
             }
 
             Debug.LogError("Load SignUp data from server in frame:" + Time.frameCount);
@@ -398,11 +402,6 @@ namespace IxdeZo.Data
 
             RewardHelper.ShowCommonRewardPopup(thisList);
 
-            foreach (CommonRewardData data in thisList)
-            {
-                RewardHelper.GetReward(data, RewardSourceType.Other);
-            }
-
             // Moves on to the next chest. Once past the last one, IsTotalPrizeAvailable stays
             // false.
             CurrentTotalSignUpPositionID++;
@@ -419,6 +418,8 @@ namespace IxdeZo.Data
             // Integer Range excludes its upper bound, so the series is 0 to 5, which selects one
             // of six blocks of 30 rows.
             CurrentPrizeListID = UnityEngine.Random.Range(0, 6);
+            SignUpPrizeList.Clear();
+            InitClassData();
             SaveSignUpManagerData();
         }
 
