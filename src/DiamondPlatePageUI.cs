@@ -82,7 +82,7 @@ public partial class DiamondPlatePageUI : BaseContentUI
         string rewardPrefab = UIDef.BaseRewardItemPrefab;
 
 
-        GameObject rewardObj = AssetBundleBrowser.Instantiate(rewardPrefab) as GameObject;
+        GameObject rewardObj = AssetBundleBrowser.Instantiate(rewardPrefab);
 
         BaseRewardItem rewardItem = rewardObj.GetComponent<BaseRewardItem>();
 

@@ -69,7 +69,7 @@ namespace IxdeZo.AntiCheat
             yield return new WaitForSeconds(delayTime);
             Hashtable data = new Hashtable();
             if (CheckCondition != null) CheckCondition(data);
-            RegisterData((int)(AntiCheatDetectionSuspectedData)CheckHelper.DetectSpeedAnomalies(data[AntiCheatDataType.IntervalTime] == null ? delayTime : (float)data[AntiCheatDataType.IntervalTime]));
+            RegisterData((int)CheckHelper.DetectSpeedAnomalies(data[AntiCheatDataType.IntervalTime] == null ? delayTime : (float)data[AntiCheatDataType.IntervalTime]));
         }
 
         public void DataEventHandler(string message, Hashtable data)

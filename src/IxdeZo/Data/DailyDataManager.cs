@@ -568,8 +568,7 @@ namespace IxdeZo.Data
         public void ConfirmRefresh()
         {
             JsonData data = new JsonData();
-            // The UUID is cast to long so that LitJson stores it as a number.
-            data["heroUUID"] = (long)User.Me.CurHero.HeroUUID;
+            data["heroUUID"] = User.Me.CurHero.HeroUUID;
             MonoSingleton<ServerManager>.Instance.Send("confirmRefresh", data);
         }
         #endregion

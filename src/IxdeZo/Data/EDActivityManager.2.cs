@@ -21,12 +21,12 @@ namespace IxdeZo.Data
 		{
 			FirstBuyInfo firstBuyInfo = new FirstBuyInfo ();
 			firstBuyInfo.ButtonName = "btn_firstBuy";
-			AllActivityDic.Add (firstBuyInfo.ButtonName, firstBuyInfo as ActivityInfo);
+			AllActivityDic.Add (firstBuyInfo.ButtonName, firstBuyInfo);
 			SevenDayLoginInfo sevenDayLoginInfo = new SevenDayLoginInfo ();
 			sevenDayLoginInfo.ButtonName = "btn_sevenDay";
 			// Only the seven-day entry gets a reset callback.
 			sevenDayLoginInfo.ResetDataCallBack = ResetSevenDayLogin;
-			AllActivityDic.Add (sevenDayLoginInfo.ButtonName, sevenDayLoginInfo as ActivityInfo);
+			AllActivityDic.Add (sevenDayLoginInfo.ButtonName, sevenDayLoginInfo);
 		}
 
 		public void Register (string type)

@@ -34,7 +34,7 @@ namespace IxdeZo.Data
         /// <summary>A common or a super jewel, as the row says.</summary>
         public static JewelBaseInfo Create(JewelData data)
         {
-            return data.JewelType == JewelType.Super.ToString() ? new SuperJewelInfo(data) : (JewelBaseInfo)new CommonJewelInfo(data);
+            return data.JewelType == JewelType.Super.ToString() ? new SuperJewelInfo(data) : new CommonJewelInfo(data);
         }
 
         public int Id { get; private set; }

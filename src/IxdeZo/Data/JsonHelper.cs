@@ -17,7 +17,7 @@ namespace IxdeZo.Data
             JsonMapper.RegisterImporter<bool, ObscuredBool>(value => value);
             JsonMapper.RegisterExporter<ObscuredFloat>((value, writer) => writer.Write((double)(float)value));
             JsonMapper.RegisterImporter<double, ObscuredFloat>(value => (float)value);
-            JsonMapper.RegisterImporter<int, ObscuredFloat>(value => (float)value);
+            JsonMapper.RegisterImporter<int, ObscuredFloat>(value => value);
             JsonMapper.RegisterImporter<double, float>(value => (float)value);
             JsonMapper.RegisterImporter<int, float>(value => value);
             JsonMapper.RegisterImporter<int, long>(value => value);

@@ -449,7 +449,7 @@ namespace IxdeZo.Data
         {
             // An unknown id throws from AllPetList. The count is recorded, announced and saved
             // after the change.
-            PetFragDic[AllPetList[id]] += (int)num;
+            PetFragDic[AllPetList[id]] += num;
 
             Singleton<GameCountManager>.Instance.AddPet(id, num);
 
@@ -464,7 +464,7 @@ namespace IxdeZo.Data
         {
             Singleton<GameCountManager>.Instance.CheckPet(id);
             // Callers must check the fragment count first; the subtraction is applied as given.
-            PetFragDic[AllPetList[id]] -= (int)num;
+            PetFragDic[AllPetList[id]] -= num;
 
             Singleton<MessageManager>.Instance.CastEvent("Data", "UsePetFrag");
 
