@@ -56,22 +56,19 @@ namespace IxdeZo.Data
             this.DailyDiamondList = new Dictionary<int, DailyDiamondActivityInfo>();
             this.AllRewardInfoDic = new Dictionary<int, List<PlateRewardInfo>>();
             this.AllSevenDayDic = new Dictionary<int, SevenDayDiamondActivityInfo>();
-            SumUpDiamondInfo info1 = new SumUpDiamondInfo();
-            info1.ButtonName = "btn_sumDiamond";
-            info1.ResetDataCallBack = new Action(this.ResetSumUpDiamond);
-            SumUpDiamondInfo item = info1;
-            Singleton<EDActivityManager>.Instance.AllActivityDic.Add(item.ButtonName, item);
-            DiamondPlateInfo info2 = new DiamondPlateInfo();
-            info2.ButtonName = "btn_privilegePlate";
-            info2.ResetDataCallBack = new Action(this.ResetDiamondPlate);
-            DiamondPlateInfo info3 = info2;
-            Singleton<EDActivityManager>.Instance.AllActivityDic.Add(info3.ButtonName, info3);
+            SumUpDiamondInfo sumUpInfo = new SumUpDiamondInfo();
+            sumUpInfo.ButtonName = "btn_sumDiamond";
+            sumUpInfo.ResetDataCallBack = new Action(this.ResetSumUpDiamond);
+            Singleton<EDActivityManager>.Instance.AllActivityDic.Add(sumUpInfo.ButtonName, sumUpInfo);
+            DiamondPlateInfo plateInfo = new DiamondPlateInfo();
+            plateInfo.ButtonName = "btn_privilegePlate";
+            plateInfo.ResetDataCallBack = new Action(this.ResetDiamondPlate);
+            Singleton<EDActivityManager>.Instance.AllActivityDic.Add(plateInfo.ButtonName, plateInfo);
         }
 
         public void Register(string type)
         {
-            MessageManager instance = Singleton<MessageManager>.Instance;
-            instance.AddListener(new MessageDelegate(this.EventHandler), type);
+            Singleton<MessageManager>.Instance.AddListener(new MessageDelegate(this.EventHandler), type);
         }
 
         public void Obsolete()
@@ -113,8 +110,7 @@ namespace IxdeZo.Data
         {
             get
             {
-                Dictionary<int, PurchaseActivityInfo>.ValueCollection values = this.SumUpAcitvityList.Values;
-                using (Dictionary<int, PurchaseActivityInfo>.ValueCollection.Enumerator enumerator = values.GetEnumerator())
+                using (Dictionary<int, PurchaseActivityInfo>.ValueCollection.Enumerator enumerator = this.SumUpAcitvityList.Values.GetEnumerator())
                 {
                     while (enumerator.MoveNext())
                     {
@@ -136,8 +132,7 @@ namespace IxdeZo.Data
         {
             get
             {
-                Dictionary<int, DailyDiamondActivityInfo>.ValueCollection values = this.DailyDiamondList.Values;
-                using (Dictionary<int, DailyDiamondActivityInfo>.ValueCollection.Enumerator enumerator = values.GetEnumerator())
+                using (Dictionary<int, DailyDiamondActivityInfo>.ValueCollection.Enumerator enumerator = this.DailyDiamondList.Values.GetEnumerator())
                 {
                     while (enumerator.MoveNext())
                     {
@@ -212,21 +207,20 @@ namespace IxdeZo.Data
         {
             get
             {
-                int num2 = 0;
-                List<PrivilegeData> privilegeDataList = MonoSingleton<LocalData>.Instance.PrivilegeDataList;
-                using (List<PrivilegeData>.Enumerator enumerator = privilegeDataList.GetEnumerator())
+                int id = 0;
+                using (List<PrivilegeData>.Enumerator enumerator = MonoSingleton<LocalData>.Instance.PrivilegeDataList.GetEnumerator())
                 {
                     while (enumerator.MoveNext())
                     {
                         PrivilegeData current = enumerator.Current;
-                        num2 = current.ID;
+                        id = current.ID;
                         if ((current.DiamondPlateTime - (int) this.CurrentPlateTime) > 0)
                         {
                             break;
                         }
                     }
                 }
-                return num2;
+                return id;
             }
         }
 
@@ -236,14 +230,14 @@ namespace IxdeZo.Data
             {
                 // Cost of the next use, the entry whose GetTime is CurrentPlateTime + 1. For
                 // example, two uses spent look up GetTime 3.
-                PrivilegeDiamondData data1 = MonoSingleton<LocalData>.Instance.diamondPlateList.Find(t => t.GetTime == ((int) this.CurrentPlateTime + 1));
-                if (data1 == null)
+                PrivilegeDiamondData data = MonoSingleton<LocalData>.Instance.diamondPlateList.Find(t => t.GetTime == ((int) this.CurrentPlateTime + 1));
+                if (data == null)
                 {
                     // Past the end of the table it falls back to the GetTime 8 entry, so that
                     // entry must exist or Find returns null here.
                     return MonoSingleton<LocalData>.Instance.diamondPlateList.Find(t => t.GetTime == 8).DiamondCost;
                 }
-                return data1.DiamondCost;
+                return data.DiamondCost;
             }
         }
 
@@ -263,8 +257,7 @@ namespace IxdeZo.Data
         {
             get
             {
-                int key = 1;
-                key = (int) this.CurrentPlateTime + 1;
+                int key = (int) this.CurrentPlateTime + 1;
                 if ((int) this.CurrentPlateTime > 7)
                 {
                     key = 8;
@@ -386,8 +379,7 @@ namespace IxdeZo.Data
             else
             {
                 List<PlateRewardInfo> list = new List<PlateRewardInfo>();
-                PlateRewardInfo item = new PlateRewardInfo(data);
-                list.Add(item);
+                list.Add(new PlateRewardInfo(data));
                 this.AllRewardInfoDic.Add(data.GetTime, list);
             }
         }
@@ -410,8 +402,7 @@ namespace IxdeZo.Data
         /// </summary>
         public void SetSumUpValue(int value)
         {
-            Dictionary<int, PurchaseActivityInfo>.ValueCollection values = this.SumUpAcitvityList.Values;
-            using (Dictionary<int, PurchaseActivityInfo>.ValueCollection.Enumerator enumerator = values.GetEnumerator())
+            using (Dictionary<int, PurchaseActivityInfo>.ValueCollection.Enumerator enumerator = this.SumUpAcitvityList.Values.GetEnumerator())
             {
                 while (enumerator.MoveNext())
                 {
@@ -436,23 +427,23 @@ namespace IxdeZo.Data
         /// </summary>
         public void Save()
         {
-            List<EDActivitySaveData> data1 = new List<EDActivitySaveData>();
+            List<EDActivitySaveData> sumUpActivity = new List<EDActivitySaveData>();
             List<EDActivitySaveData> dailyActivity = new List<EDActivitySaveData>();
             Dictionary<int, PurchaseActivityInfo>.Enumerator enumerator = this.SumUpAcitvityList.GetEnumerator();
             while (enumerator.MoveNext())
             {
                 KeyValuePair<int, PurchaseActivityInfo> current = enumerator.Current;
-                data1.Add(current.Value.GetSaveData());
+                sumUpActivity.Add(current.Value.GetSaveData());
             }
-            Dictionary<int, DailyDiamondActivityInfo>.Enumerator enumerator2 = this.DailyDiamondList.GetEnumerator();
-            while (enumerator2.MoveNext())
+            Dictionary<int, DailyDiamondActivityInfo>.Enumerator dailyEnumerator = this.DailyDiamondList.GetEnumerator();
+            while (dailyEnumerator.MoveNext())
             {
-                KeyValuePair<int, DailyDiamondActivityInfo> current = enumerator2.Current;
+                KeyValuePair<int, DailyDiamondActivityInfo> current = dailyEnumerator.Current;
                 dailyActivity.Add(current.Value.GetSaveData());
             }
-            LocalSaveDataManager.Instance.SaveHeroData("SumDiamondActivityInfo", data1);
+            LocalSaveDataManager.Instance.SaveHeroData("SumDiamondActivityInfo", sumUpActivity);
             LocalSaveDataManager.Instance.SaveHeroData("DailyDiamondActivity", dailyActivity);
-            Singleton<ServerDataManager>.Instance.SavePurchaseActivityData(data1, dailyActivity);
+            Singleton<ServerDataManager>.Instance.SavePurchaseActivityData(sumUpActivity, dailyActivity);
         }
 
         public void SaveSevenDayData()
@@ -476,22 +467,20 @@ namespace IxdeZo.Data
         [SingletonData("LoadData", new string[0])]
         public void Load()
         {
-            List<EDActivitySaveData> source = LocalSaveDataManager.Instance.LoadHeroDataList<EDActivitySaveData>("SumDiamondActivityInfo");
-            List<EDActivitySaveData> list2 = LocalSaveDataManager.Instance.LoadHeroDataList<EDActivitySaveData>("DailyDiamondActivity");
-            List<SevenDayActivitySaveData> list3 = LocalSaveDataManager.Instance.LoadHeroDataList<SevenDayActivitySaveData>("SevenDayPurchaseSaveData");
-            if (source != null)
+            List<EDActivitySaveData> sumUpActivity = LocalSaveDataManager.Instance.LoadHeroDataList<EDActivitySaveData>("SumDiamondActivityInfo");
+            List<EDActivitySaveData> dailyActivity = LocalSaveDataManager.Instance.LoadHeroDataList<EDActivitySaveData>("DailyDiamondActivity");
+            List<SevenDayActivitySaveData> sevenDayActivity = LocalSaveDataManager.Instance.LoadHeroDataList<SevenDayActivitySaveData>("SevenDayPurchaseSaveData");
+            if (sumUpActivity != null)
             {
-                List<EDActivitySaveData> list = LocalSaveDataManager.Instance.LoadHeroDataList<EDActivitySaveData>("SumDiamondActivityInfo");
-                list.ForEach(t => this.SumUpAcitvityList[t.ID].RefreshActivity(t));
+                sumUpActivity.ForEach(t => this.SumUpAcitvityList[t.ID].RefreshActivity(t));
             }
-            if (list2 != null)
+            if (dailyActivity != null)
             {
-                List<EDActivitySaveData> list4 = LocalSaveDataManager.Instance.LoadHeroDataList<EDActivitySaveData>("DailyDiamondActivity");
-                list4.ForEach(t => this.DailyDiamondList[t.ID].RefreshActivity(t));
+                dailyActivity.ForEach(t => this.DailyDiamondList[t.ID].RefreshActivity(t));
             }
-            if (list3 != null)
+            if (sevenDayActivity != null)
             {
-                list3.ForEach(t => this.AllSevenDayDic[t.ID].RefreshSaveData(t));
+                sevenDayActivity.ForEach(t => this.AllSevenDayDic[t.ID].RefreshSaveData(t));
             }
         }
 
@@ -504,10 +493,10 @@ namespace IxdeZo.Data
             JsonData activityData = data["purchaseActivityData"];
             if (activityData != null)
             {
-                List<EDActivitySaveData> list1 = JsonHelper.JsonToClasses<EDActivitySaveData>(activityData["SumUpDiamond"].ToString());
-                list1.ForEach(t => this.SumUpAcitvityList[t.ID].RefreshActivity(t));
-                List<EDActivitySaveData> list = JsonHelper.JsonToClasses<EDActivitySaveData>(activityData["DailyDiamond"].ToString());
-                list.ForEach(t => this.DailyDiamondList[t.ID].RefreshActivity(t));
+                List<EDActivitySaveData> sumUpActivity = JsonHelper.JsonToClasses<EDActivitySaveData>(activityData["SumUpDiamond"].ToString());
+                sumUpActivity.ForEach(t => this.SumUpAcitvityList[t.ID].RefreshActivity(t));
+                List<EDActivitySaveData> dailyActivity = JsonHelper.JsonToClasses<EDActivitySaveData>(activityData["DailyDiamond"].ToString());
+                dailyActivity.ForEach(t => this.DailyDiamondList[t.ID].RefreshActivity(t));
             }
         }
 
@@ -520,8 +509,8 @@ namespace IxdeZo.Data
             JsonData activityData = data["purchaseSevenDaily"];
             if (activityData != null)
             {
-                List<SevenDayActivitySaveData> source = JsonHelper.JsonToClasses<SevenDayActivitySaveData>(activityData["PurchaseSevenDaily"].ToString());
-                source.ForEach(t => this.AllSevenDayDic[t.ID].RefreshSaveData(t));
+                List<SevenDayActivitySaveData> sevenDayActivity = JsonHelper.JsonToClasses<SevenDayActivitySaveData>(activityData["PurchaseSevenDaily"].ToString());
+                sevenDayActivity.ForEach(t => this.AllSevenDayDic[t.ID].RefreshSaveData(t));
             }
         }
     }
