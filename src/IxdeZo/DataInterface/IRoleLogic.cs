@@ -10,7 +10,7 @@ namespace IxdeZo.DataInterface
     {
         IRoleData GiveMeAHero();
         List<IRoleData> GiveMeSomeMonster();
-        void ProcessHit(IRoleData data, ISkillData skill, IRoleData data2, float hitRation);
-        void CallHelpers(IRoleData data, ISkillData data2, out List<IRoleData> list);
+        void ProcessHit(IRoleData source, ISkillData skill, IRoleData target, float hitRatio);
+        void CallHelpers(IRoleData caller, ISkillData skill, out List<IRoleData> helpers);
     }
 }

@@ -49,16 +49,16 @@ namespace IxdeZo.Role
             return Enemies().Select(c => c.Data).ToList();
         }
 
-        public void ProcessHit(IRoleData data, ISkillData skill, IRoleData data2, float hitRation)
+        public void ProcessHit(IRoleData source, ISkillData skill, IRoleData target, float hitRatio)
         {
-            Hit(Find(data), Find(data2), hitRation);
+            Hit(Find(source), Find(target), hitRatio);
         }
 
         /// <summary>The helpers are the other roles on the stage fighting the same enemy.</summary>
-        public void CallHelpers(IRoleData data, ISkillData data2, out List<IRoleData> list)
+        public void CallHelpers(IRoleData caller, ISkillData skill, out List<IRoleData> helpers)
         {
-            RoleCpt caller = Find(data);
-            list = RoleCptList.Where(c => c != caller && c.Enemy == caller.Enemy).Select(c => c.Data).ToList();
+            RoleCpt callerCpt = Find(caller);
+            helpers = RoleCptList.Where(c => c != callerCpt && c.Enemy == callerCpt.Enemy).Select(c => c.Data).ToList();
         }
 
         public void ProcessHit(HitMessage message)

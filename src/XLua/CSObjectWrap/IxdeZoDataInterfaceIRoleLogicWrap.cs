@@ -47,14 +47,14 @@ namespace XLua.CSObjectWrap
             {
                 // Argument 2 is read as role data and argument 3 as skill data. Lua passes them as
                 // logic:CallHelpers(role, skill).
-                IxdeZo.DataInterface.IRoleData data = (IxdeZo.DataInterface.IRoleData)translator.GetObject(L, 2, typeof(IxdeZo.DataInterface.IRoleData));
-                IxdeZo.DataInterface.ISkillData data2 = (IxdeZo.DataInterface.ISkillData)translator.GetObject(L, 3, typeof(IxdeZo.DataInterface.ISkillData));
+                IxdeZo.DataInterface.IRoleData caller = (IxdeZo.DataInterface.IRoleData)translator.GetObject(L, 2, typeof(IxdeZo.DataInterface.IRoleData));
+                IxdeZo.DataInterface.ISkillData skill = (IxdeZo.DataInterface.ISkillData)translator.GetObject(L, 3, typeof(IxdeZo.DataInterface.ISkillData));
                 // The list starts as null only to satisfy the out parameter; CallHelpers fills it.
-                List<IxdeZo.DataInterface.IRoleData> list = null;
-                gen_to_be_invoked.CallHelpers(data, data2, out list);
+                List<IxdeZo.DataInterface.IRoleData> helpers = null;
+                gen_to_be_invoked.CallHelpers(caller, skill, out helpers);
                 // The out list becomes the Lua return value. Scripts therefore write local helpers
                 // = logic:CallHelpers(role, skill) instead of receiving an out argument.
-                translator.Push(L, list);
+                translator.Push(L, helpers);
                 return 1;
             }
             catch (Exception exception)
@@ -110,14 +110,14 @@ namespace XLua.CSObjectWrap
                 // Three objects are read in order: a role data from slot 2, a skill from slot 3
                 // and a second role data from slot 4. Swapping the two role arguments in a script
                 // would swap their parts in ProcessHit.
-                IxdeZo.DataInterface.IRoleData data = (IxdeZo.DataInterface.IRoleData)translator.GetObject(L, 2, typeof(IxdeZo.DataInterface.IRoleData));
+                IxdeZo.DataInterface.IRoleData source = (IxdeZo.DataInterface.IRoleData)translator.GetObject(L, 2, typeof(IxdeZo.DataInterface.IRoleData));
                 IxdeZo.DataInterface.ISkillData skill = (IxdeZo.DataInterface.ISkillData)translator.GetObject(L, 3, typeof(IxdeZo.DataInterface.ISkillData));
-                IxdeZo.DataInterface.IRoleData data2 = (IxdeZo.DataInterface.IRoleData)translator.GetObject(L, 4, typeof(IxdeZo.DataInterface.IRoleData));
+                IxdeZo.DataInterface.IRoleData target = (IxdeZo.DataInterface.IRoleData)translator.GetObject(L, 4, typeof(IxdeZo.DataInterface.IRoleData));
                 // lua_tonumber gives 0 when slot 5 is missing or not convertible, so a script that
                 // omits the ratio passes 0.0f instead of failing. A numeric string such as "0.5"
                 // converts to 0.5. The double is then narrowed to float, so 0.1 becomes 0.1f.
-                float hitRation = (float)LuaDLL.Lua.lua_tonumber(L, 5);
-                gen_to_be_invoked.ProcessHit(data, skill, data2, hitRation);
+                float hitRatio = (float)LuaDLL.Lua.lua_tonumber(L, 5);
+                gen_to_be_invoked.ProcessHit(source, skill, target, hitRatio);
                 return 0;
             }
             catch (Exception exception)
