@@ -218,7 +218,6 @@ namespace IxdeZo.Data
                 CurrentTotalSignUpPositionID = thisData.CurrentTotalSignUpPositionID;
                 TotalSignUpCount = thisData.TotalSignUpCount;
                 isSignUpAvailable = thisData.isSignUpAvailable;
-                SignUpPrizeList.Clear();
                 InitClassData();
             }
 
@@ -237,7 +236,6 @@ namespace IxdeZo.Data
                 CurrentTotalSignUpPositionID = thisData.CurrentTotalSignUpPositionID;
                 TotalSignUpCount = thisData.TotalSignUpCount;
                 isSignUpAvailable = thisData.isSignUpAvailable;
-                SignUpPrizeList.Clear();
                 InitClassData();
             }
 
@@ -245,13 +243,14 @@ namespace IxdeZo.Data
         }
 
         /// <summary>
-        /// Builds the day list from the current series. With CurrentPrizeListID 2, day i reads
+        /// Builds the day list anew from the current series. With CurrentPrizeListID 2, day i reads
         /// table row i + 60, so rows 60 to 89 are used, and the table must hold at least
         /// 30*(CurrentPrizeListID+1) rows. Gold, Diamond and Honor (mapped to Honour) use ID 0,
         /// while the item-like types keep the row's prizeID.
         /// </summary>
         public override void InitClassData()
         {
+            SignUpPrizeList.Clear();
             for (int i = 0; i < 30; i++)
             {
                 SignUpPrize thisPrize = new SignUpPrize();
@@ -418,7 +417,6 @@ namespace IxdeZo.Data
             // Integer Range excludes its upper bound, so the series is 0 to 5, which selects one
             // of six blocks of 30 rows.
             CurrentPrizeListID = UnityEngine.Random.Range(0, 6);
-            SignUpPrizeList.Clear();
             InitClassData();
             SaveSignUpManagerData();
         }
