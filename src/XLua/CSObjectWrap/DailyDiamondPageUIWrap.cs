@@ -90,10 +90,10 @@ namespace XLua.CSObjectWrap
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
         
             
-                DailyDiamondPageUI gen_to_be_invoked = (DailyDiamondPageUI)translator.FastGetCSObj(L, 1);
             
             
             try {
+                DailyDiamondPageUI gen_to_be_invoked = (DailyDiamondPageUI)translator.FastGetCSObj(L, 1);
                 {
                     string vName = LuaAPI.lua_tostring(L, 2);
                     
@@ -119,10 +119,10 @@ namespace XLua.CSObjectWrap
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
         
             
-                DailyDiamondPageUI gen_to_be_invoked = (DailyDiamondPageUI)translator.FastGetCSObj(L, 1);
             
             
             try {
+                DailyDiamondPageUI gen_to_be_invoked = (DailyDiamondPageUI)translator.FastGetCSObj(L, 1);
                 {
                     
                     gen_to_be_invoked.Obsolete(  );
@@ -148,10 +148,10 @@ namespace XLua.CSObjectWrap
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
         
             
-                DailyDiamondPageUI gen_to_be_invoked = (DailyDiamondPageUI)translator.FastGetCSObj(L, 1);
             
             
             try {
+                DailyDiamondPageUI gen_to_be_invoked = (DailyDiamondPageUI)translator.FastGetCSObj(L, 1);
                 {
                     string type = LuaAPI.lua_tostring(L, 2);
                     System.Collections.Hashtable data = (System.Collections.Hashtable)translator.GetObject(L, 3, typeof(System.Collections.Hashtable));
@@ -178,10 +178,10 @@ namespace XLua.CSObjectWrap
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
         
             
-                DailyDiamondPageUI gen_to_be_invoked = (DailyDiamondPageUI)translator.FastGetCSObj(L, 1);
             
             
             try {
+                DailyDiamondPageUI gen_to_be_invoked = (DailyDiamondPageUI)translator.FastGetCSObj(L, 1);
                 {
                     
                     gen_to_be_invoked.Awake(  );
@@ -205,10 +205,10 @@ namespace XLua.CSObjectWrap
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
         
             
-                DailyDiamondPageUI gen_to_be_invoked = (DailyDiamondPageUI)translator.FastGetCSObj(L, 1);
             
             
             try {
+                DailyDiamondPageUI gen_to_be_invoked = (DailyDiamondPageUI)translator.FastGetCSObj(L, 1);
                 {
                     
                     gen_to_be_invoked.OnDestroy(  );
@@ -233,10 +233,10 @@ namespace XLua.CSObjectWrap
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
         
             
-                DailyDiamondPageUI gen_to_be_invoked = (DailyDiamondPageUI)translator.FastGetCSObj(L, 1);
             
             
             try {
+                DailyDiamondPageUI gen_to_be_invoked = (DailyDiamondPageUI)translator.FastGetCSObj(L, 1);
                 {
                     
                     gen_to_be_invoked.RefreshUI(  );
@@ -260,10 +260,10 @@ namespace XLua.CSObjectWrap
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
         
             
-                DailyDiamondPageUI gen_to_be_invoked = (DailyDiamondPageUI)translator.FastGetCSObj(L, 1);
             
             
             try {
+                DailyDiamondPageUI gen_to_be_invoked = (DailyDiamondPageUI)translator.FastGetCSObj(L, 1);
                 {
                     
                     gen_to_be_invoked.RefreshActivity(  );

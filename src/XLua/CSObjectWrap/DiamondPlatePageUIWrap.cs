@@ -64,8 +64,8 @@ namespace XLua.CSObjectWrap
         static int _m_Register(RealStatePtr L)
         {
 		    ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-		    DiamondPlatePageUI gen_to_be_invoked = (DiamondPlatePageUI)translator.FastGetCSObj(L, 1);
 		    try {
+				    DiamondPlatePageUI gen_to_be_invoked = (DiamondPlatePageUI)translator.FastGetCSObj(L, 1);
 				    // Lua slot 1 holds the target object and slot 2 the id. A Lua number is turned
 				    // into its string form.
 				    string _id = LuaAPI.lua_tostring(L, 2);
@@ -83,8 +83,8 @@ namespace XLua.CSObjectWrap
         static int _m_Obsolete(RealStatePtr L)
         {
 		    ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-		    DiamondPlatePageUI gen_to_be_invoked = (DiamondPlatePageUI)translator.FastGetCSObj(L, 1);
 		    try {
+                DiamondPlatePageUI gen_to_be_invoked = (DiamondPlatePageUI)translator.FastGetCSObj(L, 1);
                 {
                     
                     gen_to_be_invoked.Obsolete(  );
@@ -100,8 +100,8 @@ namespace XLua.CSObjectWrap
         static int _m_EventHandler(RealStatePtr L)
         {
 		    ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-		    DiamondPlatePageUI gen_to_be_invoked = (DiamondPlatePageUI)translator.FastGetCSObj(L, 1);
 		    try {
+				    DiamondPlatePageUI gen_to_be_invoked = (DiamondPlatePageUI)translator.FastGetCSObj(L, 1);
 				    string _message = LuaAPI.lua_tostring(L, 2);
 				    // Slot 2 is the message and slot 3 the data table, matching the argument order
 				    // of EventHandler.
@@ -119,8 +119,8 @@ namespace XLua.CSObjectWrap
         static int _m_LoadContent(RealStatePtr L)
         {
 		    ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-		    DiamondPlatePageUI gen_to_be_invoked = (DiamondPlatePageUI)translator.FastGetCSObj(L, 1);
 		    try {
+                DiamondPlatePageUI gen_to_be_invoked = (DiamondPlatePageUI)translator.FastGetCSObj(L, 1);
                 {
                     
                     gen_to_be_invoked.LoadContent(  );
@@ -136,8 +136,8 @@ namespace XLua.CSObjectWrap
         static int _m_RefreshUI(RealStatePtr L)
         {
 		    ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-		    DiamondPlatePageUI gen_to_be_invoked = (DiamondPlatePageUI)translator.FastGetCSObj(L, 1);
 		    try {
+                DiamondPlatePageUI gen_to_be_invoked = (DiamondPlatePageUI)translator.FastGetCSObj(L, 1);
                 {
                     
                     gen_to_be_invoked.RefreshUI(  );
@@ -153,8 +153,8 @@ namespace XLua.CSObjectWrap
         static int _m_RefreshReward(RealStatePtr L)
         {
 		    ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-		    DiamondPlatePageUI gen_to_be_invoked = (DiamondPlatePageUI)translator.FastGetCSObj(L, 1);
 		    try {
+                DiamondPlatePageUI gen_to_be_invoked = (DiamondPlatePageUI)translator.FastGetCSObj(L, 1);
                 {
                     
                     gen_to_be_invoked.RefreshReward(  );
@@ -170,8 +170,8 @@ namespace XLua.CSObjectWrap
         static int _m_GetReward(RealStatePtr L)
         {
 		    ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-		    DiamondPlatePageUI gen_to_be_invoked = (DiamondPlatePageUI)translator.FastGetCSObj(L, 1);
 		    try {
+				    DiamondPlatePageUI gen_to_be_invoked = (DiamondPlatePageUI)translator.FastGetCSObj(L, 1);
 				    // Slot 2 must hold a GameObject that carries a BaseRewardItem component,
 				    // because GetReward reads that component from it.
 				    UnityEngine.GameObject _obj = (UnityEngine.GameObject)translator.GetObject(L, 2, typeof(UnityEngine.GameObject));
@@ -188,8 +188,8 @@ namespace XLua.CSObjectWrap
         static int _m_GenerateReward(RealStatePtr L)
         {
 		    ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-		    DiamondPlatePageUI gen_to_be_invoked = (DiamondPlatePageUI)translator.FastGetCSObj(L, 1);
 		    try {
+				    DiamondPlatePageUI gen_to_be_invoked = (DiamondPlatePageUI)translator.FastGetCSObj(L, 1);
 				    // Slot 2 is converted to CommonRewardData before the item is built.
 				    IxdeZo.Data.CommonRewardData _commonRewardData = (IxdeZo.Data.CommonRewardData)translator.GetObject(L, 2, typeof(IxdeZo.Data.CommonRewardData));
                     

@@ -61,8 +61,8 @@ namespace XLua.CSObjectWrap
         static int _m_SetActivityInfo(RealStatePtr L)
         {
 		    ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-		    DoublePageUI gen_to_be_invoked = (DoublePageUI)translator.FastGetCSObj(L, 1);
 		    try {
+			    DoublePageUI gen_to_be_invoked = (DoublePageUI)translator.FastGetCSObj(L, 1);
 			    {
 				    IxdeZo.Data.ActivityInfo _activityInfo = (IxdeZo.Data.ActivityInfo)translator.GetObject(L, 2, typeof(IxdeZo.Data.ActivityInfo));
                     
@@ -80,8 +80,8 @@ namespace XLua.CSObjectWrap
         static int _m_RefreshUI(RealStatePtr L)
         {
 		    ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-		    DoublePageUI gen_to_be_invoked = (DoublePageUI)translator.FastGetCSObj(L, 1);
 		    try {
+                DoublePageUI gen_to_be_invoked = (DoublePageUI)translator.FastGetCSObj(L, 1);
                 {
                     
                     gen_to_be_invoked.RefreshUI(  );

@@ -100,8 +100,8 @@ namespace XLua.CSObjectWrap
 			ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
             // Slot 1 holds the GuildBossInfo the method was called on, as with colon-call syntax
             // in Lua.
-            IxdeZo.Data.GuildBossInfo __cl_gen_to_be_invoked = (IxdeZo.Data.GuildBossInfo)translator.FastGetCSObj(L, 1);
 		    try {
+		        IxdeZo.Data.GuildBossInfo __cl_gen_to_be_invoked = (IxdeZo.Data.GuildBossInfo)translator.FastGetCSObj(L, 1);
             
                 {
                     

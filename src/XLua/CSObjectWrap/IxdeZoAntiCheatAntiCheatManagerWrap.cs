@@ -65,8 +65,8 @@ namespace XLua.CSObjectWrap
         static int _m_SendSuspection(RealStatePtr L)
         {
 		    ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-		    IxdeZo.AntiCheat.AntiCheatManager gen_to_be_invoked = (IxdeZo.AntiCheat.AntiCheatManager)translator.FastGetCSObj(L, 1);
 		    try {
+				    IxdeZo.AntiCheat.AntiCheatManager gen_to_be_invoked = (IxdeZo.AntiCheat.AntiCheatManager)translator.FastGetCSObj(L, 1);
 				    // The id is passed on unchanged. It becomes the event name of the report.
 				    string _detectionId = LuaAPI.lua_tostring(L, 2);
                     
@@ -82,8 +82,8 @@ namespace XLua.CSObjectWrap
         static int _m_EnableCheatDetection(RealStatePtr L)
         {
 		    ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-		    IxdeZo.AntiCheat.AntiCheatManager gen_to_be_invoked = (IxdeZo.AntiCheat.AntiCheatManager)translator.FastGetCSObj(L, 1);
 		    try {
+                IxdeZo.AntiCheat.AntiCheatManager gen_to_be_invoked = (IxdeZo.AntiCheat.AntiCheatManager)translator.FastGetCSObj(L, 1);
                 {
                     
                     // Starts the countdown with zero delay. Each call starts one more coroutine.
@@ -100,8 +100,8 @@ namespace XLua.CSObjectWrap
         static int _m_DoDetection(RealStatePtr L)
         {
 		    ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-		    IxdeZo.AntiCheat.AntiCheatManager gen_to_be_invoked = (IxdeZo.AntiCheat.AntiCheatManager)translator.FastGetCSObj(L, 1);
 		    try {
+                IxdeZo.AntiCheat.AntiCheatManager gen_to_be_invoked = (IxdeZo.AntiCheat.AntiCheatManager)translator.FastGetCSObj(L, 1);
                 {
                     
                     // Runs the detection callback when allowed, then always schedules the next
@@ -119,8 +119,8 @@ namespace XLua.CSObjectWrap
         static int _m_DataEventHandler(RealStatePtr L)
         {
 		    ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-		    IxdeZo.AntiCheat.AntiCheatManager gen_to_be_invoked = (IxdeZo.AntiCheat.AntiCheatManager)translator.FastGetCSObj(L, 1);
 		    try {
+				    IxdeZo.AntiCheat.AntiCheatManager gen_to_be_invoked = (IxdeZo.AntiCheat.AntiCheatManager)translator.FastGetCSObj(L, 1);
 				    string _message = LuaAPI.lua_tostring(L, 2);
 				    System.Collections.Hashtable _data = (System.Collections.Hashtable)translator.GetObject(L, 3, typeof(System.Collections.Hashtable));
                     

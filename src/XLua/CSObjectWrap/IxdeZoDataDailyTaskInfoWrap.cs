@@ -76,8 +76,8 @@ namespace XLua.CSObjectWrap
         static int _m_FinishTask(RealStatePtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.DailyTaskInfo __gen_to_be_invoked = (IxdeZo.Data.DailyTaskInfo)translator.FastGetCSObj(L, 1);
 		    try {
+		        IxdeZo.Data.DailyTaskInfo __gen_to_be_invoked = (IxdeZo.Data.DailyTaskInfo)translator.FastGetCSObj(L, 1);
 			
             {
                     
@@ -101,8 +101,8 @@ namespace XLua.CSObjectWrap
         static int _m_GetDailyTaskSaveData(RealStatePtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.DailyTaskInfo __gen_to_be_invoked = (IxdeZo.Data.DailyTaskInfo)translator.FastGetCSObj(L, 1);
 		    try {
+		        IxdeZo.Data.DailyTaskInfo __gen_to_be_invoked = (IxdeZo.Data.DailyTaskInfo)translator.FastGetCSObj(L, 1);
 			
             {
                     
@@ -128,8 +128,8 @@ namespace XLua.CSObjectWrap
         static int _m_GetCopy(RealStatePtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.DailyTaskInfo __gen_to_be_invoked = (IxdeZo.Data.DailyTaskInfo)translator.FastGetCSObj(L, 1);
 		    try {
+		        IxdeZo.Data.DailyTaskInfo __gen_to_be_invoked = (IxdeZo.Data.DailyTaskInfo)translator.FastGetCSObj(L, 1);
 			
             {
                     

@@ -63,8 +63,8 @@ namespace XLua.CSObjectWrap
         static int _m_EventHandler(RealStatePtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.DamageAccount __gen_to_be_invoked = (IxdeZo.Data.DamageAccount)translator.FastGetCSObj(L, 1);
 		    try {
+		        IxdeZo.Data.DamageAccount __gen_to_be_invoked = (IxdeZo.Data.DamageAccount)translator.FastGetCSObj(L, 1);
 			
             {
                 string _event = LuaAPI.lua_tostring(L, 2);
@@ -91,8 +91,8 @@ namespace XLua.CSObjectWrap
         static int _m_InitEventListener(RealStatePtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.DamageAccount __gen_to_be_invoked = (IxdeZo.Data.DamageAccount)translator.FastGetCSObj(L, 1);
 		    try {
+		        IxdeZo.Data.DamageAccount __gen_to_be_invoked = (IxdeZo.Data.DamageAccount)translator.FastGetCSObj(L, 1);
 			
             {
                     
@@ -116,8 +116,8 @@ namespace XLua.CSObjectWrap
         static int _m_DealDamage(RealStatePtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.DamageAccount __gen_to_be_invoked = (IxdeZo.Data.DamageAccount)translator.FastGetCSObj(L, 1);
 		    try {
+		        IxdeZo.Data.DamageAccount __gen_to_be_invoked = (IxdeZo.Data.DamageAccount)translator.FastGetCSObj(L, 1);
 			
             {
                 object value = translator.GetObject(L, 2, typeof(object));

@@ -78,8 +78,8 @@ namespace XLua.CSObjectWrap
         static int _m_Register(RealStatePtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.DevelopFundManager __gen_to_be_invoked = (IxdeZo.Data.DevelopFundManager)translator.FastGetCSObj(L, 1);
 		    try {
+		        IxdeZo.Data.DevelopFundManager __gen_to_be_invoked = (IxdeZo.Data.DevelopFundManager)translator.FastGetCSObj(L, 1);
 			
             {
                 string _event = LuaAPI.lua_tostring(L, 2);
@@ -105,8 +105,8 @@ namespace XLua.CSObjectWrap
         static int _m_EventHandler(RealStatePtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.DevelopFundManager __gen_to_be_invoked = (IxdeZo.Data.DevelopFundManager)translator.FastGetCSObj(L, 1);
 		    try {
+		        IxdeZo.Data.DevelopFundManager __gen_to_be_invoked = (IxdeZo.Data.DevelopFundManager)translator.FastGetCSObj(L, 1);
 			
             {
                 string _event = LuaAPI.lua_tostring(L, 2);
@@ -133,8 +133,8 @@ namespace XLua.CSObjectWrap
         static int _m_PurchaseFund(RealStatePtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.DevelopFundManager __gen_to_be_invoked = (IxdeZo.Data.DevelopFundManager)translator.FastGetCSObj(L, 1);
 		    try {
+		        IxdeZo.Data.DevelopFundManager __gen_to_be_invoked = (IxdeZo.Data.DevelopFundManager)translator.FastGetCSObj(L, 1);
 			
             {
                     
@@ -158,8 +158,8 @@ namespace XLua.CSObjectWrap
         static int _m_InitNewHeroData(RealStatePtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.DevelopFundManager __gen_to_be_invoked = (IxdeZo.Data.DevelopFundManager)translator.FastGetCSObj(L, 1);
 		    try {
+		        IxdeZo.Data.DevelopFundManager __gen_to_be_invoked = (IxdeZo.Data.DevelopFundManager)translator.FastGetCSObj(L, 1);
 			
             {
                     
@@ -183,8 +183,8 @@ namespace XLua.CSObjectWrap
         static int _m_InitLocalData(RealStatePtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.DevelopFundManager __gen_to_be_invoked = (IxdeZo.Data.DevelopFundManager)translator.FastGetCSObj(L, 1);
 		    try {
+		        IxdeZo.Data.DevelopFundManager __gen_to_be_invoked = (IxdeZo.Data.DevelopFundManager)translator.FastGetCSObj(L, 1);
 			
             {
                     
@@ -208,8 +208,8 @@ namespace XLua.CSObjectWrap
         static int _m_InitEventListener(RealStatePtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.DevelopFundManager __gen_to_be_invoked = (IxdeZo.Data.DevelopFundManager)translator.FastGetCSObj(L, 1);
 		    try {
+		        IxdeZo.Data.DevelopFundManager __gen_to_be_invoked = (IxdeZo.Data.DevelopFundManager)translator.FastGetCSObj(L, 1);
 			
             {
                     
@@ -233,8 +233,8 @@ namespace XLua.CSObjectWrap
         static int _m_SetFundValue(RealStatePtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.DevelopFundManager __gen_to_be_invoked = (IxdeZo.Data.DevelopFundManager)translator.FastGetCSObj(L, 1);
 		    try {
+		        IxdeZo.Data.DevelopFundManager __gen_to_be_invoked = (IxdeZo.Data.DevelopFundManager)translator.FastGetCSObj(L, 1);
 			
             {
                 int price = LuaAPI.xlua_tointeger(L, 2);
@@ -260,8 +260,8 @@ namespace XLua.CSObjectWrap
         static int _m_Save(RealStatePtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.DevelopFundManager __gen_to_be_invoked = (IxdeZo.Data.DevelopFundManager)translator.FastGetCSObj(L, 1);
 		    try {
+		        IxdeZo.Data.DevelopFundManager __gen_to_be_invoked = (IxdeZo.Data.DevelopFundManager)translator.FastGetCSObj(L, 1);
 			
             {
                     
@@ -285,8 +285,8 @@ namespace XLua.CSObjectWrap
         static int _m_Load(RealStatePtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.DevelopFundManager __gen_to_be_invoked = (IxdeZo.Data.DevelopFundManager)translator.FastGetCSObj(L, 1);
 		    try {
+		        IxdeZo.Data.DevelopFundManager __gen_to_be_invoked = (IxdeZo.Data.DevelopFundManager)translator.FastGetCSObj(L, 1);
 			
             {
                     
@@ -310,8 +310,8 @@ namespace XLua.CSObjectWrap
         static int _m_LoadFromServer(RealStatePtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.DevelopFundManager __gen_to_be_invoked = (IxdeZo.Data.DevelopFundManager)translator.FastGetCSObj(L, 1);
 		    try {
+		        IxdeZo.Data.DevelopFundManager __gen_to_be_invoked = (IxdeZo.Data.DevelopFundManager)translator.FastGetCSObj(L, 1);
 			
             {
                 LitJson.JsonData fundInfo = (LitJson.JsonData)translator.GetObject(L, 2, typeof(LitJson.JsonData));

@@ -126,8 +126,8 @@ namespace XLua.CSObjectWrap
 		    ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
             // Slot 1 must hold the manager itself, so scripts call these methods with colon
             // syntax, as in mgr:DataEventHandler(name, tbl).
-            IxdeZo.Data.EDTaskManager gen_to_be_invoked = (IxdeZo.Data.EDTaskManager)translator.FastGetCSObj(L, 1);
             try {
+                IxdeZo.Data.EDTaskManager gen_to_be_invoked = (IxdeZo.Data.EDTaskManager)translator.FastGetCSObj(L, 1);
             
             
                 {
@@ -156,8 +156,8 @@ namespace XLua.CSObjectWrap
         static int _m_RefreshData(RealStatePtr L)
         {
 		    ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.EDTaskManager gen_to_be_invoked = (IxdeZo.Data.EDTaskManager)translator.FastGetCSObj(L, 1);
             try {
+                IxdeZo.Data.EDTaskManager gen_to_be_invoked = (IxdeZo.Data.EDTaskManager)translator.FastGetCSObj(L, 1);
                 
                 // Only slot 1 is read, so extra arguments passed from Lua are ignored.
                 gen_to_be_invoked.RefreshData(  );
@@ -173,8 +173,8 @@ namespace XLua.CSObjectWrap
         static int _m_ReceiveTask(RealStatePtr L)
         {
 		    ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.EDTaskManager gen_to_be_invoked = (IxdeZo.Data.EDTaskManager)translator.FastGetCSObj(L, 1);
             try {
+                IxdeZo.Data.EDTaskManager gen_to_be_invoked = (IxdeZo.Data.EDTaskManager)translator.FastGetCSObj(L, 1);
             
             
                 {
@@ -198,8 +198,8 @@ namespace XLua.CSObjectWrap
         static int _m_ReceiveTaskForServer(RealStatePtr L)
         {
 		    ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.EDTaskManager gen_to_be_invoked = (IxdeZo.Data.EDTaskManager)translator.FastGetCSObj(L, 1);
             try {
+                IxdeZo.Data.EDTaskManager gen_to_be_invoked = (IxdeZo.Data.EDTaskManager)translator.FastGetCSObj(L, 1);
             
             
                 {
@@ -221,8 +221,8 @@ namespace XLua.CSObjectWrap
         static int _m_InitNewHeroData(RealStatePtr L)
         {
 		    ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.EDTaskManager gen_to_be_invoked = (IxdeZo.Data.EDTaskManager)translator.FastGetCSObj(L, 1);
             try {
+                IxdeZo.Data.EDTaskManager gen_to_be_invoked = (IxdeZo.Data.EDTaskManager)translator.FastGetCSObj(L, 1);
                 
                 gen_to_be_invoked.InitNewHeroData(  );
                 
@@ -237,8 +237,8 @@ namespace XLua.CSObjectWrap
         static int _m_SortTaskList(RealStatePtr L)
         {
 		    ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.EDTaskManager gen_to_be_invoked = (IxdeZo.Data.EDTaskManager)translator.FastGetCSObj(L, 1);
             try {
+                IxdeZo.Data.EDTaskManager gen_to_be_invoked = (IxdeZo.Data.EDTaskManager)translator.FastGetCSObj(L, 1);
             
             
                 {
@@ -263,8 +263,8 @@ namespace XLua.CSObjectWrap
         static int _m_InitLocalData(RealStatePtr L)
         {
 		    ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.EDTaskManager gen_to_be_invoked = (IxdeZo.Data.EDTaskManager)translator.FastGetCSObj(L, 1);
             try {
+                IxdeZo.Data.EDTaskManager gen_to_be_invoked = (IxdeZo.Data.EDTaskManager)translator.FastGetCSObj(L, 1);
                 
                 gen_to_be_invoked.InitLocalData(  );
                 
@@ -279,8 +279,8 @@ namespace XLua.CSObjectWrap
         static int _m_InitEventListener(RealStatePtr L)
         {
 		    ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.EDTaskManager gen_to_be_invoked = (IxdeZo.Data.EDTaskManager)translator.FastGetCSObj(L, 1);
             try {
+                IxdeZo.Data.EDTaskManager gen_to_be_invoked = (IxdeZo.Data.EDTaskManager)translator.FastGetCSObj(L, 1);
                 
                 gen_to_be_invoked.InitEventListener(  );
                 
@@ -295,8 +295,8 @@ namespace XLua.CSObjectWrap
         static int _m_RefreshDailyTask(RealStatePtr L)
         {
 		    ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.EDTaskManager gen_to_be_invoked = (IxdeZo.Data.EDTaskManager)translator.FastGetCSObj(L, 1);
             try {
+                IxdeZo.Data.EDTaskManager gen_to_be_invoked = (IxdeZo.Data.EDTaskManager)translator.FastGetCSObj(L, 1);
             
             
                 {
@@ -320,8 +320,8 @@ namespace XLua.CSObjectWrap
         static int _m_Save(RealStatePtr L)
         {
 		    ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.EDTaskManager gen_to_be_invoked = (IxdeZo.Data.EDTaskManager)translator.FastGetCSObj(L, 1);
             try {
+                IxdeZo.Data.EDTaskManager gen_to_be_invoked = (IxdeZo.Data.EDTaskManager)translator.FastGetCSObj(L, 1);
                 
                 gen_to_be_invoked.Save(  );
                 
@@ -336,8 +336,8 @@ namespace XLua.CSObjectWrap
         static int _m_LoadServerSaveData(RealStatePtr L)
         {
 		    ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.EDTaskManager gen_to_be_invoked = (IxdeZo.Data.EDTaskManager)translator.FastGetCSObj(L, 1);
             try {
+                IxdeZo.Data.EDTaskManager gen_to_be_invoked = (IxdeZo.Data.EDTaskManager)translator.FastGetCSObj(L, 1);
             
             
                 {
@@ -359,8 +359,8 @@ namespace XLua.CSObjectWrap
         static int _m_Load(RealStatePtr L)
         {
 		    ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.EDTaskManager gen_to_be_invoked = (IxdeZo.Data.EDTaskManager)translator.FastGetCSObj(L, 1);
             try {
+                IxdeZo.Data.EDTaskManager gen_to_be_invoked = (IxdeZo.Data.EDTaskManager)translator.FastGetCSObj(L, 1);
                 
                 gen_to_be_invoked.Load(  );
                 

@@ -99,11 +99,11 @@ namespace XLua.CSObjectWrap
             // Index 1 is the receiver, so Lua must call these methods with colon syntax, as
             // obj:Method(x). With dot syntax every argument shifts down one slot and the receiver
             // cast no longer sees the manager.
-            IxdeZo.Data.EquipRefineManager gen_to_be_invoked = (IxdeZo.Data.EquipRefineManager)translator.FastGetCSObj(L, 1);
             
             
         
             try {
+                IxdeZo.Data.EquipRefineManager gen_to_be_invoked = (IxdeZo.Data.EquipRefineManager)translator.FastGetCSObj(L, 1);
                 
                 {
                     IxdeZo.Data.HeroType _heroType;translator.Get(L, 2, out _heroType);
@@ -131,11 +131,11 @@ namespace XLua.CSObjectWrap
         private static int _m_GetTableBasedOnHeroType(System.IntPtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.EquipRefineManager gen_to_be_invoked = (IxdeZo.Data.EquipRefineManager)translator.FastGetCSObj(L, 1);
             
             
         
             try {
+                IxdeZo.Data.EquipRefineManager gen_to_be_invoked = (IxdeZo.Data.EquipRefineManager)translator.FastGetCSObj(L, 1);
                 
                 {
                     IxdeZo.Data.HeroType _heroType;translator.Get(L, 2, out _heroType);
@@ -160,11 +160,11 @@ namespace XLua.CSObjectWrap
         private static int _m_GetReachedRefineNum(System.IntPtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.EquipRefineManager gen_to_be_invoked = (IxdeZo.Data.EquipRefineManager)translator.FastGetCSObj(L, 1);
             
             
         
             try {
+                IxdeZo.Data.EquipRefineManager gen_to_be_invoked = (IxdeZo.Data.EquipRefineManager)translator.FastGetCSObj(L, 1);
                 
                 {
                     // A missing or non-numeric level reads as 0 here instead of raising an error,
@@ -190,11 +190,11 @@ namespace XLua.CSObjectWrap
         private static int _m_InitLocalData(System.IntPtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.EquipRefineManager gen_to_be_invoked = (IxdeZo.Data.EquipRefineManager)translator.FastGetCSObj(L, 1);
             
             
         
             try {
+                IxdeZo.Data.EquipRefineManager gen_to_be_invoked = (IxdeZo.Data.EquipRefineManager)translator.FastGetCSObj(L, 1);
                 
 				{
 					

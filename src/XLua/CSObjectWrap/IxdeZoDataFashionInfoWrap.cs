@@ -107,11 +107,11 @@ namespace XLua.CSObjectWrap
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
             // Index 1 is the receiver, so these methods must be called with colon syntax, as
             // info:GetCopy(). With dot syntax the receiver slot holds whatever was passed first.
-            IxdeZo.Data.FashionInfo gen_to_be_invoked = (IxdeZo.Data.FashionInfo)translator.FastGetCSObj(L, 1);
             
             
         
             try {
+                IxdeZo.Data.FashionInfo gen_to_be_invoked = (IxdeZo.Data.FashionInfo)translator.FastGetCSObj(L, 1);
                 
 				{
 					
@@ -136,11 +136,11 @@ namespace XLua.CSObjectWrap
         private static int _m_GetSaveData(System.IntPtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.FashionInfo gen_to_be_invoked = (IxdeZo.Data.FashionInfo)translator.FastGetCSObj(L, 1);
             
             
         
             try {
+                IxdeZo.Data.FashionInfo gen_to_be_invoked = (IxdeZo.Data.FashionInfo)translator.FastGetCSObj(L, 1);
                 
 				{
 					
@@ -163,11 +163,11 @@ namespace XLua.CSObjectWrap
         private static int _m_OnEquiped(System.IntPtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.FashionInfo gen_to_be_invoked = (IxdeZo.Data.FashionInfo)translator.FastGetCSObj(L, 1);
             
             
         
             try {
+                IxdeZo.Data.FashionInfo gen_to_be_invoked = (IxdeZo.Data.FashionInfo)translator.FastGetCSObj(L, 1);
                 
 				{
 					
@@ -191,11 +191,11 @@ namespace XLua.CSObjectWrap
         private static int _m_OnGetOff(System.IntPtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.FashionInfo gen_to_be_invoked = (IxdeZo.Data.FashionInfo)translator.FastGetCSObj(L, 1);
             
             
         
             try {
+                IxdeZo.Data.FashionInfo gen_to_be_invoked = (IxdeZo.Data.FashionInfo)translator.FastGetCSObj(L, 1);
                 
 				{
 					

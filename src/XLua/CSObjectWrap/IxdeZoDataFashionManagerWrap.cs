@@ -96,11 +96,11 @@ namespace XLua.CSObjectWrap
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
             // Slot 1 is the receiver of a colon call (obj:InitLocalData()). Calling with a dot
             // shifts every argument by one.
-            IxdeZo.Data.FashionManager gen_to_be_invoked = (IxdeZo.Data.FashionManager)translator.FastGetCSObj(L, 1);
             
             
             
             try {
+                IxdeZo.Data.FashionManager gen_to_be_invoked = (IxdeZo.Data.FashionManager)translator.FastGetCSObj(L, 1);
                 
                 gen_to_be_invoked.InitLocalData(  );
                 
@@ -117,9 +117,9 @@ namespace XLua.CSObjectWrap
         static int _m_GetRandomFashionInfo(RealStatePtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.FashionManager gen_to_be_invoked = (IxdeZo.Data.FashionManager)translator.FastGetCSObj(L, 1);
             
             try {
+                IxdeZo.Data.FashionManager gen_to_be_invoked = (IxdeZo.Data.FashionManager)translator.FastGetCSObj(L, 1);
                 // translator.Get converts the Lua value in slot 2 to the FashionPos enum.
                 IxdeZo.Data.FashionPos pos_val;translator.Get(L, 2, out pos_val);
                 
@@ -139,9 +139,9 @@ namespace XLua.CSObjectWrap
         static int _m_GetFashionCopy(RealStatePtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.FashionManager gen_to_be_invoked = (IxdeZo.Data.FashionManager)translator.FastGetCSObj(L, 1);
             
             try {
+                IxdeZo.Data.FashionManager gen_to_be_invoked = (IxdeZo.Data.FashionManager)translator.FastGetCSObj(L, 1);
                 // A non-numeric Lua value reads as 0 here rather than raising. A wrong-typed id
                 // therefore becomes a lookup of id 0.
                 int _fashionId = LuaAPI.xlua_tointeger(L, 2);
@@ -162,9 +162,9 @@ namespace XLua.CSObjectWrap
         static int _m_GetFashionById(RealStatePtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.FashionManager gen_to_be_invoked = (IxdeZo.Data.FashionManager)translator.FastGetCSObj(L, 1);
             
             try {
+                IxdeZo.Data.FashionManager gen_to_be_invoked = (IxdeZo.Data.FashionManager)translator.FastGetCSObj(L, 1);
                 int id = LuaAPI.xlua_tointeger(L, 2);
                 
                     IxdeZo.Data.FashionInfo gen_ret = gen_to_be_invoked.GetFashionById( id );
@@ -183,9 +183,9 @@ namespace XLua.CSObjectWrap
         static int _m_GetFashionByRewardId(RealStatePtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.FashionManager gen_to_be_invoked = (IxdeZo.Data.FashionManager)translator.FastGetCSObj(L, 1);
             
             try {
+                IxdeZo.Data.FashionManager gen_to_be_invoked = (IxdeZo.Data.FashionManager)translator.FastGetCSObj(L, 1);
                 int rewardId = LuaAPI.xlua_tointeger(L, 2);
                 
                     IxdeZo.Data.FashionInfo gen_ret = gen_to_be_invoked.GetFashionByRewardId( rewardId );
@@ -204,9 +204,9 @@ namespace XLua.CSObjectWrap
         static int _m_GetHeroFashionByLevel(RealStatePtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.FashionManager gen_to_be_invoked = (IxdeZo.Data.FashionManager)translator.FastGetCSObj(L, 1);
             
             try {
+                IxdeZo.Data.FashionManager gen_to_be_invoked = (IxdeZo.Data.FashionManager)translator.FastGetCSObj(L, 1);
                 // The arguments are hero type, level and slot, in slots 2 to 4 after the receiver.
                 // Their order must follow the C# signature.
                 IxdeZo.Data.HeroType _heroType;translator.Get(L, 2, out _heroType);
@@ -229,13 +229,13 @@ namespace XLua.CSObjectWrap
         static int _m_GetFashionCptData(RealStatePtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.FashionManager gen_to_be_invoked = (IxdeZo.Data.FashionManager)translator.FastGetCSObj(L, 1);
             
             
             // The count includes the receiver, so 2 means one script argument and 3 means two.
             int gen_param_count = LuaAPI.lua_gettop(L);
             
             try {
+                IxdeZo.Data.FashionManager gen_to_be_invoked = (IxdeZo.Data.FashionManager)translator.FastGetCSObj(L, 1);
                 // Overloads are tried in order and the first match wins. A nil argument is
                 // assignable to any reference type, so with one nil argument the HeroInfo overload
                 // is chosen over GuildBossInfo.
@@ -292,9 +292,9 @@ namespace XLua.CSObjectWrap
         static int _m_RefreshMyselfRoleFashion(RealStatePtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.FashionManager gen_to_be_invoked = (IxdeZo.Data.FashionManager)translator.FastGetCSObj(L, 1);
             
             try {
+                IxdeZo.Data.FashionManager gen_to_be_invoked = (IxdeZo.Data.FashionManager)translator.FastGetCSObj(L, 1);
                 
                 gen_to_be_invoked.RefreshMyselfRoleFashion(  );
                 
@@ -310,9 +310,9 @@ namespace XLua.CSObjectWrap
         static int _m_RefreshRoleFashion(RealStatePtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.FashionManager gen_to_be_invoked = (IxdeZo.Data.FashionManager)translator.FastGetCSObj(L, 1);
             
             try {
+                IxdeZo.Data.FashionManager gen_to_be_invoked = (IxdeZo.Data.FashionManager)translator.FastGetCSObj(L, 1);
                 // A value that is not a FashionCpt makes the cast throw, which is reported as a
                 // Lua error.
                 IxdeZo.Fashion.FashionCpt _fashionCpt = (IxdeZo.Fashion.FashionCpt)translator.GetObject(L, 2, typeof(IxdeZo.Fashion.FashionCpt));

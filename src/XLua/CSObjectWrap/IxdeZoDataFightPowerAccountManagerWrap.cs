@@ -86,11 +86,11 @@ namespace XLua.CSObjectWrap
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
             // The receiver comes from slot 1, so these methods must be called with a colon.
-            IxdeZo.Data.FightPowerAccountManager gen_to_be_invoked = (IxdeZo.Data.FightPowerAccountManager)translator.FastGetCSObj(L, 1);
             
             
             
             try {
+                IxdeZo.Data.FightPowerAccountManager gen_to_be_invoked = (IxdeZo.Data.FightPowerAccountManager)translator.FastGetCSObj(L, 1);
                 
                 gen_to_be_invoked.InitEventListener(  );
                 
@@ -106,10 +106,10 @@ namespace XLua.CSObjectWrap
         static int _m_Register(RealStatePtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.FightPowerAccountManager gen_to_be_invoked = (IxdeZo.Data.FightPowerAccountManager)translator.FastGetCSObj(L, 1);
             
             
             try {
+                IxdeZo.Data.FightPowerAccountManager gen_to_be_invoked = (IxdeZo.Data.FightPowerAccountManager)translator.FastGetCSObj(L, 1);
                 // A Lua nil, or a value that is neither a string nor a number, arrives as null. A
                 // number is passed as its text.
                 string self = LuaAPI.lua_tostring(L, 2);
@@ -128,10 +128,10 @@ namespace XLua.CSObjectWrap
         static int _m_Obsolete(RealStatePtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.FightPowerAccountManager gen_to_be_invoked = (IxdeZo.Data.FightPowerAccountManager)translator.FastGetCSObj(L, 1);
             
             
             try {
+                IxdeZo.Data.FightPowerAccountManager gen_to_be_invoked = (IxdeZo.Data.FightPowerAccountManager)translator.FastGetCSObj(L, 1);
                 
                 gen_to_be_invoked.Obsolete(  );
                 
@@ -147,10 +147,10 @@ namespace XLua.CSObjectWrap
         static int _m_EventHandler(RealStatePtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.FightPowerAccountManager gen_to_be_invoked = (IxdeZo.Data.FightPowerAccountManager)translator.FastGetCSObj(L, 1);
             
             
             try {
+                IxdeZo.Data.FightPowerAccountManager gen_to_be_invoked = (IxdeZo.Data.FightPowerAccountManager)translator.FastGetCSObj(L, 1);
                 string arg1 = LuaAPI.lua_tostring(L, 2);
                 // Slot 3 must convert to a Hashtable. A value that converts to some other type
                 // makes the cast throw.
@@ -170,10 +170,10 @@ namespace XLua.CSObjectWrap
         static int _m_TriggerRefreshPower(RealStatePtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.FightPowerAccountManager gen_to_be_invoked = (IxdeZo.Data.FightPowerAccountManager)translator.FastGetCSObj(L, 1);
             
             
             try {
+                IxdeZo.Data.FightPowerAccountManager gen_to_be_invoked = (IxdeZo.Data.FightPowerAccountManager)translator.FastGetCSObj(L, 1);
                 // The trigger reason is converted from the Lua value into PowerChangeTriggerEnum
                 // before the call.
                 IxdeZo.Data.PowerChangeTriggerEnum arg0;translator.Get(L, 2, out arg0);

@@ -93,8 +93,8 @@ namespace XLua.CSObjectWrap
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
             // Slot 1 holds self, so Lua must call these methods with colon syntax. A dot call
             // shifts every argument down one slot.
-            IxdeZo.Data.FriendsManager gen_to_be_invoked = (IxdeZo.Data.FriendsManager)translator.FastGetCSObj(L, 1);
             try {
+                IxdeZo.Data.FriendsManager gen_to_be_invoked = (IxdeZo.Data.FriendsManager)translator.FastGetCSObj(L, 1);
                 
                 
                 // No arguments are read here; any extra ones Lua passes are left unread on the
@@ -115,8 +115,8 @@ namespace XLua.CSObjectWrap
         static int _m_SendFriendCoin(IntPtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.FriendsManager gen_to_be_invoked = (IxdeZo.Data.FriendsManager)translator.FastGetCSObj(L, 1);
             try {
+                IxdeZo.Data.FriendsManager gen_to_be_invoked = (IxdeZo.Data.FriendsManager)translator.FastGetCSObj(L, 1);
                 
                     // The second slot is converted to FriendInfo by the translator. This method
                     // has no overload check, so any argument is passed through that conversion.
@@ -137,8 +137,8 @@ namespace XLua.CSObjectWrap
         static int _m_ReceiveFriendCoin(IntPtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.FriendsManager gen_to_be_invoked = (IxdeZo.Data.FriendsManager)translator.FastGetCSObj(L, 1);
             try {
+                IxdeZo.Data.FriendsManager gen_to_be_invoked = (IxdeZo.Data.FriendsManager)translator.FastGetCSObj(L, 1);
                 
                     IxdeZo.Data.FriendInfo _friend = (IxdeZo.Data.FriendInfo)translator.GetObject(L, 2, typeof(IxdeZo.Data.FriendInfo));
                     
@@ -157,8 +157,8 @@ namespace XLua.CSObjectWrap
         static int _m_SearchFriend(IntPtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.FriendsManager gen_to_be_invoked = (IxdeZo.Data.FriendsManager)translator.FastGetCSObj(L, 1);
             try {
+                IxdeZo.Data.FriendsManager gen_to_be_invoked = (IxdeZo.Data.FriendsManager)translator.FastGetCSObj(L, 1);
                 
                     // lua_tostring turns a Lua number in this slot into its string form, so a
                     // numeric name is passed on as text.
@@ -180,11 +180,11 @@ namespace XLua.CSObjectWrap
         static int _m_SendFriendRequest(IntPtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.FriendsManager gen_to_be_invoked = (IxdeZo.Data.FriendsManager)translator.FastGetCSObj(L, 1);
             
 			// The count includes self in slot 1, so one Lua argument gives 2.
 			int gen_param_count = LuaAPI.lua_gettop(L);
             try {
+                IxdeZo.Data.FriendsManager gen_to_be_invoked = (IxdeZo.Data.FriendsManager)translator.FastGetCSObj(L, 1);
             
                 // The list overload is checked before the single FriendInfo one. An argument that
                 // both checks accept therefore goes to the list version.
@@ -222,8 +222,8 @@ namespace XLua.CSObjectWrap
         static int _m_PassFriendRequest(IntPtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.FriendsManager gen_to_be_invoked = (IxdeZo.Data.FriendsManager)translator.FastGetCSObj(L, 1);
             try {
+                IxdeZo.Data.FriendsManager gen_to_be_invoked = (IxdeZo.Data.FriendsManager)translator.FastGetCSObj(L, 1);
                 
                     // Unlike the methods with overloads, there is no argument-count check here.
                     // Slot 2 is read whatever else is on the stack.
@@ -244,8 +244,8 @@ namespace XLua.CSObjectWrap
         static int _m_IgnoreFriendRequest(IntPtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.FriendsManager gen_to_be_invoked = (IxdeZo.Data.FriendsManager)translator.FastGetCSObj(L, 1);
             try {
+                IxdeZo.Data.FriendsManager gen_to_be_invoked = (IxdeZo.Data.FriendsManager)translator.FastGetCSObj(L, 1);
                 
                     IxdeZo.Data.FriendRequestInfo _friendRequest = (IxdeZo.Data.FriendRequestInfo)translator.GetObject(L, 2, typeof(IxdeZo.Data.FriendRequestInfo));
                     
@@ -264,8 +264,8 @@ namespace XLua.CSObjectWrap
         static int _m_DeleteFriend(IntPtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.FriendsManager gen_to_be_invoked = (IxdeZo.Data.FriendsManager)translator.FastGetCSObj(L, 1);
             try {
+                IxdeZo.Data.FriendsManager gen_to_be_invoked = (IxdeZo.Data.FriendsManager)translator.FastGetCSObj(L, 1);
                 
                     // DeleteFriend takes only the list form. A single FriendInfo is not wrapped
                     // into a list here.
@@ -286,8 +286,8 @@ namespace XLua.CSObjectWrap
         static int _m_SendRefreshRecFriend(IntPtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.FriendsManager gen_to_be_invoked = (IxdeZo.Data.FriendsManager)translator.FastGetCSObj(L, 1);
             try {
+                IxdeZo.Data.FriendsManager gen_to_be_invoked = (IxdeZo.Data.FriendsManager)translator.FastGetCSObj(L, 1);
                 
                 
                 // Takes no arguments, so any that Lua passes are left unread on the stack.
@@ -309,12 +309,12 @@ namespace XLua.CSObjectWrap
         static int _m_ShowSimpleInfo(IntPtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.FriendsManager gen_to_be_invoked = (IxdeZo.Data.FriendsManager)translator.FastGetCSObj(L, 1);
             
 			// The count includes self in slot 1. A single argument gives 2, and the
 			// friend-plus-coin form gives 3.
 			int gen_param_count = LuaAPI.lua_gettop(L);
             try {
+                IxdeZo.Data.FriendsManager gen_to_be_invoked = (IxdeZo.Data.FriendsManager)translator.FastGetCSObj(L, 1);
             
                 // Overloads are tried in this order and the first match wins. An argument that
                 // more than one check accepts always goes to the earliest branch, so reordering

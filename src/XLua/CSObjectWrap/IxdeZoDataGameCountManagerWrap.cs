@@ -134,10 +134,10 @@ namespace XLua.CSObjectWrap
             // Slot 1 is the receiver, which is present when Lua calls with colon syntax, as in
             // mgr:SetAccountEnable(). A dot call with no receiver leaves slot 1 without a
             // GameCountManager.
-            IxdeZo.Data.GameCountManager gen_to_be_invoked = (IxdeZo.Data.GameCountManager)translator.FastGetCSObj(L, 1);
             
             
             try {
+                IxdeZo.Data.GameCountManager gen_to_be_invoked = (IxdeZo.Data.GameCountManager)translator.FastGetCSObj(L, 1);
                 
                 // No arguments are read beyond the receiver. Extra Lua arguments are left on the
                 // stack and are not used.
@@ -156,10 +156,10 @@ namespace XLua.CSObjectWrap
         static int _m_InitLocalData(IntPtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.GameCountManager gen_to_be_invoked = (IxdeZo.Data.GameCountManager)translator.FastGetCSObj(L, 1);
             
             
             try {
+                IxdeZo.Data.GameCountManager gen_to_be_invoked = (IxdeZo.Data.GameCountManager)translator.FastGetCSObj(L, 1);
                 
                 // InitLocalData takes no arguments from Lua. The order in which it is called
                 // relative to Load or LoadFromServer is left to the script.
@@ -177,10 +177,10 @@ namespace XLua.CSObjectWrap
         static int _m_RefreshData(IntPtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.GameCountManager gen_to_be_invoked = (IxdeZo.Data.GameCountManager)translator.FastGetCSObj(L, 1);
             
             
             try {
+                IxdeZo.Data.GameCountManager gen_to_be_invoked = (IxdeZo.Data.GameCountManager)translator.FastGetCSObj(L, 1);
                 
                 gen_to_be_invoked.RefreshData(  );
                 
@@ -196,10 +196,10 @@ namespace XLua.CSObjectWrap
         static int _m_InitNewHeroData(IntPtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.GameCountManager gen_to_be_invoked = (IxdeZo.Data.GameCountManager)translator.FastGetCSObj(L, 1);
             
             
             try {
+                IxdeZo.Data.GameCountManager gen_to_be_invoked = (IxdeZo.Data.GameCountManager)translator.FastGetCSObj(L, 1);
                 
                 gen_to_be_invoked.InitNewHeroData(  );
                 
@@ -215,10 +215,10 @@ namespace XLua.CSObjectWrap
         static int _m_AddDiamond(IntPtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.GameCountManager gen_to_be_invoked = (IxdeZo.Data.GameCountManager)translator.FastGetCSObj(L, 1);
             
             
             try {
+                IxdeZo.Data.GameCountManager gen_to_be_invoked = (IxdeZo.Data.GameCountManager)translator.FastGetCSObj(L, 1);
                 
                 {
                     // Slot 2 is the first real argument, because slot 1 holds the receiver. The
@@ -243,10 +243,10 @@ namespace XLua.CSObjectWrap
         static int _m_CostDiamond(IntPtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.GameCountManager gen_to_be_invoked = (IxdeZo.Data.GameCountManager)translator.FastGetCSObj(L, 1);
             
             
             try {
+                IxdeZo.Data.GameCountManager gen_to_be_invoked = (IxdeZo.Data.GameCountManager)translator.FastGetCSObj(L, 1);
                 
                 {
                     int _num = LuaAPI.xlua_tointeger(L, 2);
@@ -268,10 +268,10 @@ namespace XLua.CSObjectWrap
         static int _m_AddItem(IntPtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.GameCountManager gen_to_be_invoked = (IxdeZo.Data.GameCountManager)translator.FastGetCSObj(L, 1);
             
             
             try {
+                IxdeZo.Data.GameCountManager gen_to_be_invoked = (IxdeZo.Data.GameCountManager)translator.FastGetCSObj(L, 1);
                 
                 {
                     // Argument order is the id first and then the count: mgr:AddItem(id, num).
@@ -294,10 +294,10 @@ namespace XLua.CSObjectWrap
         static int _m_CostItem(IntPtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.GameCountManager gen_to_be_invoked = (IxdeZo.Data.GameCountManager)translator.FastGetCSObj(L, 1);
             
             
             try {
+                IxdeZo.Data.GameCountManager gen_to_be_invoked = (IxdeZo.Data.GameCountManager)translator.FastGetCSObj(L, 1);
                 
                 {
                     int _itemId = LuaAPI.xlua_tointeger(L, 2);
@@ -320,10 +320,10 @@ namespace XLua.CSObjectWrap
         static int _m_AddGenius(IntPtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.GameCountManager gen_to_be_invoked = (IxdeZo.Data.GameCountManager)translator.FastGetCSObj(L, 1);
             
             
             try {
+                IxdeZo.Data.GameCountManager gen_to_be_invoked = (IxdeZo.Data.GameCountManager)translator.FastGetCSObj(L, 1);
                 
                 {
                     int _itemId = LuaAPI.xlua_tointeger(L, 2);
@@ -344,10 +344,10 @@ namespace XLua.CSObjectWrap
         static int _m_CostGenius(IntPtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.GameCountManager gen_to_be_invoked = (IxdeZo.Data.GameCountManager)translator.FastGetCSObj(L, 1);
             
             
             try {
+                IxdeZo.Data.GameCountManager gen_to_be_invoked = (IxdeZo.Data.GameCountManager)translator.FastGetCSObj(L, 1);
                 
                 {
                     int _itemId = LuaAPI.xlua_tointeger(L, 2);
@@ -368,10 +368,10 @@ namespace XLua.CSObjectWrap
         static int _m_AddPet(IntPtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.GameCountManager gen_to_be_invoked = (IxdeZo.Data.GameCountManager)translator.FastGetCSObj(L, 1);
             
             
             try {
+                IxdeZo.Data.GameCountManager gen_to_be_invoked = (IxdeZo.Data.GameCountManager)translator.FastGetCSObj(L, 1);
                 
                 {
                     int _itemId = LuaAPI.xlua_tointeger(L, 2);
@@ -394,10 +394,10 @@ namespace XLua.CSObjectWrap
         static int _m_AddJewel(IntPtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.GameCountManager gen_to_be_invoked = (IxdeZo.Data.GameCountManager)translator.FastGetCSObj(L, 1);
             
             
             try {
+                IxdeZo.Data.GameCountManager gen_to_be_invoked = (IxdeZo.Data.GameCountManager)translator.FastGetCSObj(L, 1);
                 
                 {
                     int _itemId = LuaAPI.xlua_tointeger(L, 2);
@@ -418,10 +418,10 @@ namespace XLua.CSObjectWrap
         static int _m_CostJewel(IntPtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.GameCountManager gen_to_be_invoked = (IxdeZo.Data.GameCountManager)translator.FastGetCSObj(L, 1);
             
             
             try {
+                IxdeZo.Data.GameCountManager gen_to_be_invoked = (IxdeZo.Data.GameCountManager)translator.FastGetCSObj(L, 1);
                 
                 {
                     int _itemId = LuaAPI.xlua_tointeger(L, 2);
@@ -442,10 +442,10 @@ namespace XLua.CSObjectWrap
         static int _m_CheckDiamond(IntPtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.GameCountManager gen_to_be_invoked = (IxdeZo.Data.GameCountManager)translator.FastGetCSObj(L, 1);
             
             
             try {
+                IxdeZo.Data.GameCountManager gen_to_be_invoked = (IxdeZo.Data.GameCountManager)translator.FastGetCSObj(L, 1);
                 
                 // The wrapper returns 0, so Lua receives no value from CheckDiamond. Any effect of
                 // the check happens inside the C# object.
@@ -463,10 +463,10 @@ namespace XLua.CSObjectWrap
         static int _m_CheckItem(IntPtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.GameCountManager gen_to_be_invoked = (IxdeZo.Data.GameCountManager)translator.FastGetCSObj(L, 1);
             
             
             try {
+                IxdeZo.Data.GameCountManager gen_to_be_invoked = (IxdeZo.Data.GameCountManager)translator.FastGetCSObj(L, 1);
                 
                 {
                     // The Check calls for items, talents, pets and jewels take a single id from
@@ -491,10 +491,10 @@ namespace XLua.CSObjectWrap
         static int _m_CheckGenius(IntPtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.GameCountManager gen_to_be_invoked = (IxdeZo.Data.GameCountManager)translator.FastGetCSObj(L, 1);
             
             
             try {
+                IxdeZo.Data.GameCountManager gen_to_be_invoked = (IxdeZo.Data.GameCountManager)translator.FastGetCSObj(L, 1);
                 
                 {
                     int _itemId = LuaAPI.xlua_tointeger(L, 2);
@@ -515,10 +515,10 @@ namespace XLua.CSObjectWrap
         static int _m_CheckPet(IntPtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.GameCountManager gen_to_be_invoked = (IxdeZo.Data.GameCountManager)translator.FastGetCSObj(L, 1);
             
             
             try {
+                IxdeZo.Data.GameCountManager gen_to_be_invoked = (IxdeZo.Data.GameCountManager)translator.FastGetCSObj(L, 1);
                 
                 {
                     int _itemId = LuaAPI.xlua_tointeger(L, 2);
@@ -539,10 +539,10 @@ namespace XLua.CSObjectWrap
         static int _m_CheckJewel(IntPtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.GameCountManager gen_to_be_invoked = (IxdeZo.Data.GameCountManager)translator.FastGetCSObj(L, 1);
             
             
             try {
+                IxdeZo.Data.GameCountManager gen_to_be_invoked = (IxdeZo.Data.GameCountManager)translator.FastGetCSObj(L, 1);
                 
                 {
                     int _itemId = LuaAPI.xlua_tointeger(L, 2);
@@ -563,10 +563,10 @@ namespace XLua.CSObjectWrap
         static int _m_Save(IntPtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.GameCountManager gen_to_be_invoked = (IxdeZo.Data.GameCountManager)translator.FastGetCSObj(L, 1);
             
             
             try {
+                IxdeZo.Data.GameCountManager gen_to_be_invoked = (IxdeZo.Data.GameCountManager)translator.FastGetCSObj(L, 1);
                 
                 // Save takes no arguments and returns nothing to Lua.
                 gen_to_be_invoked.Save(  );
@@ -583,10 +583,10 @@ namespace XLua.CSObjectWrap
         static int _m_SaveWhenReborn(IntPtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.GameCountManager gen_to_be_invoked = (IxdeZo.Data.GameCountManager)translator.FastGetCSObj(L, 1);
             
             
             try {
+                IxdeZo.Data.GameCountManager gen_to_be_invoked = (IxdeZo.Data.GameCountManager)translator.FastGetCSObj(L, 1);
                 
                 // SaveWhenReborn has eight out parameters. Lua passes none of them and gets all
                 // eight back as return values, in declaration order: the save data first, then the
@@ -612,10 +612,10 @@ namespace XLua.CSObjectWrap
         static int _m_Load(IntPtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.GameCountManager gen_to_be_invoked = (IxdeZo.Data.GameCountManager)translator.FastGetCSObj(L, 1);
             
             
             try {
+                IxdeZo.Data.GameCountManager gen_to_be_invoked = (IxdeZo.Data.GameCountManager)translator.FastGetCSObj(L, 1);
                 
                 // Load takes no arguments. Any data it restores is held inside the C# object, not
                 // returned to Lua.
@@ -633,10 +633,10 @@ namespace XLua.CSObjectWrap
         static int _m_LoadFromServer(IntPtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.GameCountManager gen_to_be_invoked = (IxdeZo.Data.GameCountManager)translator.FastGetCSObj(L, 1);
             
             
             try {
+                IxdeZo.Data.GameCountManager gen_to_be_invoked = (IxdeZo.Data.GameCountManager)translator.FastGetCSObj(L, 1);
                 
                 {
                     // The second argument must already be a LitJson.JsonData object. GetObject

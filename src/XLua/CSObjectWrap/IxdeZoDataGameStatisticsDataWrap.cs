@@ -130,8 +130,8 @@ namespace XLua.CSObjectWrap
 			// Index 1 is the receiver, so Lua must call this with colon syntax, as in
 			// stats:InitNewHeroData(). A dot call shifts the arguments and leaves no object at
 			// index 1.
-			IxdeZo.Data.GameStatisticsData gen_to_be_invoked = (IxdeZo.Data.GameStatisticsData)translator.FastGetCSObj(L, 1);
             try {
+                IxdeZo.Data.GameStatisticsData gen_to_be_invoked = (IxdeZo.Data.GameStatisticsData)translator.FastGetCSObj(L, 1);
             
             {
                 
@@ -153,8 +153,8 @@ namespace XLua.CSObjectWrap
         static int _m_DataEventHandler(RealStatePtr L)
         {
 			ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-			IxdeZo.Data.GameStatisticsData gen_to_be_invoked = (IxdeZo.Data.GameStatisticsData)translator.FastGetCSObj(L, 1);
             try {
+                IxdeZo.Data.GameStatisticsData gen_to_be_invoked = (IxdeZo.Data.GameStatisticsData)translator.FastGetCSObj(L, 1);
             
             {
                     // Argument 2 is the event name. In standard Lua, a number passed here is
@@ -181,10 +181,10 @@ namespace XLua.CSObjectWrap
         static int _m_InitEventListener(RealStatePtr L)
         {
 			ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-			// The object is fetched before the try block, the same way as in the other method
+			// The object is fetched inside the try block, the same way as in the other method
 			// wrappers.
-			IxdeZo.Data.GameStatisticsData gen_to_be_invoked = (IxdeZo.Data.GameStatisticsData)translator.FastGetCSObj(L, 1);
             try {
+                IxdeZo.Data.GameStatisticsData gen_to_be_invoked = (IxdeZo.Data.GameStatisticsData)translator.FastGetCSObj(L, 1);
             
             {
                 
@@ -205,8 +205,8 @@ namespace XLua.CSObjectWrap
         static int _m_ResetWhenUpgradeOrRevive(RealStatePtr L)
         {
 			ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-			IxdeZo.Data.GameStatisticsData gen_to_be_invoked = (IxdeZo.Data.GameStatisticsData)translator.FastGetCSObj(L, 1);
             try {
+                IxdeZo.Data.GameStatisticsData gen_to_be_invoked = (IxdeZo.Data.GameStatisticsData)translator.FastGetCSObj(L, 1);
             
             {
                 
@@ -227,8 +227,8 @@ namespace XLua.CSObjectWrap
         static int _m_Save(RealStatePtr L)
         {
 			ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-			IxdeZo.Data.GameStatisticsData gen_to_be_invoked = (IxdeZo.Data.GameStatisticsData)translator.FastGetCSObj(L, 1);
             try {
+                IxdeZo.Data.GameStatisticsData gen_to_be_invoked = (IxdeZo.Data.GameStatisticsData)translator.FastGetCSObj(L, 1);
             
             {
                 
@@ -252,8 +252,8 @@ namespace XLua.CSObjectWrap
         static int _m_Load(RealStatePtr L)
         {
 			ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-			IxdeZo.Data.GameStatisticsData gen_to_be_invoked = (IxdeZo.Data.GameStatisticsData)translator.FastGetCSObj(L, 1);
             try {
+                IxdeZo.Data.GameStatisticsData gen_to_be_invoked = (IxdeZo.Data.GameStatisticsData)translator.FastGetCSObj(L, 1);
             
             {
                 
@@ -274,8 +274,8 @@ namespace XLua.CSObjectWrap
         static int _m_LoadServerSaveData(RealStatePtr L)
         {
 			ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-			IxdeZo.Data.GameStatisticsData gen_to_be_invoked = (IxdeZo.Data.GameStatisticsData)translator.FastGetCSObj(L, 1);
             try {
+                IxdeZo.Data.GameStatisticsData gen_to_be_invoked = (IxdeZo.Data.GameStatisticsData)translator.FastGetCSObj(L, 1);
             
             {
                     // The Lua side must pass a LitJson.JsonData object already built on the C#

@@ -118,9 +118,9 @@ namespace XLua.CSObjectWrap
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
             // Index 1 is the receiver, so Lua must use colon syntax, as in
-            // mgr:GetCurrentGeniusFightPower(). This cast runs before the try block.
-            IxdeZo.Data.GeniusManager gen_to_be_invoked = (IxdeZo.Data.GeniusManager)translator.FastGetCSObj(L, 1);
+            // mgr:GetCurrentGeniusFightPower().
             try {
+                IxdeZo.Data.GeniusManager gen_to_be_invoked = (IxdeZo.Data.GeniusManager)translator.FastGetCSObj(L, 1);
                 
                 {
                     // The int result is pushed as a Lua integer, and the 1 returned tells Lua
@@ -141,8 +141,8 @@ namespace XLua.CSObjectWrap
         static int _m_InitLocalData(RealStatePtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.GeniusManager gen_to_be_invoked = (IxdeZo.Data.GeniusManager)translator.FastGetCSObj(L, 1);
             try {
+                IxdeZo.Data.GeniusManager gen_to_be_invoked = (IxdeZo.Data.GeniusManager)translator.FastGetCSObj(L, 1);
                 
                 {
                     
@@ -163,8 +163,8 @@ namespace XLua.CSObjectWrap
         static int _m_GetGeniusMaxLevel(RealStatePtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.GeniusManager gen_to_be_invoked = (IxdeZo.Data.GeniusManager)translator.FastGetCSObj(L, 1);
             try {
+                IxdeZo.Data.GeniusManager gen_to_be_invoked = (IxdeZo.Data.GeniusManager)translator.FastGetCSObj(L, 1);
                 
                 {
                     // The argument is read as an integer without a type check, unlike the
@@ -188,8 +188,8 @@ namespace XLua.CSObjectWrap
         static int _m_GetGeniusInfoById(RealStatePtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.GeniusManager gen_to_be_invoked = (IxdeZo.Data.GeniusManager)translator.FastGetCSObj(L, 1);
             try {
+                IxdeZo.Data.GeniusManager gen_to_be_invoked = (IxdeZo.Data.GeniusManager)translator.FastGetCSObj(L, 1);
                 
                 {
                     int id = LuaAPI.xlua_tointeger(L, 2);
@@ -213,8 +213,8 @@ namespace XLua.CSObjectWrap
         static int _m_GetGeniusUpgradeNum(RealStatePtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.GeniusManager gen_to_be_invoked = (IxdeZo.Data.GeniusManager)translator.FastGetCSObj(L, 1);
             try {
+                IxdeZo.Data.GeniusManager gen_to_be_invoked = (IxdeZo.Data.GeniusManager)translator.FastGetCSObj(L, 1);
                 
                 {
                     // Both arguments are read positionally: index 2 is the talent id and index 3
@@ -239,7 +239,6 @@ namespace XLua.CSObjectWrap
         static int _m_GetRandomGenius(RealStatePtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.GeniusManager gen_to_be_invoked = (IxdeZo.Data.GeniusManager)translator.FastGetCSObj(L, 1);
             
             
             // The argument count includes the receiver at index 1, so 1 means a call with no
@@ -247,6 +246,7 @@ namespace XLua.CSObjectWrap
             int gen_param_count = LuaAPI.lua_gettop(L);
             
             try {
+                IxdeZo.Data.GeniusManager gen_to_be_invoked = (IxdeZo.Data.GeniusManager)translator.FastGetCSObj(L, 1);
                 // Handles the form with no arguments, GetRandomGenius().
                 if(gen_param_count == 1) 
                 {
@@ -316,8 +316,8 @@ namespace XLua.CSObjectWrap
         static int _m_GetPhysicalFirstGenius(RealStatePtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.GeniusManager gen_to_be_invoked = (IxdeZo.Data.GeniusManager)translator.FastGetCSObj(L, 1);
             try {
+                IxdeZo.Data.GeniusManager gen_to_be_invoked = (IxdeZo.Data.GeniusManager)translator.FastGetCSObj(L, 1);
                 
                 {
                     IxdeZo.Data.GeniusInfo gen_ret = gen_to_be_invoked.GetPhysicalFirstGenius(  );
@@ -336,8 +336,8 @@ namespace XLua.CSObjectWrap
         static int _m_GetMagicFirstGenius(RealStatePtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.GeniusManager gen_to_be_invoked = (IxdeZo.Data.GeniusManager)translator.FastGetCSObj(L, 1);
             try {
+                IxdeZo.Data.GeniusManager gen_to_be_invoked = (IxdeZo.Data.GeniusManager)translator.FastGetCSObj(L, 1);
                 
                 {
                     IxdeZo.Data.GeniusInfo gen_ret = gen_to_be_invoked.GetMagicFirstGenius(  );
@@ -356,8 +356,8 @@ namespace XLua.CSObjectWrap
         static int _m_GetTaskData(RealStatePtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.GeniusManager gen_to_be_invoked = (IxdeZo.Data.GeniusManager)translator.FastGetCSObj(L, 1);
             try {
+                IxdeZo.Data.GeniusManager gen_to_be_invoked = (IxdeZo.Data.GeniusManager)translator.FastGetCSObj(L, 1);
                 
                 {
                     // Returns the MultiTaskData object as a single Lua value.

@@ -109,10 +109,10 @@ namespace XLua.CSObjectWrap
 			ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
 		    // Slot 1 is the instance the method was called on with obj:Method(...), so explicit
 		    // arguments start at slot 2.
-		    IxdeZo.Data.GeniusStoreManager gen_to_be_invoked = (IxdeZo.Data.GeniusStoreManager)translator.FastGetCSObj(L, 1);
             
 			
             try {
+                IxdeZo.Data.GeniusStoreManager gen_to_be_invoked = (IxdeZo.Data.GeniusStoreManager)translator.FastGetCSObj(L, 1);
                 
 			    // The script passes a Lua function, which is turned into a DrawingHandler
 			    // delegate. It is followed by the GameObject argument in slot 3, so a script calls
@@ -137,10 +137,10 @@ namespace XLua.CSObjectWrap
         static int _m_SilverOnce(IntPtr L)
         {
 			ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-		    IxdeZo.Data.GeniusStoreManager gen_to_be_invoked = (IxdeZo.Data.GeniusStoreManager)translator.FastGetCSObj(L, 1);
             
 			
             try {
+                IxdeZo.Data.GeniusStoreManager gen_to_be_invoked = (IxdeZo.Data.GeniusStoreManager)translator.FastGetCSObj(L, 1);
                 
 				
 				// SilverOnce takes no arguments and pushes no results, so any extra Lua arguments
@@ -161,10 +161,10 @@ namespace XLua.CSObjectWrap
         static int _m_SilverTence(IntPtr L)
         {
 			ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-		    IxdeZo.Data.GeniusStoreManager gen_to_be_invoked = (IxdeZo.Data.GeniusStoreManager)translator.FastGetCSObj(L, 1);
             
 			
             try {
+                IxdeZo.Data.GeniusStoreManager gen_to_be_invoked = (IxdeZo.Data.GeniusStoreManager)translator.FastGetCSObj(L, 1);
                 
 				
 				gen_to_be_invoked.SilverTence(  );
@@ -183,10 +183,10 @@ namespace XLua.CSObjectWrap
         static int _m_GoldOnce(IntPtr L)
         {
 			ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-		    IxdeZo.Data.GeniusStoreManager gen_to_be_invoked = (IxdeZo.Data.GeniusStoreManager)translator.FastGetCSObj(L, 1);
             
 			
             try {
+                IxdeZo.Data.GeniusStoreManager gen_to_be_invoked = (IxdeZo.Data.GeniusStoreManager)translator.FastGetCSObj(L, 1);
                 
 				
 				gen_to_be_invoked.GoldOnce(  );
@@ -205,10 +205,10 @@ namespace XLua.CSObjectWrap
         static int _m_GoldTence(IntPtr L)
         {
 			ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-		    IxdeZo.Data.GeniusStoreManager gen_to_be_invoked = (IxdeZo.Data.GeniusStoreManager)translator.FastGetCSObj(L, 1);
             
 			
             try {
+                IxdeZo.Data.GeniusStoreManager gen_to_be_invoked = (IxdeZo.Data.GeniusStoreManager)translator.FastGetCSObj(L, 1);
                 
 				
 				gen_to_be_invoked.GoldTence(  );
@@ -227,10 +227,10 @@ namespace XLua.CSObjectWrap
         static int _m_GoldTenceTest(IntPtr L)
         {
 			ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-		    IxdeZo.Data.GeniusStoreManager gen_to_be_invoked = (IxdeZo.Data.GeniusStoreManager)translator.FastGetCSObj(L, 1);
             
 			
             try {
+                IxdeZo.Data.GeniusStoreManager gen_to_be_invoked = (IxdeZo.Data.GeniusStoreManager)translator.FastGetCSObj(L, 1);
                 
 				
 				    // GoldTenceTest is the only draw method here that returns a value. It comes
@@ -252,10 +252,10 @@ namespace XLua.CSObjectWrap
         static int _m_CheckResult(IntPtr L)
         {
 			ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-		    IxdeZo.Data.GeniusStoreManager gen_to_be_invoked = (IxdeZo.Data.GeniusStoreManager)translator.FastGetCSObj(L, 1);
             
 			
             try {
+                IxdeZo.Data.GeniusStoreManager gen_to_be_invoked = (IxdeZo.Data.GeniusStoreManager)translator.FastGetCSObj(L, 1);
                 
 			    // Slot 2 must be convertible to List<CommonRewardData> for CheckResult to receive
 			    // a list. The method's boolean result is pushed as a Lua boolean.
@@ -277,10 +277,10 @@ namespace XLua.CSObjectWrap
         static int _m_RefreshDrawingGenius(IntPtr L)
         {
 			ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-		    IxdeZo.Data.GeniusStoreManager gen_to_be_invoked = (IxdeZo.Data.GeniusStoreManager)translator.FastGetCSObj(L, 1);
             
 			
             try {
+                IxdeZo.Data.GeniusStoreManager gen_to_be_invoked = (IxdeZo.Data.GeniusStoreManager)translator.FastGetCSObj(L, 1);
                 
 			    // The store data is expected as a LitJson.JsonData object held in slot 2, not as a
 			    // plain Lua table or string.
@@ -302,10 +302,10 @@ namespace XLua.CSObjectWrap
         static int _m_InitEventListener(IntPtr L)
         {
 			ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-		    IxdeZo.Data.GeniusStoreManager gen_to_be_invoked = (IxdeZo.Data.GeniusStoreManager)translator.FastGetCSObj(L, 1);
             
 			
             try {
+                IxdeZo.Data.GeniusStoreManager gen_to_be_invoked = (IxdeZo.Data.GeniusStoreManager)translator.FastGetCSObj(L, 1);
                 
 				gen_to_be_invoked.InitEventListener(  );
 				
@@ -323,10 +323,10 @@ namespace XLua.CSObjectWrap
         static int _m_ResetGenius(IntPtr L)
         {
 			ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-		    IxdeZo.Data.GeniusStoreManager gen_to_be_invoked = (IxdeZo.Data.GeniusStoreManager)translator.FastGetCSObj(L, 1);
             
 			
             try {
+                IxdeZo.Data.GeniusStoreManager gen_to_be_invoked = (IxdeZo.Data.GeniusStoreManager)translator.FastGetCSObj(L, 1);
                 
 				gen_to_be_invoked.ResetGenius(  );
 				
@@ -344,10 +344,10 @@ namespace XLua.CSObjectWrap
         static int _m_InitNewHeroData(IntPtr L)
         {
 			ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-		    IxdeZo.Data.GeniusStoreManager gen_to_be_invoked = (IxdeZo.Data.GeniusStoreManager)translator.FastGetCSObj(L, 1);
             
 			
             try {
+                IxdeZo.Data.GeniusStoreManager gen_to_be_invoked = (IxdeZo.Data.GeniusStoreManager)translator.FastGetCSObj(L, 1);
                 
 				gen_to_be_invoked.InitNewHeroData(  );
 				
@@ -365,10 +365,10 @@ namespace XLua.CSObjectWrap
         static int _m_SaveGeniusStoreSaveData(IntPtr L)
         {
 			ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-		    IxdeZo.Data.GeniusStoreManager gen_to_be_invoked = (IxdeZo.Data.GeniusStoreManager)translator.FastGetCSObj(L, 1);
             
 			
             try {
+                IxdeZo.Data.GeniusStoreManager gen_to_be_invoked = (IxdeZo.Data.GeniusStoreManager)translator.FastGetCSObj(L, 1);
                 
 				gen_to_be_invoked.SaveGeniusStoreSaveData(  );
 				
@@ -386,10 +386,10 @@ namespace XLua.CSObjectWrap
         static int _m_LoadGeniusStoreSaveData(IntPtr L)
         {
 			ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-		    IxdeZo.Data.GeniusStoreManager gen_to_be_invoked = (IxdeZo.Data.GeniusStoreManager)translator.FastGetCSObj(L, 1);
             
 			
             try {
+                IxdeZo.Data.GeniusStoreManager gen_to_be_invoked = (IxdeZo.Data.GeniusStoreManager)translator.FastGetCSObj(L, 1);
                 
 				gen_to_be_invoked.LoadGeniusStoreSaveData(  );
 				
@@ -407,10 +407,10 @@ namespace XLua.CSObjectWrap
         static int _m_LoadServerStoreData(IntPtr L)
         {
 			ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-		    IxdeZo.Data.GeniusStoreManager gen_to_be_invoked = (IxdeZo.Data.GeniusStoreManager)translator.FastGetCSObj(L, 1);
             
 			
             try {
+                IxdeZo.Data.GeniusStoreManager gen_to_be_invoked = (IxdeZo.Data.GeniusStoreManager)translator.FastGetCSObj(L, 1);
                 
 			    // Like RefreshDrawingGenius, this takes a single LitJson.JsonData argument in slot
 			    // 2.

@@ -144,8 +144,8 @@ namespace XLua.CSObjectWrap
             // Slot 1 is self, so Lua must call with colon syntax, such as
             // mgr:DataEventHandler(name, data). Arguments then start at slot 2, and a dot call
             // shifts every argument by one slot.
-            IxdeZo.Data.GuildTaskManager gen_to_be_invoked = (IxdeZo.Data.GuildTaskManager)translator.FastGetCSObj(L, 1);
             try {
+                IxdeZo.Data.GuildTaskManager gen_to_be_invoked = (IxdeZo.Data.GuildTaskManager)translator.FastGetCSObj(L, 1);
             
             
             
@@ -180,8 +180,8 @@ namespace XLua.CSObjectWrap
         {
             
 			ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.GuildTaskManager gen_to_be_invoked = (IxdeZo.Data.GuildTaskManager)translator.FastGetCSObj(L, 1);
             try {
+                IxdeZo.Data.GuildTaskManager gen_to_be_invoked = (IxdeZo.Data.GuildTaskManager)translator.FastGetCSObj(L, 1);
             
             
             
@@ -210,8 +210,8 @@ namespace XLua.CSObjectWrap
         {
             
 			ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.GuildTaskManager gen_to_be_invoked = (IxdeZo.Data.GuildTaskManager)translator.FastGetCSObj(L, 1);
             try {
+                IxdeZo.Data.GuildTaskManager gen_to_be_invoked = (IxdeZo.Data.GuildTaskManager)translator.FastGetCSObj(L, 1);
             
             
             
@@ -239,8 +239,8 @@ namespace XLua.CSObjectWrap
         {
             
 			ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.GuildTaskManager gen_to_be_invoked = (IxdeZo.Data.GuildTaskManager)translator.FastGetCSObj(L, 1);
             try {
+                IxdeZo.Data.GuildTaskManager gen_to_be_invoked = (IxdeZo.Data.GuildTaskManager)translator.FastGetCSObj(L, 1);
             
             
             
@@ -269,8 +269,8 @@ namespace XLua.CSObjectWrap
         {
             
 			ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.GuildTaskManager gen_to_be_invoked = (IxdeZo.Data.GuildTaskManager)translator.FastGetCSObj(L, 1);
             try {
+                IxdeZo.Data.GuildTaskManager gen_to_be_invoked = (IxdeZo.Data.GuildTaskManager)translator.FastGetCSObj(L, 1);
             
             
             
@@ -296,8 +296,8 @@ namespace XLua.CSObjectWrap
         {
             
 			ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.GuildTaskManager gen_to_be_invoked = (IxdeZo.Data.GuildTaskManager)translator.FastGetCSObj(L, 1);
             try {
+                IxdeZo.Data.GuildTaskManager gen_to_be_invoked = (IxdeZo.Data.GuildTaskManager)translator.FastGetCSObj(L, 1);
             
             
             
@@ -323,8 +323,8 @@ namespace XLua.CSObjectWrap
         {
             
 			ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.GuildTaskManager gen_to_be_invoked = (IxdeZo.Data.GuildTaskManager)translator.FastGetCSObj(L, 1);
             try {
+                IxdeZo.Data.GuildTaskManager gen_to_be_invoked = (IxdeZo.Data.GuildTaskManager)translator.FastGetCSObj(L, 1);
             
             
             
@@ -352,8 +352,8 @@ namespace XLua.CSObjectWrap
         {
             
 			ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.GuildTaskManager gen_to_be_invoked = (IxdeZo.Data.GuildTaskManager)translator.FastGetCSObj(L, 1);
             try {
+                IxdeZo.Data.GuildTaskManager gen_to_be_invoked = (IxdeZo.Data.GuildTaskManager)translator.FastGetCSObj(L, 1);
             
             
             
@@ -379,8 +379,8 @@ namespace XLua.CSObjectWrap
         {
             
 			ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.GuildTaskManager gen_to_be_invoked = (IxdeZo.Data.GuildTaskManager)translator.FastGetCSObj(L, 1);
             try {
+                IxdeZo.Data.GuildTaskManager gen_to_be_invoked = (IxdeZo.Data.GuildTaskManager)translator.FastGetCSObj(L, 1);
             
             
             
@@ -406,8 +406,8 @@ namespace XLua.CSObjectWrap
         {
             
 			ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.GuildTaskManager gen_to_be_invoked = (IxdeZo.Data.GuildTaskManager)translator.FastGetCSObj(L, 1);
             try {
+                IxdeZo.Data.GuildTaskManager gen_to_be_invoked = (IxdeZo.Data.GuildTaskManager)translator.FastGetCSObj(L, 1);
             
             
                 
@@ -438,8 +438,8 @@ namespace XLua.CSObjectWrap
         {
             
 			ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.GuildTaskManager gen_to_be_invoked = (IxdeZo.Data.GuildTaskManager)translator.FastGetCSObj(L, 1);
             try {
+                IxdeZo.Data.GuildTaskManager gen_to_be_invoked = (IxdeZo.Data.GuildTaskManager)translator.FastGetCSObj(L, 1);
             
             
             
@@ -465,8 +465,8 @@ namespace XLua.CSObjectWrap
         {
             
 			ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.GuildTaskManager gen_to_be_invoked = (IxdeZo.Data.GuildTaskManager)translator.FastGetCSObj(L, 1);
             try {
+                IxdeZo.Data.GuildTaskManager gen_to_be_invoked = (IxdeZo.Data.GuildTaskManager)translator.FastGetCSObj(L, 1);
             
             
             
@@ -492,8 +492,8 @@ namespace XLua.CSObjectWrap
         {
             
 			ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.GuildTaskManager gen_to_be_invoked = (IxdeZo.Data.GuildTaskManager)translator.FastGetCSObj(L, 1);
             try {
+                IxdeZo.Data.GuildTaskManager gen_to_be_invoked = (IxdeZo.Data.GuildTaskManager)translator.FastGetCSObj(L, 1);
             
             
             
@@ -519,8 +519,8 @@ namespace XLua.CSObjectWrap
         {
             
 			ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.GuildTaskManager gen_to_be_invoked = (IxdeZo.Data.GuildTaskManager)translator.FastGetCSObj(L, 1);
             try {
+                IxdeZo.Data.GuildTaskManager gen_to_be_invoked = (IxdeZo.Data.GuildTaskManager)translator.FastGetCSObj(L, 1);
             
             
             
@@ -546,8 +546,8 @@ namespace XLua.CSObjectWrap
         {
             
 			ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.GuildTaskManager gen_to_be_invoked = (IxdeZo.Data.GuildTaskManager)translator.FastGetCSObj(L, 1);
             try {
+                IxdeZo.Data.GuildTaskManager gen_to_be_invoked = (IxdeZo.Data.GuildTaskManager)translator.FastGetCSObj(L, 1);
             
             
             
@@ -573,8 +573,8 @@ namespace XLua.CSObjectWrap
         {
             
 			ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.GuildTaskManager gen_to_be_invoked = (IxdeZo.Data.GuildTaskManager)translator.FastGetCSObj(L, 1);
             try {
+                IxdeZo.Data.GuildTaskManager gen_to_be_invoked = (IxdeZo.Data.GuildTaskManager)translator.FastGetCSObj(L, 1);
             
             
             
@@ -603,8 +603,8 @@ namespace XLua.CSObjectWrap
         {
             
 			ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.GuildTaskManager gen_to_be_invoked = (IxdeZo.Data.GuildTaskManager)translator.FastGetCSObj(L, 1);
             try {
+                IxdeZo.Data.GuildTaskManager gen_to_be_invoked = (IxdeZo.Data.GuildTaskManager)translator.FastGetCSObj(L, 1);
             
             
             

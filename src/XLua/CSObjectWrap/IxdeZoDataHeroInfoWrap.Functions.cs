@@ -67,10 +67,10 @@ namespace XLua.CSObjectWrap
             // Slot 1 holds the HeroInfo the method was called on, as the receiver of a colon call,
             // so arguments start at slot 2. Calling with a dot and no receiver shifts every
             // argument down by one slot.
-            IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
             
             
             try {
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
                 
                     // The script receives whatever GetCopy returns, not the receiver itself.
                     IxdeZo.Data.HeroInfo gen_ret = gen_to_be_invoked.GetCopy(  );
@@ -90,10 +90,10 @@ namespace XLua.CSObjectWrap
         static int _m_UpDateLotteryVersion(RealStatePtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
             
             
             try {
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
                 
                     // Slot 2 is fetched as a Dictionary with string keys and ActivityInfo values.
                     // If GetObject hands back an object of another type, the cast throws an
@@ -115,10 +115,10 @@ namespace XLua.CSObjectWrap
         static int _m_WearEquip(RealStatePtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
             
             
             try {
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
                 
                     IxdeZo.Data.EquipInfo equipInfo = (IxdeZo.Data.EquipInfo)translator.GetObject(L, 2, typeof(IxdeZo.Data.EquipInfo));
                     gen_to_be_invoked.WearEquip( equipInfo );
@@ -137,10 +137,10 @@ namespace XLua.CSObjectWrap
         static int _m_GetOffEquip(RealStatePtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
             
             
             try {
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
                 
                     // The equipment slot is read through an out parameter rather than a cast. The
                     // refine calls below read their EquipPos arguments the same way.
@@ -161,12 +161,12 @@ namespace XLua.CSObjectWrap
         static int _m_AddNewEquipToBag(RealStatePtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
             // The count includes the receiver in slot 1. So a value of 2 means one script
             // argument, and 3 means two.
             int gen_param_count = LuaAPI.lua_gettop(L);
             
             try {
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
                 // The overload is chosen by stack size: two values means the receiver plus the
                 // equipment, and three means a third argument as well. The third value must be a
                 // real Lua boolean. A nil, number or string there matches neither branch and ends
@@ -205,10 +205,10 @@ namespace XLua.CSObjectWrap
         static int _m_ForceAddEquipToBag(RealStatePtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
             int gen_param_count = LuaAPI.lua_gettop(L);
             
             try {
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
                 // This branch order is the reverse of AddNewEquipToBag. That makes no difference,
                 // because the two branches need different stack sizes and can never both match.
                 if(gen_param_count == 3&& translator.Assignable<IxdeZo.Data.EquipInfo>(L, 2)&& LuaAPI.lua_type(L, 3) == LuaTypes.LUA_TBOOLEAN) 
@@ -243,10 +243,10 @@ namespace XLua.CSObjectWrap
         static int _m_AddNewItem(RealStatePtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
             
             
             try {
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
                 
                     IxdeZo.Data.ItemInfo itemInfo = (IxdeZo.Data.ItemInfo)translator.GetObject(L, 2, typeof(IxdeZo.Data.ItemInfo));
                     // Unlike the overloaded wrappers, this one checks neither the stack size nor
@@ -269,10 +269,10 @@ namespace XLua.CSObjectWrap
         static int _m_RemoveItem(RealStatePtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
             
             
             try {
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
                 
                     IxdeZo.Data.ItemInfo oriInfo = (IxdeZo.Data.ItemInfo)translator.GetObject(L, 2, typeof(IxdeZo.Data.ItemInfo));
                     // Nothing is checked here either: the item from slot 2 and the integer from
@@ -295,10 +295,10 @@ namespace XLua.CSObjectWrap
         static int _m_WearFashion(RealStatePtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
             
             
             try {
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
                 
                     IxdeZo.Data.FashionInfo fashionInfo = (IxdeZo.Data.FashionInfo)translator.GetObject(L, 2, typeof(IxdeZo.Data.FashionInfo));
                     gen_to_be_invoked.WearFashion( fashionInfo );
@@ -317,10 +317,10 @@ namespace XLua.CSObjectWrap
         static int _m_GetOffFashion(RealStatePtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
             
             
             try {
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
                 
                     IxdeZo.Data.FashionPos pos;translator.Get(L, 2, out pos);
                     gen_to_be_invoked.GetOffFashion( pos );
@@ -339,10 +339,10 @@ namespace XLua.CSObjectWrap
         static int _m_AddNewFashionToBag(RealStatePtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
             
             
             try {
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
                 
                     IxdeZo.Data.FashionInfo fashionInfo = (IxdeZo.Data.FashionInfo)translator.GetObject(L, 2, typeof(IxdeZo.Data.FashionInfo));
                     gen_to_be_invoked.AddNewFashionToBag( fashionInfo );
@@ -361,10 +361,10 @@ namespace XLua.CSObjectWrap
         static int _m_GainSkill(RealStatePtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
             
             
             try {
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
                 
                     IxdeZo.Data.SkillInfo skillInfo = (IxdeZo.Data.SkillInfo)translator.GetObject(L, 2, typeof(IxdeZo.Data.SkillInfo));
                     gen_to_be_invoked.GainSkill( skillInfo );
@@ -383,10 +383,10 @@ namespace XLua.CSObjectWrap
         static int _m_EquipSkill(RealStatePtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
             
             
             try {
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
                 
                     // The slot index comes first and the skill second. If a script passes them the
                     // other way round, it does not get the invalid-arguments message, because
@@ -409,10 +409,10 @@ namespace XLua.CSObjectWrap
         static int _m_ContainsSkill(RealStatePtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
             
             
             try {
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
                 
                     IxdeZo.Data.SkillInfo skillInfo = (IxdeZo.Data.SkillInfo)translator.GetObject(L, 2, typeof(IxdeZo.Data.SkillInfo));
                     bool gen_ret = gen_to_be_invoked.ContainsSkill( skillInfo );
@@ -435,10 +435,10 @@ namespace XLua.CSObjectWrap
         static int _m_ResetAllSkill(RealStatePtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
             
             
             try {
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
                 
                     gen_to_be_invoked.ResetAllSkill(  );
                     
@@ -456,10 +456,10 @@ namespace XLua.CSObjectWrap
         static int _m_GainGeniusFrag(RealStatePtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
             
             
             try {
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
                 
                     // Both the index and the point amount are read as integers with no range check
                     // here. Any limit on either one is enforced by GainGeniusFrag.
@@ -481,10 +481,10 @@ namespace XLua.CSObjectWrap
         static int _m_ExpendGeniusFrag(RealStatePtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
             
             
             try {
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
                 
                     // The arguments are read in the same order as GainGeniusFrag, with the index
                     // first and the point amount second.
@@ -506,10 +506,10 @@ namespace XLua.CSObjectWrap
         static int _m_GainNewGenius(RealStatePtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
             
             
             try {
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
                 
                     IxdeZo.Data.GeniusInfo genius = (IxdeZo.Data.GeniusInfo)translator.GetObject(L, 2, typeof(IxdeZo.Data.GeniusInfo));
                     gen_to_be_invoked.GainNewGenius( genius );
@@ -528,10 +528,10 @@ namespace XLua.CSObjectWrap
         static int _m_EquipGenius(RealStatePtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
             
             
             try {
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
                 
                     int index = LuaAPI.xlua_tointeger(L, 2);
                     // As with EquipSkill, the index is in slot 2 and the genius is in slot 3, and
@@ -553,10 +553,10 @@ namespace XLua.CSObjectWrap
         static int _m_UnEquipGenius(RealStatePtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
             
             
             try {
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
                 
                     int index = LuaAPI.xlua_tointeger(L, 2);
                     // Only an index is taken, so the genius being removed is identified by its
@@ -577,10 +577,10 @@ namespace XLua.CSObjectWrap
         static int _m_ContainsGenius(RealStatePtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
             
             
             try {
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
                 
 					IxdeZo.Data.GeniusInfo genius = (IxdeZo.Data.GeniusInfo)translator.GetObject(L, 2, typeof(IxdeZo.Data.GeniusInfo));
                     bool gen_ret = gen_to_be_invoked.ContainsGenius( genius );
@@ -602,10 +602,10 @@ namespace XLua.CSObjectWrap
         static int _m_UnlockArtifact(RealStatePtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
             
             
             try {
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
                 
                     int index = LuaAPI.xlua_tointeger(L, 2);
                     // The artifact is identified only by the integer in slot 2. Any bound on it is
@@ -626,10 +626,10 @@ namespace XLua.CSObjectWrap
         static int _m_GetMainAttri(RealStatePtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
             
             
             try {
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
                 
                     IxdeZo.Data.FLAttri gen_ret = gen_to_be_invoked.GetMainAttri(  );
                     translator.Push(L, gen_ret);
@@ -648,10 +648,10 @@ namespace XLua.CSObjectWrap
         static int _m_RefineLevelUp(RealStatePtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
             
             
             try {
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
                 
                     IxdeZo.Data.EquipPos pos;translator.Get(L, 2, out pos);
                     // The refine is aimed at one equipment slot, given by the EquipPos in slot 2.
@@ -671,10 +671,10 @@ namespace XLua.CSObjectWrap
         static int _m_QuickRefine(RealStatePtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
             
             
             try {
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
                 
                     // No arguments are read: QuickRefine acts on the hero as a whole.
                     gen_to_be_invoked.QuickRefine(  );
@@ -693,10 +693,10 @@ namespace XLua.CSObjectWrap
         static int _m_HaveAnyNormalRefine(RealStatePtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
             
             
             try {
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
                 
                     bool gen_ret = gen_to_be_invoked.HaveAnyNormalRefine(  );
                     // The script receives a boolean and nothing else. Which refines count as
@@ -717,10 +717,10 @@ namespace XLua.CSObjectWrap
         static int _m_RefineRankUp(RealStatePtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
             
             
             try {
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
                 
                     IxdeZo.Data.EquipPos pos;translator.Get(L, 2, out pos);
                     // This takes the same slot argument as RefineLevelUp, so a script can use one
@@ -741,10 +741,10 @@ namespace XLua.CSObjectWrap
         static int _m_RebornHero(RealStatePtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
             
             
             try {
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
                 
                     gen_to_be_invoked.RebornHero(  );
                     
@@ -762,10 +762,10 @@ namespace XLua.CSObjectWrap
         static int _m_GetBonusAttriWhenUpgrade(RealStatePtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
             
             
             try {
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
                 
                     int upgradeTimes = LuaAPI.xlua_tointeger(L, 2);
                     // Nothing is pushed and the method returns 0, so the script gets no value back
@@ -786,10 +786,10 @@ namespace XLua.CSObjectWrap
         static int _m_ConfirmUnsavedAttri(RealStatePtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
             
             
             try {
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
                 
                     // No arguments are read. Which unsaved attributes get confirmed is decided
                     // entirely by ConfirmUnsavedAttri.
@@ -809,10 +809,10 @@ namespace XLua.CSObjectWrap
         static int _m_RecomAddAttri(RealStatePtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
             
             
             try {
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
                 
                     gen_to_be_invoked.RecomAddAttri(  );
                     
@@ -830,10 +830,10 @@ namespace XLua.CSObjectWrap
         static int _m_AddAttri(RealStatePtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
             int gen_param_count = LuaAPI.lua_gettop(L);
             
             try {
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
                 // The count must be exactly 3, and slot 3 must have the Lua type number. A numeric
                 // string such as "5" has type string, so it fails this test and also misses the
                 // two-value branch. It therefore reaches the invalid-arguments error instead of
@@ -873,10 +873,10 @@ namespace XLua.CSObjectWrap
         static int _m_MinusAttri(RealStatePtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
             int gen_param_count = LuaAPI.lua_gettop(L);
             
             try {
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
                 // The rules are the same as for AddAttri: exactly three values with a number in
                 // slot 3, or exactly two, and anything else reaches the invalid-arguments error.
                 if(gen_param_count == 3&& translator.Assignable<IxdeZo.Data.FLAttri>(L, 2)&& LuaAPI.lua_type(L, 3) == LuaTypes.LUA_TNUMBER) 
@@ -908,10 +908,10 @@ namespace XLua.CSObjectWrap
         static int _m_UpdateFinalAttribute(RealStatePtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
             
             
             try {
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
                 
                     // This call takes no arguments and returns nothing to the script. Any values
                     // it recomputes have to be read back through other calls.
@@ -931,10 +931,10 @@ namespace XLua.CSObjectWrap
         static int _m_UpdateUniversalData(RealStatePtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
             
             
             try {
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
                 
                     gen_to_be_invoked.UpdateUniversalData(  );
                     
@@ -952,10 +952,10 @@ namespace XLua.CSObjectWrap
         static int _m_GetFashionBonus(RealStatePtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
             
             
             try {
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
                 
                     // The attribute is read as an SLAttri, a different type from the FLAttri that
                     // AddAttri and MinusAttri take.
@@ -979,10 +979,10 @@ namespace XLua.CSObjectWrap
         static int _m_ResetUserAttri(RealStatePtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
             
             
             try {
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
                 
                     gen_to_be_invoked.ResetUserAttri(  );
                     
@@ -1001,10 +1001,10 @@ namespace XLua.CSObjectWrap
         static int _m_GetFLAttriNum(RealStatePtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
             
             
             try {
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
                 
                     int gen_ret = gen_to_be_invoked.GetFLAttriNum(  );
                     // The int is pushed as a Lua integer, so the script gets a whole number.
@@ -1027,10 +1027,10 @@ namespace XLua.CSObjectWrap
         static int _m_AddExp(RealStatePtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
             
             
             try {
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
                 
                     int exp = LuaAPI.xlua_tointeger(L, 2);
                     gen_to_be_invoked.AddExp( exp );
@@ -1049,10 +1049,10 @@ namespace XLua.CSObjectWrap
         static int _m_EnlargeBagCap(RealStatePtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
             
             
             try {
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
                 
                     int addCapacity = LuaAPI.xlua_tointeger(L, 2);
                     gen_to_be_invoked.EnlargeBagCap( addCapacity );
@@ -1071,10 +1071,10 @@ namespace XLua.CSObjectWrap
         static int _m_InitCommonData(RealStatePtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
             
             
             try {
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
                 
                     gen_to_be_invoked.InitCommonData(  );
                     
@@ -1092,10 +1092,10 @@ namespace XLua.CSObjectWrap
         static int _m_SaveCommonData(RealStatePtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
             
             
             try {
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
                 
                     gen_to_be_invoked.SaveCommonData(  );
                     
@@ -1113,10 +1113,10 @@ namespace XLua.CSObjectWrap
         static int _m_LoadCommonData(RealStatePtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
             
             
             try {
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
                 
                     gen_to_be_invoked.LoadCommonData(  );
                     
@@ -1134,10 +1134,10 @@ namespace XLua.CSObjectWrap
         static int _m_InitGeniusData(RealStatePtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
             
             
             try {
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
                 
                     gen_to_be_invoked.InitGeniusData(  );
                     
@@ -1155,10 +1155,10 @@ namespace XLua.CSObjectWrap
         static int _m_SaveGeniusData(RealStatePtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
             
             
             try {
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
                 
                     gen_to_be_invoked.SaveGeniusData(  );
                     
@@ -1176,10 +1176,10 @@ namespace XLua.CSObjectWrap
         static int _m_LoadGeniusData(RealStatePtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
             
             
             try {
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
                 
                     gen_to_be_invoked.LoadGeniusData(  );
                     
@@ -1197,10 +1197,10 @@ namespace XLua.CSObjectWrap
         static int _m_InitEquipData(RealStatePtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
             
             
             try {
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
                 
                     gen_to_be_invoked.InitEquipData(  );
                     
@@ -1218,10 +1218,10 @@ namespace XLua.CSObjectWrap
         static int _m_SaveEquipData(RealStatePtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
             
             
             try {
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
                 
                     gen_to_be_invoked.SaveEquipData(  );
                     
@@ -1239,10 +1239,10 @@ namespace XLua.CSObjectWrap
         static int _m_LoadEquipData(RealStatePtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
             
             
             try {
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
                 
                     gen_to_be_invoked.LoadEquipData(  );
                     
@@ -1260,10 +1260,10 @@ namespace XLua.CSObjectWrap
         static int _m_SaveFashionData(RealStatePtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
             
             
             try {
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
                 
                     gen_to_be_invoked.SaveFashionData(  );
                     
@@ -1281,10 +1281,10 @@ namespace XLua.CSObjectWrap
         static int _m_LoadFashionData(RealStatePtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
             
             
             try {
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
                 
                     gen_to_be_invoked.LoadFashionData(  );
                     
@@ -1302,10 +1302,10 @@ namespace XLua.CSObjectWrap
         static int _m_InitSkillData(RealStatePtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
             
             
             try {
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
                 
                     gen_to_be_invoked.InitSkillData(  );
                     
@@ -1323,10 +1323,10 @@ namespace XLua.CSObjectWrap
         static int _m_SaveSkillData(RealStatePtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
             
             
             try {
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
                 
                     gen_to_be_invoked.SaveSkillData(  );
                     
@@ -1344,10 +1344,10 @@ namespace XLua.CSObjectWrap
         static int _m_LoadSkillData(RealStatePtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
             
             
             try {
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
                 
                     gen_to_be_invoked.LoadSkillData(  );
                     
@@ -1365,10 +1365,10 @@ namespace XLua.CSObjectWrap
         static int _m_InitRefineData(RealStatePtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
             
             
             try {
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
                 
                     gen_to_be_invoked.InitRefineData(  );
                     
@@ -1386,10 +1386,10 @@ namespace XLua.CSObjectWrap
         static int _m_SaveRefineData(RealStatePtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
             
             
             try {
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
                 
                     gen_to_be_invoked.SaveRefineData(  );
                     
@@ -1407,10 +1407,10 @@ namespace XLua.CSObjectWrap
         static int _m_LoadRefineData(RealStatePtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
             
             
             try {
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
                 
                     gen_to_be_invoked.LoadRefineData(  );
                     
@@ -1428,10 +1428,10 @@ namespace XLua.CSObjectWrap
         static int _m_InitItemData(RealStatePtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
             
             
             try {
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
                 
                     gen_to_be_invoked.InitItemData(  );
                     
@@ -1449,10 +1449,10 @@ namespace XLua.CSObjectWrap
         static int _m_SaveItemData(RealStatePtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
             
             
             try {
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
                 
                     gen_to_be_invoked.SaveItemData(  );
                     
@@ -1470,10 +1470,10 @@ namespace XLua.CSObjectWrap
         static int _m_LoadItemData(RealStatePtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
             
             
             try {
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
                 
                     gen_to_be_invoked.LoadItemData(  );
                     
@@ -1491,10 +1491,10 @@ namespace XLua.CSObjectWrap
         static int _m_InitAttriData(RealStatePtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
             
             
             try {
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
                 
                     gen_to_be_invoked.InitAttriData(  );
                     
@@ -1512,10 +1512,10 @@ namespace XLua.CSObjectWrap
         static int _m_SaveAttriData(RealStatePtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
             
             
             try {
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
                 
                     gen_to_be_invoked.SaveAttriData(  );
                     
@@ -1533,10 +1533,10 @@ namespace XLua.CSObjectWrap
         static int _m_LoadAttriData(RealStatePtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
             
             
             try {
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
                 
                     gen_to_be_invoked.LoadAttriData(  );
                     
@@ -1554,10 +1554,10 @@ namespace XLua.CSObjectWrap
         static int _m_InitArtifactData(RealStatePtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
             
             
             try {
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
                 
                     gen_to_be_invoked.InitArtifactData(  );
                     
@@ -1575,10 +1575,10 @@ namespace XLua.CSObjectWrap
         static int _m_SaveArtifactData(RealStatePtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
             
             
             try {
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
                 
                     gen_to_be_invoked.SaveArtifactData(  );
                     
@@ -1596,10 +1596,10 @@ namespace XLua.CSObjectWrap
         static int _m_LoadArtifactData(RealStatePtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
             
             
             try {
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
                 
                     gen_to_be_invoked.LoadArtifactData(  );
                     
@@ -1617,10 +1617,10 @@ namespace XLua.CSObjectWrap
         static int _m_InitDungeonData(RealStatePtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
             
             
             try {
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
                 
                     gen_to_be_invoked.InitDungeonData(  );
                     
@@ -1638,10 +1638,10 @@ namespace XLua.CSObjectWrap
         static int _m_SaveDungeonData(RealStatePtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
             
             
             try {
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
                 
                     gen_to_be_invoked.SaveDungeonData(  );
                     
@@ -1659,10 +1659,10 @@ namespace XLua.CSObjectWrap
         static int _m_LoadDungeonData(RealStatePtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
             
             
             try {
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
                 
                     gen_to_be_invoked.LoadDungeonData(  );
                     
@@ -1680,10 +1680,10 @@ namespace XLua.CSObjectWrap
         static int _m_InitHeroData(RealStatePtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
             
             
             try {
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
                 
                     gen_to_be_invoked.InitHeroData(  );
                     
@@ -1701,10 +1701,10 @@ namespace XLua.CSObjectWrap
         static int _m_SaveHeroData(RealStatePtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
             
             
             try {
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
                 
                     gen_to_be_invoked.SaveHeroData(  );
                     
@@ -1722,10 +1722,10 @@ namespace XLua.CSObjectWrap
         static int _m_LoadHeroData(RealStatePtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
             
             
             try {
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
                 
                     gen_to_be_invoked.LoadHeroData(  );
                     
@@ -1743,10 +1743,10 @@ namespace XLua.CSObjectWrap
         static int _m_RefreshData(RealStatePtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
             
             
             try {
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
                 
                     gen_to_be_invoked.RefreshData(  );
                     
@@ -1764,10 +1764,10 @@ namespace XLua.CSObjectWrap
         static int _m_LoadServerData(RealStatePtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
             
             
             try {
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
                 
                     gen_to_be_invoked.LoadServerData(  );
                     
@@ -1785,10 +1785,10 @@ namespace XLua.CSObjectWrap
         static int _m_SendCheatDataToServer(RealStatePtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
             
             
             try {
+                IxdeZo.Data.HeroInfo gen_to_be_invoked = (IxdeZo.Data.HeroInfo)translator.FastGetCSObj(L, 1);
                 
                     gen_to_be_invoked.SendCheatDataToServer(  );
                     

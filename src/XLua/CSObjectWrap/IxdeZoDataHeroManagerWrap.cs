@@ -97,9 +97,9 @@ namespace XLua.CSObjectWrap
         private static int _m_InitLocalData(IntPtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.HeroManager gen_to_be_invoked = (IxdeZo.Data.HeroManager)translator.FastGetCSObj(L, 1);
             try
             {
+                IxdeZo.Data.HeroManager gen_to_be_invoked = (IxdeZo.Data.HeroManager)translator.FastGetCSObj(L, 1);
                 // InitLocalData reads no Lua arguments, and returning 0 tells Lua the call yields
                 // nothing.
                 gen_to_be_invoked.InitLocalData();

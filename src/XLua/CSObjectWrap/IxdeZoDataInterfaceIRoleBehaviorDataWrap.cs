@@ -324,11 +324,11 @@ namespace XLua.CSObjectWrap
         private static int _m_SetEnemy(IntPtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            // The receiver is read from slot 1 before the try block, because Lua's colon syntax,
-            // as in data:SetEnemy(role), puts the object first.
-            IxdeZo.DataInterface.IRoleBehaviorData gen_to_be_invoked = (IxdeZo.DataInterface.IRoleBehaviorData)translator.FastGetCSObj(L, 1);
+            // The receiver is read from slot 1, because Lua's colon syntax, as in
+            // data:SetEnemy(role), puts the object first.
             try
             {
+                IxdeZo.DataInterface.IRoleBehaviorData gen_to_be_invoked = (IxdeZo.DataInterface.IRoleBehaviorData)translator.FastGetCSObj(L, 1);
                 // Argument 2 is converted by GetObject with RoleCpt as the target type, and the
                 // result is cast to RoleCpt before it is passed on.
                 IxdeZo.Role.RoleCpt role = (IxdeZo.Role.RoleCpt)translator.GetObject(L, 2, typeof(IxdeZo.Role.RoleCpt));
@@ -347,9 +347,9 @@ namespace XLua.CSObjectWrap
         private static int _m_SetRoleCpt(IntPtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.DataInterface.IRoleBehaviorData gen_to_be_invoked = (IxdeZo.DataInterface.IRoleBehaviorData)translator.FastGetCSObj(L, 1);
             try
             {
+                IxdeZo.DataInterface.IRoleBehaviorData gen_to_be_invoked = (IxdeZo.DataInterface.IRoleBehaviorData)translator.FastGetCSObj(L, 1);
                 // The component comes from argument 2, converted the same way as in SetEnemy, and
                 // the call returns no values to Lua.
                 IxdeZo.Role.RoleCpt cpt = (IxdeZo.Role.RoleCpt)translator.GetObject(L, 2, typeof(IxdeZo.Role.RoleCpt));

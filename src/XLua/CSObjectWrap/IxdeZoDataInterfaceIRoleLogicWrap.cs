@@ -42,9 +42,9 @@ namespace XLua.CSObjectWrap
         private static int _m_CallHelpers(IntPtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.DataInterface.IRoleLogic gen_to_be_invoked = (IxdeZo.DataInterface.IRoleLogic)translator.FastGetCSObj(L, 1);
             try
             {
+                IxdeZo.DataInterface.IRoleLogic gen_to_be_invoked = (IxdeZo.DataInterface.IRoleLogic)translator.FastGetCSObj(L, 1);
                 // Argument 2 is read as role data and argument 3 as skill data. Lua passes them as
                 // logic:CallHelpers(role, skill).
                 IxdeZo.DataInterface.IRoleData caller = (IxdeZo.DataInterface.IRoleData)translator.GetObject(L, 2, typeof(IxdeZo.DataInterface.IRoleData));
@@ -67,9 +67,9 @@ namespace XLua.CSObjectWrap
         private static int _m_GiveMeAHero(IntPtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.DataInterface.IRoleLogic gen_to_be_invoked = (IxdeZo.DataInterface.IRoleLogic)translator.FastGetCSObj(L, 1);
             try
             {
+                IxdeZo.DataInterface.IRoleLogic gen_to_be_invoked = (IxdeZo.DataInterface.IRoleLogic)translator.FastGetCSObj(L, 1);
                 IxdeZo.DataInterface.IRoleData data = gen_to_be_invoked.GiveMeAHero();
                 // The new role data goes back to Lua as one C# object through the translator.
                 translator.Push(L, data);
@@ -85,9 +85,9 @@ namespace XLua.CSObjectWrap
         private static int _m_GiveMeSomeMonster(IntPtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.DataInterface.IRoleLogic gen_to_be_invoked = (IxdeZo.DataInterface.IRoleLogic)translator.FastGetCSObj(L, 1);
             try
             {
+                IxdeZo.DataInterface.IRoleLogic gen_to_be_invoked = (IxdeZo.DataInterface.IRoleLogic)translator.FastGetCSObj(L, 1);
                 List<IxdeZo.DataInterface.IRoleData> datas = gen_to_be_invoked.GiveMeSomeMonster();
                 // The whole list goes back as one C# object value, not as a Lua table, so scripts
                 // use the list's own members to read it.
@@ -104,9 +104,9 @@ namespace XLua.CSObjectWrap
         private static int _m_ProcessHit(IntPtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.DataInterface.IRoleLogic gen_to_be_invoked = (IxdeZo.DataInterface.IRoleLogic)translator.FastGetCSObj(L, 1);
             try
             {
+                IxdeZo.DataInterface.IRoleLogic gen_to_be_invoked = (IxdeZo.DataInterface.IRoleLogic)translator.FastGetCSObj(L, 1);
                 // Three objects are read in order: a role data from slot 2, a skill from slot 3
                 // and a second role data from slot 4. Swapping the two role arguments in a script
                 // would swap their parts in ProcessHit.

@@ -97,8 +97,8 @@ namespace XLua.CSObjectWrap
         static int _m_SetEnemy(System.IntPtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.DataInterface.IUnitBehaviorData gen_to_be_invoked = (IxdeZo.DataInterface.IUnitBehaviorData)translator.FastGetCSObj(L, 1);
             try {
+                    IxdeZo.DataInterface.IUnitBehaviorData gen_to_be_invoked = (IxdeZo.DataInterface.IUnitBehaviorData)translator.FastGetCSObj(L, 1);
                     IxdeZo.Role.RoleCpt _roleCpt = (IxdeZo.Role.RoleCpt)translator.GetObject(L, 2, typeof(IxdeZo.Role.RoleCpt));
                     gen_to_be_invoked.SetEnemy( _roleCpt );
                     
@@ -119,8 +119,8 @@ namespace XLua.CSObjectWrap
         static int _m_SetRoleCpt(System.IntPtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.DataInterface.IUnitBehaviorData gen_to_be_invoked = (IxdeZo.DataInterface.IUnitBehaviorData)translator.FastGetCSObj(L, 1);
             try {
+                    IxdeZo.DataInterface.IUnitBehaviorData gen_to_be_invoked = (IxdeZo.DataInterface.IUnitBehaviorData)translator.FastGetCSObj(L, 1);
                     IxdeZo.Role.RoleCpt _roleCpt = (IxdeZo.Role.RoleCpt)translator.GetObject(L, 2, typeof(IxdeZo.Role.RoleCpt));
                     gen_to_be_invoked.SetRoleCpt( _roleCpt );
                     

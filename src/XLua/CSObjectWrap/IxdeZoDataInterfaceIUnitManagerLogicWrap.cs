@@ -59,8 +59,8 @@ namespace XLua.CSObjectWrap
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
             // Slot 1 is the manager the method was called on, as in manager:GiveMeAHero().
-            IxdeZo.DataInterface.IUnitManagerLogic gen_to_be_invoked = (IxdeZo.DataInterface.IUnitManagerLogic)translator.FastGetCSObj(L, 1);
             try {
+                IxdeZo.DataInterface.IUnitManagerLogic gen_to_be_invoked = (IxdeZo.DataInterface.IUnitManagerLogic)translator.FastGetCSObj(L, 1);
                 
                 {
                     
@@ -84,8 +84,8 @@ namespace XLua.CSObjectWrap
         static int _m_GiveMeSomeMonster(System.IntPtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.DataInterface.IUnitManagerLogic gen_to_be_invoked = (IxdeZo.DataInterface.IUnitManagerLogic)translator.FastGetCSObj(L, 1);
             try {
+                IxdeZo.DataInterface.IUnitManagerLogic gen_to_be_invoked = (IxdeZo.DataInterface.IUnitManagerLogic)translator.FastGetCSObj(L, 1);
                 
                 {
                     
@@ -109,8 +109,8 @@ namespace XLua.CSObjectWrap
         static int _m_ProcessHit(System.IntPtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.DataInterface.IUnitManagerLogic gen_to_be_invoked = (IxdeZo.DataInterface.IUnitManagerLogic)translator.FastGetCSObj(L, 1);
             try {
+                    IxdeZo.DataInterface.IUnitManagerLogic gen_to_be_invoked = (IxdeZo.DataInterface.IUnitManagerLogic)translator.FastGetCSObj(L, 1);
                     // Slot 2 is converted to HitMessage; an exception from that conversion or from
                     // ProcessHit becomes a Lua error through the catch.
                     IxdeZo.HitMessage _message = (IxdeZo.HitMessage)translator.GetObject(L, 2, typeof(IxdeZo.HitMessage));
@@ -128,8 +128,8 @@ namespace XLua.CSObjectWrap
         static int _m_ProcessSkillSelf(System.IntPtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.DataInterface.IUnitManagerLogic gen_to_be_invoked = (IxdeZo.DataInterface.IUnitManagerLogic)translator.FastGetCSObj(L, 1);
             try {
+                    IxdeZo.DataInterface.IUnitManagerLogic gen_to_be_invoked = (IxdeZo.DataInterface.IUnitManagerLogic)translator.FastGetCSObj(L, 1);
                     // ProcessSkillSelf and ProcessSkillHit both take a SkillMessage from slot 2
                     // and differ only in which interface method receives it.
                     IxdeZo.SkillMessage _message = (IxdeZo.SkillMessage)translator.GetObject(L, 2, typeof(IxdeZo.SkillMessage));
@@ -146,8 +146,8 @@ namespace XLua.CSObjectWrap
         static int _m_ProcessSkillHit(System.IntPtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.DataInterface.IUnitManagerLogic gen_to_be_invoked = (IxdeZo.DataInterface.IUnitManagerLogic)translator.FastGetCSObj(L, 1);
             try {
+                    IxdeZo.DataInterface.IUnitManagerLogic gen_to_be_invoked = (IxdeZo.DataInterface.IUnitManagerLogic)translator.FastGetCSObj(L, 1);
                     IxdeZo.SkillMessage _message = (IxdeZo.SkillMessage)translator.GetObject(L, 2, typeof(IxdeZo.SkillMessage));
                     // Same argument handling as ProcessSkillSelf, but forwarding to
                     // ProcessSkillHit.

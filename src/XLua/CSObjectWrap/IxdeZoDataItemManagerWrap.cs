@@ -79,10 +79,10 @@ namespace XLua.CSObjectWrap
         static int _m_InitLocalData(IntPtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.ItemManager gen_to_be_invoked = (IxdeZo.Data.ItemManager)translator.FastGetCSObj(L, 1);
             
             
             try {
+                IxdeZo.Data.ItemManager gen_to_be_invoked = (IxdeZo.Data.ItemManager)translator.FastGetCSObj(L, 1);
                 
                 gen_to_be_invoked.InitLocalData(  );
                 
@@ -98,10 +98,10 @@ namespace XLua.CSObjectWrap
         static int _m_GetItemInfoByID(IntPtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.ItemManager gen_to_be_invoked = (IxdeZo.Data.ItemManager)translator.FastGetCSObj(L, 1);
             
             
             try {
+                IxdeZo.Data.ItemManager gen_to_be_invoked = (IxdeZo.Data.ItemManager)translator.FastGetCSObj(L, 1);
                 
                 {
                     // GetItemInfoByID has a single overload, so the id is converted to int without
@@ -128,10 +128,10 @@ namespace XLua.CSObjectWrap
         static int _m_GetItemNumById(IntPtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.ItemManager gen_to_be_invoked = (IxdeZo.Data.ItemManager)translator.FastGetCSObj(L, 1);
             
             
             try {
+                IxdeZo.Data.ItemManager gen_to_be_invoked = (IxdeZo.Data.ItemManager)translator.FastGetCSObj(L, 1);
                 
                 {
                     int itemId = LuaAPI.xlua_tointeger(L, 2);
@@ -155,9 +155,9 @@ namespace XLua.CSObjectWrap
         static int _m_AddItemByID(IntPtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.ItemManager gen_to_be_invoked = (IxdeZo.Data.ItemManager)translator.FastGetCSObj(L, 1);
             
             try {
+                IxdeZo.Data.ItemManager gen_to_be_invoked = (IxdeZo.Data.ItemManager)translator.FastGetCSObj(L, 1);
                 // Both arguments are converted without a type check. The call leaves nothing on
                 // the stack for Lua.
                 int itemId = LuaAPI.xlua_tointeger(L, 2);
@@ -177,12 +177,12 @@ namespace XLua.CSObjectWrap
         static int _m_UseItem(IntPtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.ItemManager gen_to_be_invoked = (IxdeZo.Data.ItemManager)translator.FastGetCSObj(L, 1);
             // The count includes slot 1, the manager itself. A count of 3 means two Lua arguments,
             // and 2 means one.
             int gen_param_count = LuaAPI.lua_gettop(L);
             
             try {
+                IxdeZo.Data.ItemManager gen_to_be_invoked = (IxdeZo.Data.ItemManager)translator.FastGetCSObj(L, 1);
                 // Overloads are tried in this order: two numbers, then an ItemInfo with a count,
                 // then an ItemInfo alone. Arguments matching none of them reach the
                 // invalid-arguments error at the end.
@@ -233,10 +233,10 @@ namespace XLua.CSObjectWrap
         static int _m_LoadChooseRewardList(IntPtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.ItemManager gen_to_be_invoked = (IxdeZo.Data.ItemManager)translator.FastGetCSObj(L, 1);
             
             
             try {
+                IxdeZo.Data.ItemManager gen_to_be_invoked = (IxdeZo.Data.ItemManager)translator.FastGetCSObj(L, 1);
                 
                 // This takes no Lua arguments beyond the manager and returns nothing.
                 gen_to_be_invoked.LoadChooseRewardList(  );

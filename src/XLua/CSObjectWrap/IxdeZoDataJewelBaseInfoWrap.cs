@@ -87,11 +87,11 @@ namespace XLua.CSObjectWrap
         {
 			ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
             // Index 1 holds the object the method was called on with colon syntax.
-            IxdeZo.Data.JewelBaseInfo gen_to_be_invoked = (IxdeZo.Data.JewelBaseInfo)translator.FastGetCSObj(L, 1);
             
             int gen_param_count = LuaAPI.lua_gettop(L);
             
             try {
+                IxdeZo.Data.JewelBaseInfo gen_to_be_invoked = (IxdeZo.Data.JewelBaseInfo)translator.FastGetCSObj(L, 1);
                 if(gen_param_count == 2&& translator.Assignable<System.Collections.Generic.List<IxdeZo.Data.JewelBaseInfo>>(L, 2))
                 {
                     System.Collections.Generic.List<IxdeZo.Data.JewelBaseInfo> _info = (System.Collections.Generic.List<IxdeZo.Data.JewelBaseInfo>)translator.GetObject(L, 2, typeof(System.Collections.Generic.List<IxdeZo.Data.JewelBaseInfo>));

@@ -65,10 +65,10 @@ namespace XLua.CSObjectWrap
         static int _m_InitLocalData(System.IntPtr L)
         {
 			ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.JewelDropManager gen_to_be_invoked = (IxdeZo.Data.JewelDropManager)translator.FastGetCSObj(L, 1);
             
             
             try {
+                IxdeZo.Data.JewelDropManager gen_to_be_invoked = (IxdeZo.Data.JewelDropManager)translator.FastGetCSObj(L, 1);
                 
                 gen_to_be_invoked.InitLocalData(  );
                 
@@ -88,10 +88,10 @@ namespace XLua.CSObjectWrap
         static int _m_GetRandomDropInGroup(System.IntPtr L)
         {
 			ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.JewelDropManager gen_to_be_invoked = (IxdeZo.Data.JewelDropManager)translator.FastGetCSObj(L, 1);
             
             
             try {
+                IxdeZo.Data.JewelDropManager gen_to_be_invoked = (IxdeZo.Data.JewelDropManager)translator.FastGetCSObj(L, 1);
                 int _groupId = LuaAPI.xlua_tointeger(L, 2);
                     
                     IxdeZo.Data.CommonRewardData gen_ret = gen_to_be_invoked.GetRandomDropInGroup( _groupId );
@@ -113,10 +113,10 @@ namespace XLua.CSObjectWrap
         static int _m_UseJewelBox(System.IntPtr L)
         {
 			ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.JewelDropManager gen_to_be_invoked = (IxdeZo.Data.JewelDropManager)translator.FastGetCSObj(L, 1);
             
             
             try {
+                IxdeZo.Data.JewelDropManager gen_to_be_invoked = (IxdeZo.Data.JewelDropManager)translator.FastGetCSObj(L, 1);
                 int _groupId = LuaAPI.xlua_tointeger(L, 2);
                     
                     System.Collections.Generic.List<IxdeZo.Data.CommonRewardData> gen_ret = gen_to_be_invoked.UseJewelBox( _groupId );

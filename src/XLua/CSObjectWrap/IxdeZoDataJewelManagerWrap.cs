@@ -140,10 +140,10 @@ namespace XLua.CSObjectWrap
             
                 // Index 1 is the manager itself. If a script uses dot syntax instead of colon
                 // syntax, whatever sits at index 1 is read as the instance.
-                IxdeZo.Data.JewelManager gen_to_be_invoked = (IxdeZo.Data.JewelManager)translator.FastGetCSObj(L, 1);
             
             
             try {
+                IxdeZo.Data.JewelManager gen_to_be_invoked = (IxdeZo.Data.JewelManager)translator.FastGetCSObj(L, 1);
                 
                 // Nothing is pushed, so the Lua call returns no values. The same holds for every
                 // callback here that returns 0.
@@ -162,10 +162,10 @@ namespace XLua.CSObjectWrap
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
             
-                IxdeZo.Data.JewelManager gen_to_be_invoked = (IxdeZo.Data.JewelManager)translator.FastGetCSObj(L, 1);
             
             
             try {
+                IxdeZo.Data.JewelManager gen_to_be_invoked = (IxdeZo.Data.JewelManager)translator.FastGetCSObj(L, 1);
                 
                 gen_to_be_invoked.InitLocalData(  );
                 
@@ -182,7 +182,6 @@ namespace XLua.CSObjectWrap
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
             
-                IxdeZo.Data.JewelManager gen_to_be_invoked = (IxdeZo.Data.JewelManager)translator.FastGetCSObj(L, 1);
             
             
             
@@ -191,6 +190,7 @@ namespace XLua.CSObjectWrap
             int gen_param_count = LuaAPI.lua_gettop(L);
             
             try {
+                IxdeZo.Data.JewelManager gen_to_be_invoked = (IxdeZo.Data.JewelManager)translator.FastGetCSObj(L, 1);
                 
                 // The three-argument form is tested first, and it requires the count to be a Lua
                 // number. A call such as mgr:GainNewJewel(jewel, "2") matches neither branch and
@@ -233,13 +233,13 @@ namespace XLua.CSObjectWrap
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
             
-                IxdeZo.Data.JewelManager gen_to_be_invoked = (IxdeZo.Data.JewelManager)translator.FastGetCSObj(L, 1);
             
             
             
             int gen_param_count = LuaAPI.lua_gettop(L);
             
             try {
+                IxdeZo.Data.JewelManager gen_to_be_invoked = (IxdeZo.Data.JewelManager)translator.FastGetCSObj(L, 1);
                 
                 // Same two-overload dispatch as GainNewJewel: the (jewel, num) form is tried
                 // first, and num must be a Lua number.
@@ -279,10 +279,10 @@ namespace XLua.CSObjectWrap
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
             
-                IxdeZo.Data.JewelManager gen_to_be_invoked = (IxdeZo.Data.JewelManager)translator.FastGetCSObj(L, 1);
             
             
             try {
+                IxdeZo.Data.JewelManager gen_to_be_invoked = (IxdeZo.Data.JewelManager)translator.FastGetCSObj(L, 1);
                 
                     // This method has one overload, so no count or type check precedes the
                     // conversions. A missing or mistyped argument is passed on in whatever form
@@ -313,10 +313,10 @@ namespace XLua.CSObjectWrap
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
             
-                IxdeZo.Data.JewelManager gen_to_be_invoked = (IxdeZo.Data.JewelManager)translator.FastGetCSObj(L, 1);
             
             
             try {
+                IxdeZo.Data.JewelManager gen_to_be_invoked = (IxdeZo.Data.JewelManager)translator.FastGetCSObj(L, 1);
                 
                     // Arguments are (pos, num) with no jewel. Which jewel is removed is decided
                     // inside the manager.
@@ -340,10 +340,10 @@ namespace XLua.CSObjectWrap
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
             
-                IxdeZo.Data.JewelManager gen_to_be_invoked = (IxdeZo.Data.JewelManager)translator.FastGetCSObj(L, 1);
             
             
             try {
+                IxdeZo.Data.JewelManager gen_to_be_invoked = (IxdeZo.Data.JewelManager)translator.FastGetCSObj(L, 1);
                 
                     // The id is read as a C# int without checking that argument 2 is a number.
                     int _jewelId = LuaAPI.xlua_tointeger(L, 2);
@@ -365,10 +365,10 @@ namespace XLua.CSObjectWrap
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
             
-                IxdeZo.Data.JewelManager gen_to_be_invoked = (IxdeZo.Data.JewelManager)translator.FastGetCSObj(L, 1);
             
             
             try {
+                IxdeZo.Data.JewelManager gen_to_be_invoked = (IxdeZo.Data.JewelManager)translator.FastGetCSObj(L, 1);
                 
                     // The slot is the only argument. Any extra Lua arguments are ignored.
                     IxdeZo.Data.EquipPos _pos;translator.Get(L, 2, out _pos);
@@ -390,10 +390,10 @@ namespace XLua.CSObjectWrap
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
             
-                IxdeZo.Data.JewelManager gen_to_be_invoked = (IxdeZo.Data.JewelManager)translator.FastGetCSObj(L, 1);
             
             
             try {
+                IxdeZo.Data.JewelManager gen_to_be_invoked = (IxdeZo.Data.JewelManager)translator.FastGetCSObj(L, 1);
                 
                 // Takes no arguments beyond the manager.
                 gen_to_be_invoked.UnloadAllJewel(  );
@@ -411,10 +411,10 @@ namespace XLua.CSObjectWrap
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
             
-                IxdeZo.Data.JewelManager gen_to_be_invoked = (IxdeZo.Data.JewelManager)translator.FastGetCSObj(L, 1);
             
             
             try {
+                IxdeZo.Data.JewelManager gen_to_be_invoked = (IxdeZo.Data.JewelManager)translator.FastGetCSObj(L, 1);
                 
                     // Only the position is read, as in UnloadOneEquipJewel.
                     IxdeZo.Data.EquipPos _pos;translator.Get(L, 2, out _pos);
@@ -436,10 +436,10 @@ namespace XLua.CSObjectWrap
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
             
-                IxdeZo.Data.JewelManager gen_to_be_invoked = (IxdeZo.Data.JewelManager)translator.FastGetCSObj(L, 1);
             
             
             try {
+                IxdeZo.Data.JewelManager gen_to_be_invoked = (IxdeZo.Data.JewelManager)translator.FastGetCSObj(L, 1);
                 
                     // The old equipment is read first, at index 2, and the new one at index 3.
                     // Swapping the two in a Lua call swaps their roles in ChangeEquip.
@@ -463,10 +463,10 @@ namespace XLua.CSObjectWrap
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
             
-                IxdeZo.Data.JewelManager gen_to_be_invoked = (IxdeZo.Data.JewelManager)translator.FastGetCSObj(L, 1);
             
             
             try {
+                IxdeZo.Data.JewelManager gen_to_be_invoked = (IxdeZo.Data.JewelManager)translator.FastGetCSObj(L, 1);
                 
                     // The jewel is passed straight through. No count is read, so each call adds
                     // one JewelBaseInfo reference to the list the manager keeps.
@@ -489,10 +489,10 @@ namespace XLua.CSObjectWrap
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
             
-                IxdeZo.Data.JewelManager gen_to_be_invoked = (IxdeZo.Data.JewelManager)translator.FastGetCSObj(L, 1);
             
             
             try {
+                IxdeZo.Data.JewelManager gen_to_be_invoked = (IxdeZo.Data.JewelManager)translator.FastGetCSObj(L, 1);
                 
                 // Takes no arguments. Which lists are cleared is up to the manager.
                 gen_to_be_invoked.ClearJewelList(  );
@@ -510,10 +510,10 @@ namespace XLua.CSObjectWrap
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
             
-                IxdeZo.Data.JewelManager gen_to_be_invoked = (IxdeZo.Data.JewelManager)translator.FastGetCSObj(L, 1);
             
             
             try {
+                IxdeZo.Data.JewelManager gen_to_be_invoked = (IxdeZo.Data.JewelManager)translator.FastGetCSObj(L, 1);
                 
                 // Takes no arguments. The jewel to level is decided by the manager's own state.
                 gen_to_be_invoked.JewelLevelUp(  );
@@ -531,10 +531,10 @@ namespace XLua.CSObjectWrap
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
             
-                IxdeZo.Data.JewelManager gen_to_be_invoked = (IxdeZo.Data.JewelManager)translator.FastGetCSObj(L, 1);
             
             
             try {
+                IxdeZo.Data.JewelManager gen_to_be_invoked = (IxdeZo.Data.JewelManager)translator.FastGetCSObj(L, 1);
                 
                 // The int result is pushed as a Lua integer.
                 int gen_ret = gen_to_be_invoked.GetFightPower(  );
@@ -553,10 +553,10 @@ namespace XLua.CSObjectWrap
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
             
-                IxdeZo.Data.JewelManager gen_to_be_invoked = (IxdeZo.Data.JewelManager)translator.FastGetCSObj(L, 1);
             
             
             try {
+                IxdeZo.Data.JewelManager gen_to_be_invoked = (IxdeZo.Data.JewelManager)translator.FastGetCSObj(L, 1);
                 
                 // Takes no arguments.
                 gen_to_be_invoked.AutoJewelLevelUp(  );
@@ -574,7 +574,6 @@ namespace XLua.CSObjectWrap
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
             
-                IxdeZo.Data.JewelManager gen_to_be_invoked = (IxdeZo.Data.JewelManager)translator.FastGetCSObj(L, 1);
             
             
             
@@ -583,6 +582,7 @@ namespace XLua.CSObjectWrap
             int gen_param_count = LuaAPI.lua_gettop(L);
             
             try {
+                IxdeZo.Data.JewelManager gen_to_be_invoked = (IxdeZo.Data.JewelManager)translator.FastGetCSObj(L, 1);
                 
                 // The Dictionary<ObscuredInt, JewelBaseInfo> form is checked before the
                 // Dictionary<ObscuredInt, ObscuredInt> form. If a value satisfies both checks, the
@@ -626,10 +626,10 @@ namespace XLua.CSObjectWrap
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
             
-                IxdeZo.Data.JewelManager gen_to_be_invoked = (IxdeZo.Data.JewelManager)translator.FastGetCSObj(L, 1);
             
             
             try {
+                IxdeZo.Data.JewelManager gen_to_be_invoked = (IxdeZo.Data.JewelManager)translator.FastGetCSObj(L, 1);
                 
                     // The first argument is a slot and the second a jewel id. Unlike UnEquipJewel,
                     // this call names the jewel by id instead of giving a quantity.
@@ -653,10 +653,10 @@ namespace XLua.CSObjectWrap
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
             
-                IxdeZo.Data.JewelManager gen_to_be_invoked = (IxdeZo.Data.JewelManager)translator.FastGetCSObj(L, 1);
             
             
             try {
+                IxdeZo.Data.JewelManager gen_to_be_invoked = (IxdeZo.Data.JewelManager)translator.FastGetCSObj(L, 1);
                 
                     // The one argument is a position, even though the local is named type.
                     IxdeZo.Data.EquipPos type;translator.Get(L, 2, out type);
@@ -679,10 +679,10 @@ namespace XLua.CSObjectWrap
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
             
-                IxdeZo.Data.JewelManager gen_to_be_invoked = (IxdeZo.Data.JewelManager)translator.FastGetCSObj(L, 1);
             
             
             try {
+                IxdeZo.Data.JewelManager gen_to_be_invoked = (IxdeZo.Data.JewelManager)translator.FastGetCSObj(L, 1);
                 
                     // One position argument, with one SuperJewelInfo pushed back.
                     IxdeZo.Data.EquipPos type;translator.Get(L, 2, out type);
@@ -705,10 +705,10 @@ namespace XLua.CSObjectWrap
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
             
-                IxdeZo.Data.JewelManager gen_to_be_invoked = (IxdeZo.Data.JewelManager)translator.FastGetCSObj(L, 1);
             
             
             try {
+                IxdeZo.Data.JewelManager gen_to_be_invoked = (IxdeZo.Data.JewelManager)translator.FastGetCSObj(L, 1);
                 
                     // SaveEquipedList fills this through an out parameter. Lua passes nothing for
                     // it and gets the list back as the single return value.
@@ -734,10 +734,10 @@ namespace XLua.CSObjectWrap
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
             
-                IxdeZo.Data.JewelManager gen_to_be_invoked = (IxdeZo.Data.JewelManager)translator.FastGetCSObj(L, 1);
             
             
             try {
+                IxdeZo.Data.JewelManager gen_to_be_invoked = (IxdeZo.Data.JewelManager)translator.FastGetCSObj(L, 1);
                 
                 // Takes no arguments and returns nothing to Lua.
                 gen_to_be_invoked.SaveJewelList(  );
@@ -755,10 +755,10 @@ namespace XLua.CSObjectWrap
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
             
-                IxdeZo.Data.JewelManager gen_to_be_invoked = (IxdeZo.Data.JewelManager)translator.FastGetCSObj(L, 1);
             
             
             try {
+                IxdeZo.Data.JewelManager gen_to_be_invoked = (IxdeZo.Data.JewelManager)translator.FastGetCSObj(L, 1);
                 
                 // Takes no arguments.
                 gen_to_be_invoked.SaveJewelTaskData(  );
@@ -776,10 +776,10 @@ namespace XLua.CSObjectWrap
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
             
-                IxdeZo.Data.JewelManager gen_to_be_invoked = (IxdeZo.Data.JewelManager)translator.FastGetCSObj(L, 1);
             
             
             try {
+                IxdeZo.Data.JewelManager gen_to_be_invoked = (IxdeZo.Data.JewelManager)translator.FastGetCSObj(L, 1);
                 
                 // Takes no arguments. Paired with SaveJewelTaskData.
                 gen_to_be_invoked.LoadJewelTaskData(  );
@@ -797,10 +797,10 @@ namespace XLua.CSObjectWrap
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
             
-                IxdeZo.Data.JewelManager gen_to_be_invoked = (IxdeZo.Data.JewelManager)translator.FastGetCSObj(L, 1);
             
             
             try {
+                IxdeZo.Data.JewelManager gen_to_be_invoked = (IxdeZo.Data.JewelManager)translator.FastGetCSObj(L, 1);
                 
                 // Takes no arguments.
                 gen_to_be_invoked.LoadBagJewel(  );
@@ -818,10 +818,10 @@ namespace XLua.CSObjectWrap
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
             
-                IxdeZo.Data.JewelManager gen_to_be_invoked = (IxdeZo.Data.JewelManager)translator.FastGetCSObj(L, 1);
             
             
             try {
+                IxdeZo.Data.JewelManager gen_to_be_invoked = (IxdeZo.Data.JewelManager)translator.FastGetCSObj(L, 1);
                 
                 // Takes no arguments. Paired with SaveEquipedList.
                 gen_to_be_invoked.LoadEquipedList(  );
@@ -839,10 +839,10 @@ namespace XLua.CSObjectWrap
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
             
-                IxdeZo.Data.JewelManager gen_to_be_invoked = (IxdeZo.Data.JewelManager)translator.FastGetCSObj(L, 1);
             
             
             try {
+                IxdeZo.Data.JewelManager gen_to_be_invoked = (IxdeZo.Data.JewelManager)translator.FastGetCSObj(L, 1);
                 
                     // The argument is read as a LitJson.JsonData.
                     LitJson.JsonData jewel = (LitJson.JsonData)translator.GetObject(L, 2, typeof(LitJson.JsonData));

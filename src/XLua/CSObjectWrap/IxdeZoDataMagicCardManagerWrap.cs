@@ -93,9 +93,9 @@ namespace XLua.CSObjectWrap
         static int _m_GetNewMagicCard(RealStatePtr L)
         {
 			    ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-                IxdeZo.Data.MagicCardManager gen_to_be_invoked = (IxdeZo.Data.MagicCardManager)translator.FastGetCSObj(L, 1);
             
 		    try {
+		        IxdeZo.Data.MagicCardManager gen_to_be_invoked = (IxdeZo.Data.MagicCardManager)translator.FastGetCSObj(L, 1);
                 
                 {
                     IxdeZo.Data.MagicCardInfo _magicCard = (IxdeZo.Data.MagicCardInfo)translator.GetObject(L, 2, typeof(IxdeZo.Data.MagicCardInfo));
@@ -124,9 +124,9 @@ namespace XLua.CSObjectWrap
         static int _m_UseNewMagicCard(RealStatePtr L)
         {
 			    ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-                IxdeZo.Data.MagicCardManager gen_to_be_invoked = (IxdeZo.Data.MagicCardManager)translator.FastGetCSObj(L, 1);
             
 		    try {
+		        IxdeZo.Data.MagicCardManager gen_to_be_invoked = (IxdeZo.Data.MagicCardManager)translator.FastGetCSObj(L, 1);
                 
                 {
                     
@@ -150,9 +150,9 @@ namespace XLua.CSObjectWrap
         static int _m_InitNewHeroData(RealStatePtr L)
         {
 			    ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-                IxdeZo.Data.MagicCardManager gen_to_be_invoked = (IxdeZo.Data.MagicCardManager)translator.FastGetCSObj(L, 1);
             
 		    try {
+		        IxdeZo.Data.MagicCardManager gen_to_be_invoked = (IxdeZo.Data.MagicCardManager)translator.FastGetCSObj(L, 1);
                 
                 {
                     
@@ -176,9 +176,9 @@ namespace XLua.CSObjectWrap
         static int _m_Save(RealStatePtr L)
         {
 			    ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-                IxdeZo.Data.MagicCardManager gen_to_be_invoked = (IxdeZo.Data.MagicCardManager)translator.FastGetCSObj(L, 1);
             
 		    try {
+		        IxdeZo.Data.MagicCardManager gen_to_be_invoked = (IxdeZo.Data.MagicCardManager)translator.FastGetCSObj(L, 1);
                 
                 {
                     
@@ -202,9 +202,9 @@ namespace XLua.CSObjectWrap
         static int _m_Load(RealStatePtr L)
         {
 			    ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-                IxdeZo.Data.MagicCardManager gen_to_be_invoked = (IxdeZo.Data.MagicCardManager)translator.FastGetCSObj(L, 1);
             
 		    try {
+		        IxdeZo.Data.MagicCardManager gen_to_be_invoked = (IxdeZo.Data.MagicCardManager)translator.FastGetCSObj(L, 1);
                 
                 {
                     
@@ -228,9 +228,9 @@ namespace XLua.CSObjectWrap
         static int _m_LoadFromServer(RealStatePtr L)
         {
 			    ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-                IxdeZo.Data.MagicCardManager gen_to_be_invoked = (IxdeZo.Data.MagicCardManager)translator.FastGetCSObj(L, 1);
             
 		    try {
+		        IxdeZo.Data.MagicCardManager gen_to_be_invoked = (IxdeZo.Data.MagicCardManager)translator.FastGetCSObj(L, 1);
                 
                 {
                     // Slot 2 must hold something GetObject can turn into LitJson.JsonData. A plain

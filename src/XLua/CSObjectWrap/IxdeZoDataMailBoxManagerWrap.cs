@@ -94,9 +94,9 @@ namespace XLua.CSObjectWrap
         static int _m_InitClassData(RealStatePtr L)
         {
 			    ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-                IxdeZo.Data.MailBoxManager gen_to_be_invoked = (IxdeZo.Data.MailBoxManager)translator.FastGetCSObj(L, 1);
             
 		    try {
+		        IxdeZo.Data.MailBoxManager gen_to_be_invoked = (IxdeZo.Data.MailBoxManager)translator.FastGetCSObj(L, 1);
                 
                 {
                     
@@ -120,9 +120,9 @@ namespace XLua.CSObjectWrap
         static int _m_AskForServerData(RealStatePtr L)
         {
 			    ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-                IxdeZo.Data.MailBoxManager gen_to_be_invoked = (IxdeZo.Data.MailBoxManager)translator.FastGetCSObj(L, 1);
             
 		    try {
+		        IxdeZo.Data.MailBoxManager gen_to_be_invoked = (IxdeZo.Data.MailBoxManager)translator.FastGetCSObj(L, 1);
                 
                 {
                     
@@ -146,9 +146,9 @@ namespace XLua.CSObjectWrap
         static int _m_InitEventListener(RealStatePtr L)
         {
 			    ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-                IxdeZo.Data.MailBoxManager gen_to_be_invoked = (IxdeZo.Data.MailBoxManager)translator.FastGetCSObj(L, 1);
             
 		    try {
+		        IxdeZo.Data.MailBoxManager gen_to_be_invoked = (IxdeZo.Data.MailBoxManager)translator.FastGetCSObj(L, 1);
                 
                 {
                     
@@ -172,9 +172,9 @@ namespace XLua.CSObjectWrap
         static int _m_RefreshMailBoxDataList(RealStatePtr L)
         {
 			    ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-                IxdeZo.Data.MailBoxManager gen_to_be_invoked = (IxdeZo.Data.MailBoxManager)translator.FastGetCSObj(L, 1);
             
 		    try {
+		        IxdeZo.Data.MailBoxManager gen_to_be_invoked = (IxdeZo.Data.MailBoxManager)translator.FastGetCSObj(L, 1);
                 
                 {
                     
@@ -198,9 +198,9 @@ namespace XLua.CSObjectWrap
         static int _m_TryReceiveAMail(RealStatePtr L)
         {
 			    ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-                IxdeZo.Data.MailBoxManager gen_to_be_invoked = (IxdeZo.Data.MailBoxManager)translator.FastGetCSObj(L, 1);
             
 		    try {
+		        IxdeZo.Data.MailBoxManager gen_to_be_invoked = (IxdeZo.Data.MailBoxManager)translator.FastGetCSObj(L, 1);
                 
                 {
                     // TryReceiveAMail takes a MailData object, while ReceiveAMail below takes
@@ -228,9 +228,9 @@ namespace XLua.CSObjectWrap
         static int _m_ReceiveAMail(RealStatePtr L)
         {
 			    ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-                IxdeZo.Data.MailBoxManager gen_to_be_invoked = (IxdeZo.Data.MailBoxManager)translator.FastGetCSObj(L, 1);
             
 		    try {
+		        IxdeZo.Data.MailBoxManager gen_to_be_invoked = (IxdeZo.Data.MailBoxManager)translator.FastGetCSObj(L, 1);
                 
                 {
                     // Slot 2 must already be convertible to LitJson.JsonData. No JSON text or Lua
@@ -257,9 +257,9 @@ namespace XLua.CSObjectWrap
         static int _m_TryReceiveAllMails(RealStatePtr L)
         {
 			    ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-                IxdeZo.Data.MailBoxManager gen_to_be_invoked = (IxdeZo.Data.MailBoxManager)translator.FastGetCSObj(L, 1);
             
 		    try {
+		        IxdeZo.Data.MailBoxManager gen_to_be_invoked = (IxdeZo.Data.MailBoxManager)translator.FastGetCSObj(L, 1);
                 
                 {
                     
@@ -283,9 +283,9 @@ namespace XLua.CSObjectWrap
         static int _m_TryReceiveSomeMails(RealStatePtr L)
         {
 			    ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-                IxdeZo.Data.MailBoxManager gen_to_be_invoked = (IxdeZo.Data.MailBoxManager)translator.FastGetCSObj(L, 1);
             
 		    try {
+		        IxdeZo.Data.MailBoxManager gen_to_be_invoked = (IxdeZo.Data.MailBoxManager)translator.FastGetCSObj(L, 1);
                 
                 {
                     // Slot 2 is converted to List<MailData> without a prior type check.
@@ -318,7 +318,6 @@ namespace XLua.CSObjectWrap
         {
             
 			    ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-                IxdeZo.Data.MailBoxManager gen_to_be_invoked = (IxdeZo.Data.MailBoxManager)translator.FastGetCSObj(L, 1);
             
             
                 // The count includes the receiver: box:ReceiveAllMails() gives 1, and
@@ -326,6 +325,7 @@ namespace XLua.CSObjectWrap
                 int gen_param_count = LuaAPI.lua_gettop(L);
             
             try {
+                IxdeZo.Data.MailBoxManager gen_to_be_invoked = (IxdeZo.Data.MailBoxManager)translator.FastGetCSObj(L, 1);
             
                 if(gen_param_count == 1) 
                 {
@@ -359,9 +359,9 @@ namespace XLua.CSObjectWrap
         static int _m_ResetMailBoxData(RealStatePtr L)
         {
 			    ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-                IxdeZo.Data.MailBoxManager gen_to_be_invoked = (IxdeZo.Data.MailBoxManager)translator.FastGetCSObj(L, 1);
             
 		    try {
+		        IxdeZo.Data.MailBoxManager gen_to_be_invoked = (IxdeZo.Data.MailBoxManager)translator.FastGetCSObj(L, 1);
                 
                 {
                     
@@ -385,8 +385,8 @@ namespace XLua.CSObjectWrap
         static int _m_GetMailDataByID(RealStatePtr L)
         {
 			    ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-                IxdeZo.Data.MailBoxManager gen_to_be_invoked = (IxdeZo.Data.MailBoxManager)translator.FastGetCSObj(L, 1);
 		    try {
+                IxdeZo.Data.MailBoxManager gen_to_be_invoked = (IxdeZo.Data.MailBoxManager)translator.FastGetCSObj(L, 1);
                 // lua_tostring turns a number into its string form, so 1024 arrives as "1024". A
                 // value that is neither string nor number yields a null id.
                 string _mailID = LuaAPI.lua_tostring(L, 2);

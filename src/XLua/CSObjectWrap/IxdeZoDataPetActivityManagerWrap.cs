@@ -114,9 +114,9 @@ namespace XLua.CSObjectWrap
             ObjectTranslator objectTranslator = ObjectTranslatorPool.Instance.Find(L);
             // Slot 1 is the receiver, so scripts must call with colon syntax, as in
             // mgr:InitNewHeroData(). A dot call shifts every argument down by one slot.
-            IxdeZo.Data.PetActivityManager gen_to_be_invoked = (IxdeZo.Data.PetActivityManager)objectTranslator.FastGetCSObj(L, 1);
 			try
 			{
+			    IxdeZo.Data.PetActivityManager gen_to_be_invoked = (IxdeZo.Data.PetActivityManager)objectTranslator.FastGetCSObj(L, 1);
                 
                     gen_to_be_invoked.InitNewHeroData(  );
                     
@@ -135,9 +135,9 @@ namespace XLua.CSObjectWrap
         private static int _m_InitLocalData(IntPtr L)
         {
             ObjectTranslator objectTranslator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.PetActivityManager gen_to_be_invoked = (IxdeZo.Data.PetActivityManager)objectTranslator.FastGetCSObj(L, 1);
 			try
 			{
+			    IxdeZo.Data.PetActivityManager gen_to_be_invoked = (IxdeZo.Data.PetActivityManager)objectTranslator.FastGetCSObj(L, 1);
                 
                     gen_to_be_invoked.InitLocalData(  );
                     
@@ -155,9 +155,9 @@ namespace XLua.CSObjectWrap
         private static int _m_GetPetActivityRank(IntPtr L)
         {
             ObjectTranslator objectTranslator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.PetActivityManager gen_to_be_invoked = (IxdeZo.Data.PetActivityManager)objectTranslator.FastGetCSObj(L, 1);
 			try
 			{
+			    IxdeZo.Data.PetActivityManager gen_to_be_invoked = (IxdeZo.Data.PetActivityManager)objectTranslator.FastGetCSObj(L, 1);
                 
                     // Returns no values to Lua, despite the Get in the method name.
                     gen_to_be_invoked.GetPetActivityRank(  );
@@ -176,9 +176,9 @@ namespace XLua.CSObjectWrap
         private static int _m_InitEventListener(IntPtr L)
         {
             ObjectTranslator objectTranslator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.PetActivityManager gen_to_be_invoked = (IxdeZo.Data.PetActivityManager)objectTranslator.FastGetCSObj(L, 1);
 			try
 			{
+			    IxdeZo.Data.PetActivityManager gen_to_be_invoked = (IxdeZo.Data.PetActivityManager)objectTranslator.FastGetCSObj(L, 1);
                 
                     gen_to_be_invoked.InitEventListener(  );
                     
@@ -196,9 +196,9 @@ namespace XLua.CSObjectWrap
         private static int _m_RefreshDrawingGenius(IntPtr L)
         {
             ObjectTranslator objectTranslator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.PetActivityManager gen_to_be_invoked = (IxdeZo.Data.PetActivityManager)objectTranslator.FastGetCSObj(L, 1);
 			try
 			{
+                IxdeZo.Data.PetActivityManager gen_to_be_invoked = (IxdeZo.Data.PetActivityManager)objectTranslator.FastGetCSObj(L, 1);
                 // Slot 2 is the first real argument after the receiver. A nil there reaches
                 // RefreshDrawingGenius as null, and the method decides what that means.
                 LitJson.JsonData propData = (LitJson.JsonData)objectTranslator.GetObject(L, 2, typeof(LitJson.JsonData));
@@ -219,9 +219,9 @@ namespace XLua.CSObjectWrap
         private static int _m_PurchaseOnce(IntPtr L)
         {
             ObjectTranslator objectTranslator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.PetActivityManager gen_to_be_invoked = (IxdeZo.Data.PetActivityManager)objectTranslator.FastGetCSObj(L, 1);
 			try
 			{
+			    IxdeZo.Data.PetActivityManager gen_to_be_invoked = (IxdeZo.Data.PetActivityManager)objectTranslator.FastGetCSObj(L, 1);
                 
                     gen_to_be_invoked.PurchaseOnce(  );
                     
@@ -239,9 +239,9 @@ namespace XLua.CSObjectWrap
         private static int _m_PurchaseTence(IntPtr L)
         {
             ObjectTranslator objectTranslator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.PetActivityManager gen_to_be_invoked = (IxdeZo.Data.PetActivityManager)objectTranslator.FastGetCSObj(L, 1);
 			try
 			{
+			    IxdeZo.Data.PetActivityManager gen_to_be_invoked = (IxdeZo.Data.PetActivityManager)objectTranslator.FastGetCSObj(L, 1);
                 
                     gen_to_be_invoked.PurchaseTence(  );
                     
@@ -259,9 +259,9 @@ namespace XLua.CSObjectWrap
         private static int _m_ResetActivity(IntPtr L)
         {
             ObjectTranslator objectTranslator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.PetActivityManager gen_to_be_invoked = (IxdeZo.Data.PetActivityManager)objectTranslator.FastGetCSObj(L, 1);
 			try
 			{
+			    IxdeZo.Data.PetActivityManager gen_to_be_invoked = (IxdeZo.Data.PetActivityManager)objectTranslator.FastGetCSObj(L, 1);
                 
                     gen_to_be_invoked.ResetActivity(  );
                     
@@ -279,9 +279,9 @@ namespace XLua.CSObjectWrap
         private static int _m_Save(IntPtr L)
         {
             ObjectTranslator objectTranslator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.PetActivityManager gen_to_be_invoked = (IxdeZo.Data.PetActivityManager)objectTranslator.FastGetCSObj(L, 1);
 			try
 			{
+			    IxdeZo.Data.PetActivityManager gen_to_be_invoked = (IxdeZo.Data.PetActivityManager)objectTranslator.FastGetCSObj(L, 1);
                 
                     gen_to_be_invoked.Save(  );
                     
@@ -299,9 +299,9 @@ namespace XLua.CSObjectWrap
         private static int _m_Load(IntPtr L)
         {
             ObjectTranslator objectTranslator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.PetActivityManager gen_to_be_invoked = (IxdeZo.Data.PetActivityManager)objectTranslator.FastGetCSObj(L, 1);
 			try
 			{
+			    IxdeZo.Data.PetActivityManager gen_to_be_invoked = (IxdeZo.Data.PetActivityManager)objectTranslator.FastGetCSObj(L, 1);
                 
                     gen_to_be_invoked.Load(  );
                     
@@ -319,9 +319,9 @@ namespace XLua.CSObjectWrap
         private static int _m_LoadFromServer(IntPtr L)
         {
             ObjectTranslator objectTranslator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.PetActivityManager gen_to_be_invoked = (IxdeZo.Data.PetActivityManager)objectTranslator.FastGetCSObj(L, 1);
 			try
 			{
+                IxdeZo.Data.PetActivityManager gen_to_be_invoked = (IxdeZo.Data.PetActivityManager)objectTranslator.FastGetCSObj(L, 1);
                 // As in RefreshDrawingGenius, a Lua nil becomes a null JsonData and is passed to
                 // LoadFromServer unchanged.
                 LitJson.JsonData data = (LitJson.JsonData)objectTranslator.GetObject(L, 2, typeof(LitJson.JsonData));

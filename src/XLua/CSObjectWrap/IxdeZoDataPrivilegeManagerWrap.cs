@@ -110,9 +110,9 @@ namespace XLua.CSObjectWrap
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
             // Index 1 is the Lua-side self, from a colon call. The method arguments start at index
             // 2.
-            IxdeZo.Data.PrivilegeManager target = (IxdeZo.Data.PrivilegeManager)translator.FastGetCSObj(L, 1);
             try
             {
+                IxdeZo.Data.PrivilegeManager target = (IxdeZo.Data.PrivilegeManager)translator.FastGetCSObj(L, 1);
                 // The name is read as a Lua string at index 2 and passed straight to Register.
                 string name = LuaAPI.lua_tostring(L, 2);
                 target.Register(name);
@@ -129,9 +129,9 @@ namespace XLua.CSObjectWrap
         {
 
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.PrivilegeManager target = (IxdeZo.Data.PrivilegeManager)translator.FastGetCSObj(L, 1);
             try
             {
+                IxdeZo.Data.PrivilegeManager target = (IxdeZo.Data.PrivilegeManager)translator.FastGetCSObj(L, 1);
                 string eventName = LuaAPI.lua_tostring(L, 2);
                 // A nil argument reaches EventHandler as a null Hashtable rather than an empty
                 // one.
@@ -149,9 +149,9 @@ namespace XLua.CSObjectWrap
         {
 
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.PrivilegeManager target = (IxdeZo.Data.PrivilegeManager)translator.FastGetCSObj(L, 1);
             try
             {
+                IxdeZo.Data.PrivilegeManager target = (IxdeZo.Data.PrivilegeManager)translator.FastGetCSObj(L, 1);
                 target.InitLocalData();
                 return 0;
             }
@@ -165,9 +165,9 @@ namespace XLua.CSObjectWrap
         {
 
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.PrivilegeManager target = (IxdeZo.Data.PrivilegeManager)translator.FastGetCSObj(L, 1);
             try
             {
+                IxdeZo.Data.PrivilegeManager target = (IxdeZo.Data.PrivilegeManager)translator.FastGetCSObj(L, 1);
                 target.InitEventListener();
                 return 0;
             }
@@ -181,9 +181,9 @@ namespace XLua.CSObjectWrap
         {
 
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.PrivilegeManager target = (IxdeZo.Data.PrivilegeManager)translator.FastGetCSObj(L, 1);
             try
             {
+                IxdeZo.Data.PrivilegeManager target = (IxdeZo.Data.PrivilegeManager)translator.FastGetCSObj(L, 1);
                 target.InitNewHeroData();
                 return 0;
             }
@@ -197,9 +197,9 @@ namespace XLua.CSObjectWrap
         {
 
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.PrivilegeManager target = (IxdeZo.Data.PrivilegeManager)translator.FastGetCSObj(L, 1);
             try
             {
+                IxdeZo.Data.PrivilegeManager target = (IxdeZo.Data.PrivilegeManager)translator.FastGetCSObj(L, 1);
                 // The value is narrowed from a 64-bit Lua integer by an unchecked cast, so
                 // out-of-range ids wrap instead of failing. For example, 4294967301 (2^32 + 5)
                 // arrives as 5.
@@ -217,9 +217,9 @@ namespace XLua.CSObjectWrap
         {
 
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.PrivilegeManager target = (IxdeZo.Data.PrivilegeManager)translator.FastGetCSObj(L, 1);
             try
             {
+                IxdeZo.Data.PrivilegeManager target = (IxdeZo.Data.PrivilegeManager)translator.FastGetCSObj(L, 1);
                 string messageName = LuaAPI.lua_tostring(L, 2);
                 // The JSON payload must already be a C# JsonData object held by Lua. A nil
                 // argument is passed on as null.
@@ -237,9 +237,9 @@ namespace XLua.CSObjectWrap
         {
 
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.PrivilegeManager target = (IxdeZo.Data.PrivilegeManager)translator.FastGetCSObj(L, 1);
             try
             {
+                IxdeZo.Data.PrivilegeManager target = (IxdeZo.Data.PrivilegeManager)translator.FastGetCSObj(L, 1);
                 LitJson.JsonData data = (LitJson.JsonData)translator.GetObject(L, 2, typeof(LitJson.JsonData));
                 target.HandlerVipData(data);
                 return 0;
@@ -254,9 +254,9 @@ namespace XLua.CSObjectWrap
         {
 
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.PrivilegeManager target = (IxdeZo.Data.PrivilegeManager)translator.FastGetCSObj(L, 1);
             try
             {
+                IxdeZo.Data.PrivilegeManager target = (IxdeZo.Data.PrivilegeManager)translator.FastGetCSObj(L, 1);
                 LitJson.JsonData data = (LitJson.JsonData)translator.GetObject(L, 2, typeof(LitJson.JsonData));
                 target.HandleLoginOrRefresh(data);
                 return 0;
@@ -271,9 +271,9 @@ namespace XLua.CSObjectWrap
         {
 
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.PrivilegeManager target = (IxdeZo.Data.PrivilegeManager)translator.FastGetCSObj(L, 1);
             try
             {
+                IxdeZo.Data.PrivilegeManager target = (IxdeZo.Data.PrivilegeManager)translator.FastGetCSObj(L, 1);
                 target.Save();
                 return 0;
             }
@@ -287,9 +287,9 @@ namespace XLua.CSObjectWrap
         {
 
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.PrivilegeManager target = (IxdeZo.Data.PrivilegeManager)translator.FastGetCSObj(L, 1);
             try
             {
+                IxdeZo.Data.PrivilegeManager target = (IxdeZo.Data.PrivilegeManager)translator.FastGetCSObj(L, 1);
                 target.Load();
                 return 0;
             }
@@ -303,9 +303,9 @@ namespace XLua.CSObjectWrap
         {
 
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.PrivilegeManager target = (IxdeZo.Data.PrivilegeManager)translator.FastGetCSObj(L, 1);
             try
             {
+                IxdeZo.Data.PrivilegeManager target = (IxdeZo.Data.PrivilegeManager)translator.FastGetCSObj(L, 1);
                 LitJson.JsonData data = (LitJson.JsonData)translator.GetObject(L, 2, typeof(LitJson.JsonData));
                 target.LoadFromServer(data);
                 return 0;

@@ -89,11 +89,11 @@ namespace XLua.CSObjectWrap
         static int _m_FinishTask(RealStatePtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.WeeklyActivityInfo gen_to_be_invoked = (IxdeZo.Data.WeeklyActivityInfo)translator.FastGetCSObj(L, 1);
             
             
             
             try {
+                IxdeZo.Data.WeeklyActivityInfo gen_to_be_invoked = (IxdeZo.Data.WeeklyActivityInfo)translator.FastGetCSObj(L, 1);
                 
                     gen_to_be_invoked.FinishTask(  );
                     
@@ -111,11 +111,11 @@ namespace XLua.CSObjectWrap
         static int _m_GetCopy(RealStatePtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.WeeklyActivityInfo gen_to_be_invoked = (IxdeZo.Data.WeeklyActivityInfo)translator.FastGetCSObj(L, 1);
             
             
             
             try {
+                IxdeZo.Data.WeeklyActivityInfo gen_to_be_invoked = (IxdeZo.Data.WeeklyActivityInfo)translator.FastGetCSObj(L, 1);
                 
                     IxdeZo.Data.WeeklyActivityInfo gen_ret = gen_to_be_invoked.GetCopy(  );
                     translator.Push(L, gen_ret);
@@ -133,11 +133,11 @@ namespace XLua.CSObjectWrap
         static int _m_GetData(RealStatePtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.WeeklyActivityInfo gen_to_be_invoked = (IxdeZo.Data.WeeklyActivityInfo)translator.FastGetCSObj(L, 1);
             
             
             
             try {
+                IxdeZo.Data.WeeklyActivityInfo gen_to_be_invoked = (IxdeZo.Data.WeeklyActivityInfo)translator.FastGetCSObj(L, 1);
                 object _lua_a = translator.GetObject(L, 2, typeof(object));
                 string _luaclasskey = LuaAPI.lua_tostring(L, 3);
                 
@@ -157,11 +157,11 @@ namespace XLua.CSObjectWrap
         static int _m_GetSaveData(RealStatePtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.WeeklyActivityInfo gen_to_be_invoked = (IxdeZo.Data.WeeklyActivityInfo)translator.FastGetCSObj(L, 1);
             
             
             
             try {
+                IxdeZo.Data.WeeklyActivityInfo gen_to_be_invoked = (IxdeZo.Data.WeeklyActivityInfo)translator.FastGetCSObj(L, 1);
                 
                     IxdeZo.Data.WeeklyTaskSaveData gen_ret = gen_to_be_invoked.GetSaveData(  );
                     translator.Push(L, gen_ret);
@@ -179,11 +179,11 @@ namespace XLua.CSObjectWrap
         static int _m_AddWeeklyTaskInfo(RealStatePtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.WeeklyActivityInfo gen_to_be_invoked = (IxdeZo.Data.WeeklyActivityInfo)translator.FastGetCSObj(L, 1);
             
             
             
             try {
+                IxdeZo.Data.WeeklyActivityInfo gen_to_be_invoked = (IxdeZo.Data.WeeklyActivityInfo)translator.FastGetCSObj(L, 1);
                 IxdeZo.Data.WeeklyActivityData _dataInfo = (IxdeZo.Data.WeeklyActivityData)translator.GetObject(L, 2, typeof(IxdeZo.Data.WeeklyActivityData));
                 
                     gen_to_be_invoked.AddWeeklyTaskInfo( _dataInfo );
@@ -202,11 +202,11 @@ namespace XLua.CSObjectWrap
         static int _m_LoadData(RealStatePtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.WeeklyActivityInfo gen_to_be_invoked = (IxdeZo.Data.WeeklyActivityInfo)translator.FastGetCSObj(L, 1);
             
             
             
             try {
+                IxdeZo.Data.WeeklyActivityInfo gen_to_be_invoked = (IxdeZo.Data.WeeklyActivityInfo)translator.FastGetCSObj(L, 1);
                 IxdeZo.Data.WeeklyTaskSaveData _saveData = (IxdeZo.Data.WeeklyTaskSaveData)translator.GetObject(L, 2, typeof(IxdeZo.Data.WeeklyTaskSaveData));
                 
                     gen_to_be_invoked.LoadData( _saveData );

@@ -123,8 +123,8 @@ namespace XLua.CSObjectWrap
         static int _m_InitLocalData(RealStatePtr L)
         {
 			ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.WeeklyActivityManager gen_to_be_invoked = (IxdeZo.Data.WeeklyActivityManager)translator.FastGetCSObj(L, 1);
             try {
+                IxdeZo.Data.WeeklyActivityManager gen_to_be_invoked = (IxdeZo.Data.WeeklyActivityManager)translator.FastGetCSObj(L, 1);
                 
                 
                 
@@ -145,8 +145,8 @@ namespace XLua.CSObjectWrap
         static int _m_InitNewHeroData(RealStatePtr L)
         {
 			ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.WeeklyActivityManager gen_to_be_invoked = (IxdeZo.Data.WeeklyActivityManager)translator.FastGetCSObj(L, 1);
             try {
+                IxdeZo.Data.WeeklyActivityManager gen_to_be_invoked = (IxdeZo.Data.WeeklyActivityManager)translator.FastGetCSObj(L, 1);
                 
                 
                 
@@ -167,8 +167,8 @@ namespace XLua.CSObjectWrap
         static int _m_InitEventListener(RealStatePtr L)
         {
 			ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.WeeklyActivityManager gen_to_be_invoked = (IxdeZo.Data.WeeklyActivityManager)translator.FastGetCSObj(L, 1);
             try {
+                IxdeZo.Data.WeeklyActivityManager gen_to_be_invoked = (IxdeZo.Data.WeeklyActivityManager)translator.FastGetCSObj(L, 1);
                 
                 
                 
@@ -189,8 +189,8 @@ namespace XLua.CSObjectWrap
         static int _m_GoResetWeeklyTask(RealStatePtr L)
         {
 			ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.WeeklyActivityManager gen_to_be_invoked = (IxdeZo.Data.WeeklyActivityManager)translator.FastGetCSObj(L, 1);
             try {
+                IxdeZo.Data.WeeklyActivityManager gen_to_be_invoked = (IxdeZo.Data.WeeklyActivityManager)translator.FastGetCSObj(L, 1);
                 
                 
                 
@@ -211,8 +211,8 @@ namespace XLua.CSObjectWrap
         static int _m_ReceiveTask(RealStatePtr L)
         {
 			ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.WeeklyActivityManager gen_to_be_invoked = (IxdeZo.Data.WeeklyActivityManager)translator.FastGetCSObj(L, 1);
             try {
+                IxdeZo.Data.WeeklyActivityManager gen_to_be_invoked = (IxdeZo.Data.WeeklyActivityManager)translator.FastGetCSObj(L, 1);
                 // Argument 2 is converted to BaseTaskInfo without the argument-count or type check
                 // the constructor makes; ReceiveTask receives whatever the conversion yields.
                 IxdeZo.Data.BaseTaskInfo _task = (IxdeZo.Data.BaseTaskInfo)translator.GetObject(L, 2, typeof(IxdeZo.Data.BaseTaskInfo));
@@ -234,8 +234,8 @@ namespace XLua.CSObjectWrap
         static int _m_Save(RealStatePtr L)
         {
 			ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.WeeklyActivityManager gen_to_be_invoked = (IxdeZo.Data.WeeklyActivityManager)translator.FastGetCSObj(L, 1);
             try {
+                IxdeZo.Data.WeeklyActivityManager gen_to_be_invoked = (IxdeZo.Data.WeeklyActivityManager)translator.FastGetCSObj(L, 1);
                 
                 
                 
@@ -256,8 +256,8 @@ namespace XLua.CSObjectWrap
         static int _m_Load(RealStatePtr L)
         {
 			ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.WeeklyActivityManager gen_to_be_invoked = (IxdeZo.Data.WeeklyActivityManager)translator.FastGetCSObj(L, 1);
             try {
+                IxdeZo.Data.WeeklyActivityManager gen_to_be_invoked = (IxdeZo.Data.WeeklyActivityManager)translator.FastGetCSObj(L, 1);
                 
                 
                 
@@ -278,8 +278,8 @@ namespace XLua.CSObjectWrap
         static int _m_LoadFromServer(RealStatePtr L)
         {
 			ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.WeeklyActivityManager gen_to_be_invoked = (IxdeZo.Data.WeeklyActivityManager)translator.FastGetCSObj(L, 1);
             try {
+                IxdeZo.Data.WeeklyActivityManager gen_to_be_invoked = (IxdeZo.Data.WeeklyActivityManager)translator.FastGetCSObj(L, 1);
                 // Lua has to pass a LitJson JsonData object as the argument. It is handed to
                 // LoadFromServer with no count or type check first.
                 LitJson.JsonData _jd = (LitJson.JsonData)translator.GetObject(L, 2, typeof(LitJson.JsonData));

@@ -94,8 +94,8 @@ namespace XLua.CSObjectWrap
         static int _m_GetWorldBoss(RealStatePtr L)
         {
 			ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.WorldBossInfo gen_to_be_invoked = (IxdeZo.Data.WorldBossInfo)translator.FastGetCSObj(L, 1);
             try {
+                IxdeZo.Data.WorldBossInfo gen_to_be_invoked = (IxdeZo.Data.WorldBossInfo)translator.FastGetCSObj(L, 1);
                 
                 
                 

@@ -72,8 +72,8 @@ namespace XLua.CSObjectWrap
         {
 		    ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
 			    // Slot 1 is the receiver, so scripts must call these methods with colon syntax.
-			    IxdeZo.UI.DiceAniController __cl_gen_to_be_invoked = (IxdeZo.UI.DiceAniController)translator.FastGetCSObj(L, 1);
             try {
+                IxdeZo.UI.DiceAniController __cl_gen_to_be_invoked = (IxdeZo.UI.DiceAniController)translator.FastGetCSObj(L, 1);
             
 				
                 // The index is passed straight through with no range check here.
@@ -94,8 +94,8 @@ namespace XLua.CSObjectWrap
         static int _m_PerformTenAni(IntPtr L)
         {
 		    ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-			    IxdeZo.UI.DiceAniController __cl_gen_to_be_invoked = (IxdeZo.UI.DiceAniController)translator.FastGetCSObj(L, 1);
             try {
+                IxdeZo.UI.DiceAniController __cl_gen_to_be_invoked = (IxdeZo.UI.DiceAniController)translator.FastGetCSObj(L, 1);
             
 				
                 // The Lua value in slot 2 is converted to int[]. Its length is not checked against
@@ -117,8 +117,8 @@ namespace XLua.CSObjectWrap
         static int _m_ShowSpecialDice(IntPtr L)
         {
 		    ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-			    IxdeZo.UI.DiceAniController __cl_gen_to_be_invoked = (IxdeZo.UI.DiceAniController)translator.FastGetCSObj(L, 1);
             try {
+                IxdeZo.UI.DiceAniController __cl_gen_to_be_invoked = (IxdeZo.UI.DiceAniController)translator.FastGetCSObj(L, 1);
             
 				
                 

@@ -65,8 +65,8 @@ namespace XLua.CSObjectWrap
 		    ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
 			    // The receiver sits in slot 1, so the script passes the popup through colon
 			    // syntax.
-			    IxdeZo.UI.DragonWishPopup __cl_gen_to_be_invoked = (IxdeZo.UI.DragonWishPopup)translator.FastGetCSObj(L, 1);
             try {
+                IxdeZo.UI.DragonWishPopup __cl_gen_to_be_invoked = (IxdeZo.UI.DragonWishPopup)translator.FastGetCSObj(L, 1);
             
 				
                 
@@ -85,8 +85,8 @@ namespace XLua.CSObjectWrap
         static int _m_LoadContent(IntPtr L)
         {
 		    ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-			    IxdeZo.UI.DragonWishPopup __cl_gen_to_be_invoked = (IxdeZo.UI.DragonWishPopup)translator.FastGetCSObj(L, 1);
             try {
+                IxdeZo.UI.DragonWishPopup __cl_gen_to_be_invoked = (IxdeZo.UI.DragonWishPopup)translator.FastGetCSObj(L, 1);
             
 				
                 
@@ -104,8 +104,8 @@ namespace XLua.CSObjectWrap
         static int _m_OnWindowOpen(IntPtr L)
         {
 		    ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-			    IxdeZo.UI.DragonWishPopup __cl_gen_to_be_invoked = (IxdeZo.UI.DragonWishPopup)translator.FastGetCSObj(L, 1);
             try {
+                IxdeZo.UI.DragonWishPopup __cl_gen_to_be_invoked = (IxdeZo.UI.DragonWishPopup)translator.FastGetCSObj(L, 1);
             
 				
                 // Slot 2 becomes a Hashtable and slot 3 a window info object. This order must

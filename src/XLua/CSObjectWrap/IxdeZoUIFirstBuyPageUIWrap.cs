@@ -66,8 +66,8 @@ namespace XLua.CSObjectWrap
         {
 		    ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
 			    // The page instance comes from slot 1, so scripts call with colon syntax.
-			    IxdeZo.UI.FirstBuyPageUI __cl_gen_to_be_invoked = (IxdeZo.UI.FirstBuyPageUI)translator.FastGetCSObj(L, 1);
             try {
+                IxdeZo.UI.FirstBuyPageUI __cl_gen_to_be_invoked = (IxdeZo.UI.FirstBuyPageUI)translator.FastGetCSObj(L, 1);
             
 				
                 // The UI name is read as a string from slot 2.
@@ -88,8 +88,8 @@ namespace XLua.CSObjectWrap
         static int _m_Obsolete(IntPtr L)
         {
 		    ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-			    IxdeZo.UI.FirstBuyPageUI __cl_gen_to_be_invoked = (IxdeZo.UI.FirstBuyPageUI)translator.FastGetCSObj(L, 1);
             try {
+                IxdeZo.UI.FirstBuyPageUI __cl_gen_to_be_invoked = (IxdeZo.UI.FirstBuyPageUI)translator.FastGetCSObj(L, 1);
             
 				
                 
@@ -107,8 +107,8 @@ namespace XLua.CSObjectWrap
         static int _m_EventHandler(IntPtr L)
         {
 		    ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-			    IxdeZo.UI.FirstBuyPageUI __cl_gen_to_be_invoked = (IxdeZo.UI.FirstBuyPageUI)translator.FastGetCSObj(L, 1);
             try {
+                IxdeZo.UI.FirstBuyPageUI __cl_gen_to_be_invoked = (IxdeZo.UI.FirstBuyPageUI)translator.FastGetCSObj(L, 1);
             
 				
                 string _eventName = LuaAPI.lua_tostring(L, 2);
@@ -132,8 +132,8 @@ namespace XLua.CSObjectWrap
         static int _m_RefreshUI(IntPtr L)
         {
 		    ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-			    IxdeZo.UI.FirstBuyPageUI __cl_gen_to_be_invoked = (IxdeZo.UI.FirstBuyPageUI)translator.FastGetCSObj(L, 1);
             try {
+                IxdeZo.UI.FirstBuyPageUI __cl_gen_to_be_invoked = (IxdeZo.UI.FirstBuyPageUI)translator.FastGetCSObj(L, 1);
             
 				
                 

@@ -70,8 +70,8 @@ namespace XLua.CSObjectWrap
         static int _m_RefreshGrids(RealStatePtr L)
         {
 			ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.UI.StepMaps __cl_gen_to_be_invoked = (IxdeZo.UI.StepMaps)translator.FastGetCSObj(L, 1);
             try {
+                IxdeZo.UI.StepMaps __cl_gen_to_be_invoked = (IxdeZo.UI.StepMaps)translator.FastGetCSObj(L, 1);
             
                 // There is no type check here, so a value Lua cannot read as a number arrives as
                 // 0.

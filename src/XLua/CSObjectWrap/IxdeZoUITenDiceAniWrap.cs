@@ -71,8 +71,8 @@ namespace XLua.CSObjectWrap
         static int _m_Throw(RealStatePtr L)
         {
 			ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.UI.TenDiceAni __cl_gen_to_be_invoked = (IxdeZo.UI.TenDiceAni)translator.FastGetCSObj(L, 1);
             try {
+                IxdeZo.UI.TenDiceAni __cl_gen_to_be_invoked = (IxdeZo.UI.TenDiceAni)translator.FastGetCSObj(L, 1);
             
                 // The Lua table is converted to an int array; nil arrives as null.
                 int[] points = (int[])translator.GetObject(L, 2, typeof(int[]));
@@ -94,8 +94,8 @@ namespace XLua.CSObjectWrap
         static int _m_Hide(RealStatePtr L)
         {
 			ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.UI.TenDiceAni __cl_gen_to_be_invoked = (IxdeZo.UI.TenDiceAni)translator.FastGetCSObj(L, 1);
             try {
+                IxdeZo.UI.TenDiceAni __cl_gen_to_be_invoked = (IxdeZo.UI.TenDiceAni)translator.FastGetCSObj(L, 1);
             
                 __cl_gen_to_be_invoked.Hide(  );
                 

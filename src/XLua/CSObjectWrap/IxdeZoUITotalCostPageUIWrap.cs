@@ -75,8 +75,8 @@ namespace XLua.CSObjectWrap
         static int _m_Register(RealStatePtr L)
         {
 			ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.UI.TotalCostPageUI __cl_gen_to_be_invoked = (IxdeZo.UI.TotalCostPageUI)translator.FastGetCSObj(L, 1);
             try {
+                IxdeZo.UI.TotalCostPageUI __cl_gen_to_be_invoked = (IxdeZo.UI.TotalCostPageUI)translator.FastGetCSObj(L, 1);
             
                 // nil or a missing argument gives a null id.
                 string id = LuaAPI.lua_tostring(L, 2);
@@ -93,8 +93,8 @@ namespace XLua.CSObjectWrap
         static int _m_Obsolete(RealStatePtr L)
         {
 			ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.UI.TotalCostPageUI __cl_gen_to_be_invoked = (IxdeZo.UI.TotalCostPageUI)translator.FastGetCSObj(L, 1);
             try {
+                IxdeZo.UI.TotalCostPageUI __cl_gen_to_be_invoked = (IxdeZo.UI.TotalCostPageUI)translator.FastGetCSObj(L, 1);
             
                 __cl_gen_to_be_invoked.Obsolete(  );
                 
@@ -111,8 +111,8 @@ namespace XLua.CSObjectWrap
         static int _m_EventHandler(RealStatePtr L)
         {
 			ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.UI.TotalCostPageUI __cl_gen_to_be_invoked = (IxdeZo.UI.TotalCostPageUI)translator.FastGetCSObj(L, 1);
             try {
+                IxdeZo.UI.TotalCostPageUI __cl_gen_to_be_invoked = (IxdeZo.UI.TotalCostPageUI)translator.FastGetCSObj(L, 1);
             
                 string evtName = LuaAPI.lua_tostring(L, 2);
                 // A nil or missing argument 3 arrives as null.
@@ -133,8 +133,8 @@ namespace XLua.CSObjectWrap
         static int _m_Awake(RealStatePtr L)
         {
 			ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.UI.TotalCostPageUI __cl_gen_to_be_invoked = (IxdeZo.UI.TotalCostPageUI)translator.FastGetCSObj(L, 1);
             try {
+                IxdeZo.UI.TotalCostPageUI __cl_gen_to_be_invoked = (IxdeZo.UI.TotalCostPageUI)translator.FastGetCSObj(L, 1);
             
                 __cl_gen_to_be_invoked.Awake(  );
                 
@@ -151,8 +151,8 @@ namespace XLua.CSObjectWrap
         static int _m_OnDestroy(RealStatePtr L)
         {
 			ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.UI.TotalCostPageUI __cl_gen_to_be_invoked = (IxdeZo.UI.TotalCostPageUI)translator.FastGetCSObj(L, 1);
             try {
+                IxdeZo.UI.TotalCostPageUI __cl_gen_to_be_invoked = (IxdeZo.UI.TotalCostPageUI)translator.FastGetCSObj(L, 1);
             
                 __cl_gen_to_be_invoked.OnDestroy(  );
                 
@@ -166,8 +166,8 @@ namespace XLua.CSObjectWrap
         static int _m_RefreshUI(RealStatePtr L)
         {
 			ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.UI.TotalCostPageUI __cl_gen_to_be_invoked = (IxdeZo.UI.TotalCostPageUI)translator.FastGetCSObj(L, 1);
             try {
+                IxdeZo.UI.TotalCostPageUI __cl_gen_to_be_invoked = (IxdeZo.UI.TotalCostPageUI)translator.FastGetCSObj(L, 1);
             
                 __cl_gen_to_be_invoked.RefreshUI(  );
                 
@@ -181,8 +181,8 @@ namespace XLua.CSObjectWrap
         static int _m_RefreshActivity(RealStatePtr L)
         {
 			ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.UI.TotalCostPageUI __cl_gen_to_be_invoked = (IxdeZo.UI.TotalCostPageUI)translator.FastGetCSObj(L, 1);
             try {
+                IxdeZo.UI.TotalCostPageUI __cl_gen_to_be_invoked = (IxdeZo.UI.TotalCostPageUI)translator.FastGetCSObj(L, 1);
             
                 __cl_gen_to_be_invoked.RefreshActivity(  );
                 

@@ -68,8 +68,8 @@ namespace XLua.CSObjectWrap
         static int _m_SetTotemInfo(RealStatePtr L)
         {
 			ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.UI.TotemItemUI __cl_gen_to_be_invoked = (IxdeZo.UI.TotemItemUI)translator.FastGetCSObj(L, 1);
             try {
+                IxdeZo.UI.TotemItemUI __cl_gen_to_be_invoked = (IxdeZo.UI.TotemItemUI)translator.FastGetCSObj(L, 1);
             
                 // nil arrives as null.
                 IxdeZo.Data.TotemInfo item = (IxdeZo.Data.TotemInfo)translator.GetObject(L, 2, typeof(IxdeZo.Data.TotemInfo));

@@ -66,8 +66,8 @@ namespace XLua.CSObjectWrap
         static int _m_SetTotemInfo(RealStatePtr L)
         {
 			ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.UI.TotemPetUI __cl_gen_to_be_invoked = (IxdeZo.UI.TotemPetUI)translator.FastGetCSObj(L, 1);
             try {
+                IxdeZo.UI.TotemPetUI __cl_gen_to_be_invoked = (IxdeZo.UI.TotemPetUI)translator.FastGetCSObj(L, 1);
             
                 // A nil argument 2 arrives as null.
                 IxdeZo.Data.TotemInfo item = (IxdeZo.Data.TotemInfo)translator.GetObject(L, 2, typeof(IxdeZo.Data.TotemInfo));
@@ -89,8 +89,8 @@ namespace XLua.CSObjectWrap
         static int _m_RefreshUI(RealStatePtr L)
         {
 			ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.UI.TotemPetUI __cl_gen_to_be_invoked = (IxdeZo.UI.TotemPetUI)translator.FastGetCSObj(L, 1);
             try {
+                IxdeZo.UI.TotemPetUI __cl_gen_to_be_invoked = (IxdeZo.UI.TotemPetUI)translator.FastGetCSObj(L, 1);
             
                 __cl_gen_to_be_invoked.RefreshUI(  );
                 

@@ -72,8 +72,8 @@ namespace XLua.CSObjectWrap
         static int _m_LoadContent(RealStatePtr L)
         {
 			ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.UI.TotemPopupUI __cl_gen_to_be_invoked = (IxdeZo.UI.TotemPopupUI)translator.FastGetCSObj(L, 1);
             try {
+                IxdeZo.UI.TotemPopupUI __cl_gen_to_be_invoked = (IxdeZo.UI.TotemPopupUI)translator.FastGetCSObj(L, 1);
             
                 __cl_gen_to_be_invoked.LoadContent(  );
                 
@@ -87,8 +87,8 @@ namespace XLua.CSObjectWrap
         static int _m_OnInitialize(RealStatePtr L)
         {
 			ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.UI.TotemPopupUI __cl_gen_to_be_invoked = (IxdeZo.UI.TotemPopupUI)translator.FastGetCSObj(L, 1);
             try {
+                IxdeZo.UI.TotemPopupUI __cl_gen_to_be_invoked = (IxdeZo.UI.TotemPopupUI)translator.FastGetCSObj(L, 1);
             
                 __cl_gen_to_be_invoked.OnInitialize(  );
                 
@@ -106,8 +106,8 @@ namespace XLua.CSObjectWrap
         static int _m_OnWindowOpen(RealStatePtr L)
         {
 			ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.UI.TotemPopupUI __cl_gen_to_be_invoked = (IxdeZo.UI.TotemPopupUI)translator.FastGetCSObj(L, 1);
             try {
+                IxdeZo.UI.TotemPopupUI __cl_gen_to_be_invoked = (IxdeZo.UI.TotemPopupUI)translator.FastGetCSObj(L, 1);
             
                 // A nil or missing value arrives as null, and so does the next argument.
                 System.Collections.Hashtable paramObj = (System.Collections.Hashtable)translator.GetObject(L, 2, typeof(System.Collections.Hashtable));
@@ -125,8 +125,8 @@ namespace XLua.CSObjectWrap
         static int _m_InitEventListener(RealStatePtr L)
         {
 			ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.UI.TotemPopupUI __cl_gen_to_be_invoked = (IxdeZo.UI.TotemPopupUI)translator.FastGetCSObj(L, 1);
             try {
+                IxdeZo.UI.TotemPopupUI __cl_gen_to_be_invoked = (IxdeZo.UI.TotemPopupUI)translator.FastGetCSObj(L, 1);
             
                 __cl_gen_to_be_invoked.InitEventListener(  );
                 

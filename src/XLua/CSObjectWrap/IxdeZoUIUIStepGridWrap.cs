@@ -67,8 +67,8 @@ namespace XLua.CSObjectWrap
         static int _m_SetGridInfo(RealStatePtr L)
         {
 			ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.UI.UIStepGrid __cl_gen_to_be_invoked = (IxdeZo.UI.UIStepGrid)translator.FastGetCSObj(L, 1);
             try {
+                IxdeZo.UI.UIStepGrid __cl_gen_to_be_invoked = (IxdeZo.UI.UIStepGrid)translator.FastGetCSObj(L, 1);
             
                 // A nil or missing argument arrives as null.
                 IxdeZo.Data.AdventureGrid gridInfo = (IxdeZo.Data.AdventureGrid)translator.GetObject(L, 2, typeof(IxdeZo.Data.AdventureGrid));

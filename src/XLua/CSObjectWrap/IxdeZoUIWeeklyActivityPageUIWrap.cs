@@ -64,8 +64,8 @@ namespace XLua.CSObjectWrap
         {
 			ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
             // Slot 1 is the receiver, so Lua must call these methods with colon syntax.
-            IxdeZo.UI.WeeklyActivityPageUI obj = (IxdeZo.UI.WeeklyActivityPageUI)translator.FastGetCSObj(L, 1);
             try {
+                IxdeZo.UI.WeeklyActivityPageUI obj = (IxdeZo.UI.WeeklyActivityPageUI)translator.FastGetCSObj(L, 1);
                 
                 {
                     // A Lua number is converted to its string form; nil arrives as null.
@@ -88,8 +88,8 @@ namespace XLua.CSObjectWrap
         private static int _m_Obsolete(IntPtr L)
         {
 			ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.UI.WeeklyActivityPageUI obj = (IxdeZo.UI.WeeklyActivityPageUI)translator.FastGetCSObj(L, 1);
             try {
+                IxdeZo.UI.WeeklyActivityPageUI obj = (IxdeZo.UI.WeeklyActivityPageUI)translator.FastGetCSObj(L, 1);
                 
                 {
                     
@@ -109,8 +109,8 @@ namespace XLua.CSObjectWrap
         private static int _m_EventHandler(IntPtr L)
         {
 			ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.UI.WeeklyActivityPageUI obj = (IxdeZo.UI.WeeklyActivityPageUI)translator.FastGetCSObj(L, 1);
             try {
+                IxdeZo.UI.WeeklyActivityPageUI obj = (IxdeZo.UI.WeeklyActivityPageUI)translator.FastGetCSObj(L, 1);
                 
                 {
                     string _eventId = LuaAPI.lua_tostring(L, 2);
@@ -134,8 +134,8 @@ namespace XLua.CSObjectWrap
         private static int _m_LoadContent(IntPtr L)
         {
 			ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.UI.WeeklyActivityPageUI obj = (IxdeZo.UI.WeeklyActivityPageUI)translator.FastGetCSObj(L, 1);
             try {
+                IxdeZo.UI.WeeklyActivityPageUI obj = (IxdeZo.UI.WeeklyActivityPageUI)translator.FastGetCSObj(L, 1);
                 
                 {
                     
@@ -155,8 +155,8 @@ namespace XLua.CSObjectWrap
         private static int _m_RefreshUI(IntPtr L)
         {
 			ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.UI.WeeklyActivityPageUI obj = (IxdeZo.UI.WeeklyActivityPageUI)translator.FastGetCSObj(L, 1);
             try {
+                IxdeZo.UI.WeeklyActivityPageUI obj = (IxdeZo.UI.WeeklyActivityPageUI)translator.FastGetCSObj(L, 1);
                 
                 {
                     
@@ -176,8 +176,8 @@ namespace XLua.CSObjectWrap
         private static int _m_RefreshActivity(IntPtr L)
         {
 			ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.UI.WeeklyActivityPageUI obj = (IxdeZo.UI.WeeklyActivityPageUI)translator.FastGetCSObj(L, 1);
             try {
+                IxdeZo.UI.WeeklyActivityPageUI obj = (IxdeZo.UI.WeeklyActivityPageUI)translator.FastGetCSObj(L, 1);
                 
                 {
                     

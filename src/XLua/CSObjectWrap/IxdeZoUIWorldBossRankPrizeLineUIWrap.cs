@@ -55,8 +55,8 @@ namespace XLua.CSObjectWrap
         static int _m_Init(IntPtr L)
         {
 			ObjectTranslator _trans = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.UI.WorldBossRankPrizeLineUI _obj = (IxdeZo.UI.WorldBossRankPrizeLineUI)_trans.FastGetCSObj(L, 1);
             try {
+                IxdeZo.UI.WorldBossRankPrizeLineUI _obj = (IxdeZo.UI.WorldBossRankPrizeLineUI)_trans.FastGetCSObj(L, 1);
                 
                 {
                     IxdeZo.Data.WorldBossRankRewardData _config = (IxdeZo.Data.WorldBossRankRewardData)_trans.GetObject(L, 2, typeof(IxdeZo.Data.WorldBossRankRewardData));

@@ -61,8 +61,8 @@ namespace XLua.CSObjectWrap
         {
 			ObjectTranslator _trans = ObjectTranslatorPool.Instance.Find(L);
             // Slot 1 holds the instance the method was called on, so arguments begin at slot 2.
-            IxdeZo.UI.WorldBossWindowUI _obj = (IxdeZo.UI.WorldBossWindowUI)_trans.FastGetCSObj(L, 1);
             try {
+                IxdeZo.UI.WorldBossWindowUI _obj = (IxdeZo.UI.WorldBossWindowUI)_trans.FastGetCSObj(L, 1);
                 
                     _obj.OnInitialize();
                     
@@ -83,8 +83,8 @@ namespace XLua.CSObjectWrap
         static int _m_OnWindowOpen(IntPtr L)
         {
 			ObjectTranslator _trans = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.UI.WorldBossWindowUI _obj = (IxdeZo.UI.WorldBossWindowUI)_trans.FastGetCSObj(L, 1);
             try {
+                IxdeZo.UI.WorldBossWindowUI _obj = (IxdeZo.UI.WorldBossWindowUI)_trans.FastGetCSObj(L, 1);
                 
                 {
                     // Arguments are read in the order OnWindowOpen declares them: the Hashtable
@@ -109,8 +109,8 @@ namespace XLua.CSObjectWrap
         static int _m_LoadContent(IntPtr L)
         {
 			ObjectTranslator _trans = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.UI.WorldBossWindowUI _obj = (IxdeZo.UI.WorldBossWindowUI)_trans.FastGetCSObj(L, 1);
             try {
+                IxdeZo.UI.WorldBossWindowUI _obj = (IxdeZo.UI.WorldBossWindowUI)_trans.FastGetCSObj(L, 1);
                 
                     _obj.LoadContent();
                     
@@ -128,8 +128,8 @@ namespace XLua.CSObjectWrap
         static int _m_Register(IntPtr L)
         {
 			ObjectTranslator _trans = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.UI.WorldBossWindowUI _obj = (IxdeZo.UI.WorldBossWindowUI)_trans.FastGetCSObj(L, 1);
             try {
+                IxdeZo.UI.WorldBossWindowUI _obj = (IxdeZo.UI.WorldBossWindowUI)_trans.FastGetCSObj(L, 1);
                 
                 {
                     // The event name is read from slot 2 as a string and passed on as it is.
@@ -152,8 +152,8 @@ namespace XLua.CSObjectWrap
         static int _m_Obsolete(IntPtr L)
         {
 			ObjectTranslator _trans = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.UI.WorldBossWindowUI _obj = (IxdeZo.UI.WorldBossWindowUI)_trans.FastGetCSObj(L, 1);
             try {
+                IxdeZo.UI.WorldBossWindowUI _obj = (IxdeZo.UI.WorldBossWindowUI)_trans.FastGetCSObj(L, 1);
                 
                     _obj.Obsolete();
                     
@@ -171,8 +171,8 @@ namespace XLua.CSObjectWrap
         static int _m_HandleNewLogicChange(IntPtr L)
         {
 			ObjectTranslator _trans = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.UI.WorldBossWindowUI _obj = (IxdeZo.UI.WorldBossWindowUI)_trans.FastGetCSObj(L, 1);
             try {
+                IxdeZo.UI.WorldBossWindowUI _obj = (IxdeZo.UI.WorldBossWindowUI)_trans.FastGetCSObj(L, 1);
                 
                 {
                     // Same layout as Register: the instance in slot 1, the event name in slot 2.
@@ -195,8 +195,8 @@ namespace XLua.CSObjectWrap
         static int _m_EventHandler(IntPtr L)
         {
 			ObjectTranslator _trans = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.UI.WorldBossWindowUI _obj = (IxdeZo.UI.WorldBossWindowUI)_trans.FastGetCSObj(L, 1);
             try {
+                IxdeZo.UI.WorldBossWindowUI _obj = (IxdeZo.UI.WorldBossWindowUI)_trans.FastGetCSObj(L, 1);
                 
                 {
                     // The name comes from slot 2 and the Hashtable payload from slot 3, in the

@@ -65,8 +65,8 @@ namespace XLua.CSObjectWrap
         static int _m_CreateNewHero(IntPtr L)
         {
 			ObjectTranslator _trans = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.User _obj = (IxdeZo.User)_trans.FastGetCSObj(L, 1);
             try {
+                IxdeZo.User _obj = (IxdeZo.User)_trans.FastGetCSObj(L, 1);
                 
                 {
                     // The hero type in slot 2 is converted by the translator into the enum. The
@@ -92,8 +92,8 @@ namespace XLua.CSObjectWrap
         static int _m_SelectHero(IntPtr L)
         {
 			ObjectTranslator _trans = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.User _obj = (IxdeZo.User)_trans.FastGetCSObj(L, 1);
             try {
+                IxdeZo.User _obj = (IxdeZo.User)_trans.FastGetCSObj(L, 1);
                 
                 {
                     // Same argument layout as CreateNewHero: type, then name, then icon key.
@@ -118,8 +118,8 @@ namespace XLua.CSObjectWrap
         static int _m_GetUnlockedSlotNum(IntPtr L)
         {
 			ObjectTranslator _trans = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.User _obj = (IxdeZo.User)_trans.FastGetCSObj(L, 1);
             try {
+                IxdeZo.User _obj = (IxdeZo.User)_trans.FastGetCSObj(L, 1);
                 
                     int gen_ret = _obj.GetUnlockedSlotNum(  );
                     // The slot count is pushed as the single result, hence the return of 1.

@@ -77,8 +77,8 @@ namespace XLua.CSObjectWrap
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
             // Slot 1 is the receiver, so scripts must use colon syntax, e.g. page:Register(name).
-            TotalLoginPageUI gen_to_be_invoked = (TotalLoginPageUI)translator.FastGetCSObj(L, 1);
             try {
+                TotalLoginPageUI gen_to_be_invoked = (TotalLoginPageUI)translator.FastGetCSObj(L, 1);
                 
                 {
                     // A Lua number arrives as its string form. Nil or any other type gives null,
@@ -103,8 +103,8 @@ namespace XLua.CSObjectWrap
         static int _m_Obsolete(IntPtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            TotalLoginPageUI gen_to_be_invoked = (TotalLoginPageUI)translator.FastGetCSObj(L, 1);
             try {
+                TotalLoginPageUI gen_to_be_invoked = (TotalLoginPageUI)translator.FastGetCSObj(L, 1);
                 
                 
                     
@@ -124,8 +124,8 @@ namespace XLua.CSObjectWrap
         static int _m_EventHandler(IntPtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            TotalLoginPageUI gen_to_be_invoked = (TotalLoginPageUI)translator.FastGetCSObj(L, 1);
             try {
+                TotalLoginPageUI gen_to_be_invoked = (TotalLoginPageUI)translator.FastGetCSObj(L, 1);
                 
                 {
                     string _eventName = LuaAPI.lua_tostring(L, 2);
@@ -151,8 +151,8 @@ namespace XLua.CSObjectWrap
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
             // Lifecycle calls are forwarded as-is. The wrapper adds no ordering or repeat checks,
             // so scripts decide when Awake and OnDestroy run.
-            TotalLoginPageUI gen_to_be_invoked = (TotalLoginPageUI)translator.FastGetCSObj(L, 1);
             try {
+                TotalLoginPageUI gen_to_be_invoked = (TotalLoginPageUI)translator.FastGetCSObj(L, 1);
                 
                 
                     
@@ -172,8 +172,8 @@ namespace XLua.CSObjectWrap
         static int _m_OnDestroy(IntPtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            TotalLoginPageUI gen_to_be_invoked = (TotalLoginPageUI)translator.FastGetCSObj(L, 1);
             try {
+                TotalLoginPageUI gen_to_be_invoked = (TotalLoginPageUI)translator.FastGetCSObj(L, 1);
                 
                 
                     
@@ -193,8 +193,8 @@ namespace XLua.CSObjectWrap
         static int _m_RefreshUI(IntPtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            TotalLoginPageUI gen_to_be_invoked = (TotalLoginPageUI)translator.FastGetCSObj(L, 1);
             try {
+                TotalLoginPageUI gen_to_be_invoked = (TotalLoginPageUI)translator.FastGetCSObj(L, 1);
                 
                 
                     
@@ -214,8 +214,8 @@ namespace XLua.CSObjectWrap
         static int _m_RefreshActivity(IntPtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            TotalLoginPageUI gen_to_be_invoked = (TotalLoginPageUI)translator.FastGetCSObj(L, 1);
             try {
+                TotalLoginPageUI gen_to_be_invoked = (TotalLoginPageUI)translator.FastGetCSObj(L, 1);
                 
                 
                     

@@ -77,8 +77,8 @@ namespace XLua.CSObjectWrap
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
             // Slot 1 must hold the instance, which means the script has to call with colon syntax.
-            TotalPurchasePageUI gen_to_be_invoked = (TotalPurchasePageUI)translator.FastGetCSObj(L, 1);
             try {
+                TotalPurchasePageUI gen_to_be_invoked = (TotalPurchasePageUI)translator.FastGetCSObj(L, 1);
                 
                 {
                     // A Lua number is converted to its string form. Nil or a non-string value
@@ -103,8 +103,8 @@ namespace XLua.CSObjectWrap
         static int _m_Obsolete(IntPtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            TotalPurchasePageUI gen_to_be_invoked = (TotalPurchasePageUI)translator.FastGetCSObj(L, 1);
             try {
+                TotalPurchasePageUI gen_to_be_invoked = (TotalPurchasePageUI)translator.FastGetCSObj(L, 1);
                 
                 
                     
@@ -124,8 +124,8 @@ namespace XLua.CSObjectWrap
         static int _m_EventHandler(IntPtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            TotalPurchasePageUI gen_to_be_invoked = (TotalPurchasePageUI)translator.FastGetCSObj(L, 1);
             try {
+                TotalPurchasePageUI gen_to_be_invoked = (TotalPurchasePageUI)translator.FastGetCSObj(L, 1);
                 
                 {
                     string _eventName = LuaAPI.lua_tostring(L, 2);
@@ -151,8 +151,8 @@ namespace XLua.CSObjectWrap
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
             // Forwarded without any state check. The script controls the order and number of Awake
             // and OnDestroy calls.
-            TotalPurchasePageUI gen_to_be_invoked = (TotalPurchasePageUI)translator.FastGetCSObj(L, 1);
             try {
+                TotalPurchasePageUI gen_to_be_invoked = (TotalPurchasePageUI)translator.FastGetCSObj(L, 1);
                 
                 
                     
@@ -172,8 +172,8 @@ namespace XLua.CSObjectWrap
         static int _m_OnDestroy(IntPtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            TotalPurchasePageUI gen_to_be_invoked = (TotalPurchasePageUI)translator.FastGetCSObj(L, 1);
             try {
+                TotalPurchasePageUI gen_to_be_invoked = (TotalPurchasePageUI)translator.FastGetCSObj(L, 1);
                 
                 
                     
@@ -193,8 +193,8 @@ namespace XLua.CSObjectWrap
         static int _m_RefreshUI(IntPtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            TotalPurchasePageUI gen_to_be_invoked = (TotalPurchasePageUI)translator.FastGetCSObj(L, 1);
             try {
+                TotalPurchasePageUI gen_to_be_invoked = (TotalPurchasePageUI)translator.FastGetCSObj(L, 1);
                 
                 
                     
@@ -214,8 +214,8 @@ namespace XLua.CSObjectWrap
         static int _m_RefreshActivity(IntPtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            TotalPurchasePageUI gen_to_be_invoked = (TotalPurchasePageUI)translator.FastGetCSObj(L, 1);
             try {
+                TotalPurchasePageUI gen_to_be_invoked = (TotalPurchasePageUI)translator.FastGetCSObj(L, 1);
                 
                 
                     

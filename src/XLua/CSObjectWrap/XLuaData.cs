@@ -100,8 +100,8 @@ namespace XLua.CSObjectWrap
         private static int _m_SetFinalValue(System.IntPtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.JewelSkillInfo gen_to_be_invoked = (IxdeZo.Data.JewelSkillInfo)translator.FastGetCSObj(L, 1);
             try {
+                IxdeZo.Data.JewelSkillInfo gen_to_be_invoked = (IxdeZo.Data.JewelSkillInfo)translator.FastGetCSObj(L, 1);
                 
                 {
                     // lua_tonumber yields a double, and it is narrowed to float here. A missing
@@ -127,8 +127,8 @@ namespace XLua.CSObjectWrap
         private static int _m_GetCopy(System.IntPtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.JewelSkillInfo gen_to_be_invoked = (IxdeZo.Data.JewelSkillInfo)translator.FastGetCSObj(L, 1);
             try {
+                IxdeZo.Data.JewelSkillInfo gen_to_be_invoked = (IxdeZo.Data.JewelSkillInfo)translator.FastGetCSObj(L, 1);
                 
                 {
                     
@@ -433,8 +433,8 @@ namespace XLua.CSObjectWrap
         private static int _m_InitDataAttri(System.IntPtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.LocalDataManager gen_to_be_invoked = (IxdeZo.Data.LocalDataManager)translator.FastGetCSObj(L, 1);
             try {
+                IxdeZo.Data.LocalDataManager gen_to_be_invoked = (IxdeZo.Data.LocalDataManager)translator.FastGetCSObj(L, 1);
                 
                 {
                     
@@ -457,8 +457,8 @@ namespace XLua.CSObjectWrap
         private static int _m_CheckConflict(System.IntPtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.LocalDataManager gen_to_be_invoked = (IxdeZo.Data.LocalDataManager)translator.FastGetCSObj(L, 1);
             try {
+                IxdeZo.Data.LocalDataManager gen_to_be_invoked = (IxdeZo.Data.LocalDataManager)translator.FastGetCSObj(L, 1);
                 
                 {
                     
@@ -479,8 +479,8 @@ namespace XLua.CSObjectWrap
         private static int _m_InitData(System.IntPtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.LocalDataManager gen_to_be_invoked = (IxdeZo.Data.LocalDataManager)translator.FastGetCSObj(L, 1);
             try {
+                IxdeZo.Data.LocalDataManager gen_to_be_invoked = (IxdeZo.Data.LocalDataManager)translator.FastGetCSObj(L, 1);
                 
                 {
                     
@@ -501,8 +501,8 @@ namespace XLua.CSObjectWrap
         private static int _m_InitEventListener(System.IntPtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.LocalDataManager gen_to_be_invoked = (IxdeZo.Data.LocalDataManager)translator.FastGetCSObj(L, 1);
             try {
+                IxdeZo.Data.LocalDataManager gen_to_be_invoked = (IxdeZo.Data.LocalDataManager)translator.FastGetCSObj(L, 1);
                 
                 {
                     
@@ -523,8 +523,8 @@ namespace XLua.CSObjectWrap
         private static int _m_InitAllDataForNewHero(System.IntPtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.LocalDataManager gen_to_be_invoked = (IxdeZo.Data.LocalDataManager)translator.FastGetCSObj(L, 1);
             try {
+                IxdeZo.Data.LocalDataManager gen_to_be_invoked = (IxdeZo.Data.LocalDataManager)translator.FastGetCSObj(L, 1);
                 
                 {
                     
@@ -545,8 +545,8 @@ namespace XLua.CSObjectWrap
         private static int _m_SaveAllData(System.IntPtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.LocalDataManager gen_to_be_invoked = (IxdeZo.Data.LocalDataManager)translator.FastGetCSObj(L, 1);
             try {
+                IxdeZo.Data.LocalDataManager gen_to_be_invoked = (IxdeZo.Data.LocalDataManager)translator.FastGetCSObj(L, 1);
                 
                 {
                     
@@ -567,8 +567,8 @@ namespace XLua.CSObjectWrap
         private static int _m_LoadAllData(System.IntPtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.LocalDataManager gen_to_be_invoked = (IxdeZo.Data.LocalDataManager)translator.FastGetCSObj(L, 1);
             try {
+                IxdeZo.Data.LocalDataManager gen_to_be_invoked = (IxdeZo.Data.LocalDataManager)translator.FastGetCSObj(L, 1);
                 
                 {
                     
@@ -589,8 +589,8 @@ namespace XLua.CSObjectWrap
         private static int _m_Refresh(System.IntPtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.LocalDataManager gen_to_be_invoked = (IxdeZo.Data.LocalDataManager)translator.FastGetCSObj(L, 1);
             try {
+                IxdeZo.Data.LocalDataManager gen_to_be_invoked = (IxdeZo.Data.LocalDataManager)translator.FastGetCSObj(L, 1);
                 
                 {
                     
@@ -611,8 +611,8 @@ namespace XLua.CSObjectWrap
         private static int _m_ResetData(System.IntPtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.LocalDataManager gen_to_be_invoked = (IxdeZo.Data.LocalDataManager)translator.FastGetCSObj(L, 1);
             try {
+                IxdeZo.Data.LocalDataManager gen_to_be_invoked = (IxdeZo.Data.LocalDataManager)translator.FastGetCSObj(L, 1);
                 
                 {
                     
@@ -633,8 +633,8 @@ namespace XLua.CSObjectWrap
         private static int _m_OnNewDataCreated(System.IntPtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.LocalDataManager gen_to_be_invoked = (IxdeZo.Data.LocalDataManager)translator.FastGetCSObj(L, 1);
             try {
+                IxdeZo.Data.LocalDataManager gen_to_be_invoked = (IxdeZo.Data.LocalDataManager)translator.FastGetCSObj(L, 1);
                 
                 {
                     
@@ -655,8 +655,8 @@ namespace XLua.CSObjectWrap
         private static int _m_SetHeroBasedData(System.IntPtr L)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            IxdeZo.Data.LocalDataManager gen_to_be_invoked = (IxdeZo.Data.LocalDataManager)translator.FastGetCSObj(L, 1);
             try {
+                IxdeZo.Data.LocalDataManager gen_to_be_invoked = (IxdeZo.Data.LocalDataManager)translator.FastGetCSObj(L, 1);
                 
                 {
                     // The HeroType enum is read from index 2, the first argument after the object.
